@@ -3,7 +3,6 @@ using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Management.Instrumentation;
 
 namespace Jalbenex.DramerelRemote
 {

@@ -629,18 +629,5 @@ namespace Jalbenex.DramerelRemote
             webBrowser1.Navigate(new Uri(AppDomain.CurrentDomain.BaseDirectory + "Dramerel Remote User Manual.pdf"));
 
         }
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }    
 }

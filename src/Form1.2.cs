@@ -17,16 +17,25 @@ namespace Jalbenex.DramerelRemote
         /// <summary>
         /// Worker thread that polls the unit. It is started by GetDataThread and stopped by setting
         /// stopThreadFlag, then waiting with Join or, on close, Abort.
+        /// This stays null until GetDataThread runs. Every IsAlive check on it is wrapped in a
+        /// catch for NullReferenceException, so clicks before polling starts drop through to the
+        /// direct-write path.
         /// </summary>
         public Thread repeatGetDataThread = null;
         /// <summary>
         /// Set together with Command so the polling thread knows a queued command is waiting to be
         /// written between its own reads.
+        /// sendCommandFlag is set only when a new command goes into an empty Command slot. It stays
+        /// true until sendCommand has drained both Command and Command2.
         /// </summary>
         bool              sendCommandFlag = false;
         private           bool   flowVFDFlagL1 = true;
         private           bool   flowVFDFlagL2 = true;
         private           bool   flowVFDFlagL3 = true;
+        /// <summary>
+        /// This is true after a loop 4 flow or pressure target is queued. The next VFD command then
+        /// first sends FD0.0 and clears the flag.
+        /// </summary>
         private           bool   flowVFDFlagL4 = true;
         private           bool rampingFlag = true;
         private           bool rampStartFlagL1 = true;
@@ -54,6 +63,8 @@ namespace Jalbenex.DramerelRemote
         /// <summary>
         /// First slot for a command queued for the polling thread. A button only fills it when it
         /// is null, so a pending command is never overwritten.
+        /// Command is the first slot and Command2 is the second. A null Command means the queue is
+        /// empty. A button only writes Command2 when Command already holds a command.
         /// </summary>
         private           string Command = null;
         /// <summary>
@@ -103,6 +114,10 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         int[]             XAxisScale = new int[] {120, 300, 600, 1800, 3600 };
         private           int iOffset = 0;
+        /// <summary>
+        /// This is set to 1 by the loop 4 on/off and vessel 3/4 buttons, both on the queued path
+        /// and the direct-write path. The loop 1 to 4 "AllLoops" buttons leave it unchanged.
+        /// </summary>
         private           int iSkipOneTE4 = 0;
         private           int iNumberOfLoopCounter = 0;
         private           double dRunTime = 0;
@@ -138,7 +153,6 @@ namespace Jalbenex.DramerelRemote
         private           bool L2VesselModeON = false;
         private           bool L3VesselModeON = false;
         private           bool L4VesselModeON = false;
-        private           System.ComponentModel.IContainer components = null;
 
         #endregion
 

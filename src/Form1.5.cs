@@ -9,35 +9,6 @@ namespace Jalbenex.DramerelRemote
 {
     public partial class Form1 : Form
     {
-        /// <summary>
-        /// sendCommandFlag is set only when a new command goes into an empty Command slot. It stays
-        /// true until sendCommand has drained both Command and Command2.
-        /// </summary>
-        bool sendCommandFlag = false;
-        /// <summary>
-        /// This stays null until GetDataThread runs. Every IsAlive check on it is wrapped in a
-        /// catch for NullReferenceException, so clicks before polling starts drop through to the
-        /// direct-write path.
-        /// </summary>
-        public Thread repeatGetDataThread = null;
-        /// <summary>
-        /// This is true after a loop 4 flow or pressure target is queued. The next VFD command then
-        /// first sends FD0.0 and clears the flag.
-        /// </summary>
-        bool flowVFDFlagL4 = false;
-        bool L3VesselModeON = false;
-        bool L4VesselModeON = false;
-        /// <summary>
-        /// Command is the first slot and Command2 is the second. A null Command means the queue is
-        /// empty. A button only writes Command2 when Command already holds a command.
-        /// </summary>
-        string Command = null;
-        string Command2 = null;
-        /// <summary>
-        /// This is set to 1 by the loop 4 on/off and vessel 3/4 buttons, both on the queued path
-        /// and the direct-write path. The loop 1 to 4 "AllLoops" buttons leave it unchanged.
-        /// </summary>
-        int iSkipOneTE4 = 0;
 
         private void btnVess3Off_Click(object sender, EventArgs e)
         {

@@ -18,8 +18,6 @@ using Size = System.Drawing.Size;
 using Timer = System.Threading.Timer;
 
 
-using System.Net.Http;
-using System.Diagnostics.Eventing.Reader;
 using System.ComponentModel.Design;
 using System.Runtime.InteropServices;
 

@@ -264,6 +264,62 @@ namespace Jalbenex.DramerelRemote
             loadTemplate();
         }
 
+        /// <summary>
+        /// Checks that the template can run before Start Log opens the port: every enabled loop has
+        /// a ticked step, each ticked step has a numeric set point and a hold, and the log interval
+        /// is in the editor's range. Shows one message and returns false on the first failure.
+        /// </summary>
+        private bool templateCheck()
+        {
+            CheckBox[] loopEnable = { chkBxL1Enable, chkBxL2Enable, chkBxL3Enable, chkBxL4Enable };
+            TabPage[] loopTab = { tabPage1, tabPage2, tabPage3, tabPage4 };
+            int iLoops = 0;
+
+            for (int loop = 1; loop <= 4; loop++)
+            {
+                if (!loopEnable[loop - 1].Checked)
+                {
+                    continue;
+                }
+                iLoops++;
+                if (chkBxMonitorOnly.Checked)
+                {
+                    continue;   //no set points are sent in monitor-only mode
+                }
+                bool stepChecked = false;
+                for (int step = 1; step <= 10; step++)
+                {
+                    Control.ControlCollection tab = loopTab[loop - 1].Controls;
+                    if (((CheckBox)tab["chkBxL" + loop + "Step" + step]).Checked)
+                    {
+                        stepChecked = true;
+                        if (!double.TryParse(tab["txtBxL" + loop + "SetPt" + step].Text, out _) || tab["txtBxL" + loop + "Hold" + step].Text == "")
+                        {
+                            MessageBox.Show("You must enter at least a Set Point and Total Time for Loop " + loop + " Step " + step);
+                            return false;
+                        }
+                    }
+                }
+                if (!stepChecked)
+                {
+                    MessageBox.Show("You must enter at least a Set Point and Total Time for Loop " + loop + " Step 1");
+                    return false;
+                }
+            }
+
+            if (!int.TryParse(txtBxLogDataEverySecs.Text, out int iInterval) || (iInterval < 1) || (iInterval > 60))
+            {
+                MessageBox.Show("Please enter a valid number between 1 and 60");
+                return false;
+            }
+            if ((iLoops > 1) && (iInterval < 2))
+            {
+                MessageBox.Show("Multi Loop systems require a valid number between 2 and 60");
+                return false;
+            }
+            return true;
+        }
+
         private void btnStartLog_Click(object sender, EventArgs e)
         {
             lblMinutesRemaining.Text = string.Empty;

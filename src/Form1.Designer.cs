@@ -391,45 +391,5 @@ namespace Jalbenex.DramerelRemote {
         }
 
         #endregion
-
-        private System.Windows.Forms.Button btnDisconnect;
-        private System.IO.Ports.SerialPort serialPort1;
-        private System.Windows.Forms.Label lblSerialNum;
-        private System.Windows.Forms.Label lblModel;
-        private System.Windows.Forms.RadioButton radBtnDegreesF;
-        private System.Windows.Forms.RadioButton radBtnLiters;
-        private System.Windows.Forms.RadioButton radBtnBar;
-        private System.Windows.Forms.TextBox txtBxNewFlowLoop1;
-        private System.Windows.Forms.Button btnLoop1Off;
-        private System.Windows.Forms.Button btnLoop1On;
-        private System.Windows.Forms.Button btnLoop2Off;
-        private System.Windows.Forms.Button btnLoop2On;
-        private System.Windows.Forms.Button btnLoop3Off;
-        private System.Windows.Forms.Button btnLoop3On;
-        private System.Windows.Forms.TextBox txtBxNewSetPointLoop4;
-        private System.Windows.Forms.Button btnLoop4Off;
-        private System.Windows.Forms.Button btnLoop4On;
-        private System.Windows.Forms.TextBox txtBxNewSetPointLoop4AllLoops;
-        private System.Windows.Forms.TextBox txtBxNewSetPointLoop3AllLoops;
-        private System.Windows.Forms.TextBox txtBxNewSetPointLoop2AllLoops;
-        private System.Windows.Forms.TextBox txtBxNewSetPointLoop1AllLoops;
-        private System.Windows.Forms.Button btnLoop4OnAllLoops;
-        private System.Windows.Forms.Button btnLoop3OnAllLoops;
-        private System.Windows.Forms.Button btnLoop2OnAllLoops;
-        private System.Windows.Forms.Button btnLoop1OnAllLoops;
-        private System.Windows.Forms.Button btnLoop4OffAllLoops;
-        private System.Windows.Forms.Button btnLoop3OffAllLoops;
-        private System.Windows.Forms.Button btnLoop1OffAllLoops;
-        private System.Windows.Forms.Button btnLoop2OffAllLoops;
-        private System.Windows.Forms.TextBox txtBxNewPressLoop4;
-        private System.Windows.Forms.Label lblPressTargetLoop4;
-        private System.Windows.Forms.TextBox txtBxNewFlowLoop4;
-        private System.Windows.Forms.Label lblFlowTargetLoop4;
-        private System.Windows.Forms.TextBox txtBxNewVFDLoop4;
-        private System.Windows.Forms.Label lblVFDLoop4;
-        private System.Windows.Forms.Button btnVess3Off;
-        private System.Windows.Forms.Button btnVess3On;
-        private System.Windows.Forms.Button btnVess4Off;
-        private System.Windows.Forms.Button btnVess4On;
     }
 }
