@@ -23,6 +23,10 @@ namespace Jalbenex.DramerelRemote
             if (Settings.Default.FirstTimeProgramRun)
             {
                 Application.Run(new EULA());
+                if (Settings.Default.FirstTimeProgramRun)
+                {
+                    return;     //Cancel or closing the EULA: the main window never starts
+                }
             }
 
             Application.Run(new Form1());
