@@ -224,9 +224,9 @@ namespace Jalbenex.DramerelRemote
                             {
                                 string sConvert = null;
                                 double dConvert = Convert.ToDouble(txtBxNewFlowLoop2.Text);
-                                // The same fixed offset as loop 1 is used: 10 becomes 1.5465,
-                                // which is sent as "1.5".
-                                dConvert = dConvert - 8.4535056754560;
+                                // Converted to gallons as for loop 1: 10 becomes 2.642, which is
+                                // sent as "2.6".
+                                dConvert = dConvert / 3.7854;
                                 sConvert = Convert.ToString(dConvert.ToString("N1"));
                                 if (Command == null)
                                 {
@@ -280,9 +280,9 @@ namespace Jalbenex.DramerelRemote
                             {
                                 string sConvert = null;
                                 double dConvert = Convert.ToDouble(txtBxNewPressLoop2.Text);
-                                // 50 becomes 3.4475, which is sent as "3.45" with two decimals,
-                                // using culture separators.
-                                dConvert = dConvert * 0.06895;
+                                // Converted to psi: 3 becomes 43.51, which is sent as "43.51" with
+                                // two decimals, using culture separators.
+                                dConvert = dConvert / 0.06895;
                                 sConvert = dConvert.ToString("N2");
                                 if (Command == null)
                                 {

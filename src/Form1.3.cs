@@ -224,9 +224,9 @@ namespace Jalbenex.DramerelRemote
                             {
                                 string sConvert = null;
                                 double dConvert = Convert.ToDouble(txtBxNewFlowLoop3.Text);
-                                // 8.4535056754560 is subtracted before rounding: 15 becomes
-                                // 6.5465, which is sent as "6.5".
-                                dConvert = dConvert - 8.4535056754560;
+                                // Liters are converted to gallons before rounding: 15 becomes
+                                // 3.963, which is sent as "4.0".
+                                dConvert = dConvert / 3.7854;
                                 sConvert = Convert.ToString(dConvert.ToString("N1"));
                                 if (Command == null)
                                 {
@@ -280,8 +280,8 @@ namespace Jalbenex.DramerelRemote
                             {
                                 string sConvert = null;
                                 double dConvert = Convert.ToDouble(txtBxNewPressLoop3.Text);
-                                // 200 becomes 13.79, which is sent as "13.79".
-                                dConvert = dConvert * 0.06895;
+                                // Bar is converted to psi: 2 becomes 29.01, which is sent as "29.01".
+                                dConvert = dConvert / 0.06895;
                                 sConvert = dConvert.ToString("N2");
                                 if (Command == null)
                                 {

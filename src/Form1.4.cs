@@ -381,10 +381,9 @@ namespace Jalbenex.DramerelRemote
                             {
                                 string sConvert = null;
                                 double dConvert = Convert.ToDouble(txtBxNewFlowLoop1.Text);
-                                // When liters are selected, a fixed 8.4535056754560 is subtracted,
-                                // then the result is rounded to one decimal: 20 becomes 11.5465,
-                                // which is sent as "11.5".
-                                dConvert = dConvert - 8.4535056754560;
+                                // When liters are selected, the entry is converted to gallons and
+                                // rounded to one decimal: 20 becomes 5.283, which is sent as "5.3".
+                                dConvert = dConvert / 3.7854;
                                 sConvert = Convert.ToString(dConvert.ToString("N1"));
                                 if (Command == null)
                                 {
@@ -440,10 +439,10 @@ namespace Jalbenex.DramerelRemote
                             {
                                 string sConvert = null;
                                 double dConvert = Convert.ToDouble(txtBxNewPressLoop1.Text);
-                                // When bar is selected, the entry is multiplied by 0.06895 and
-                                // sent with two decimals: 100 becomes 6.895, which is sent as
-                                // "6.90". "N2" uses culture separators, just as "N1" does.
-                                dConvert = dConvert * 0.06895;
+                                // When bar is selected, the entry is converted to psi and sent
+                                // with two decimals: 1 becomes 14.503, which is sent as "14.50".
+                                // "N2" uses culture separators, just as "N1" does.
+                                dConvert = dConvert / 0.06895;
                                 sConvert = dConvert.ToString("N2");
                                 if (Command == null)
                                 {

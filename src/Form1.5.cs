@@ -294,9 +294,9 @@ namespace Jalbenex.DramerelRemote
                             {
                                 string flowValue = null;
                                 double val1 = (Convert.ToDouble(txtBxNewFlowLoop4.Text));
-                                // In litres mode a fixed offset is subtracted. For example, 20
-                                // gives 11.546…, which "N1" formats as "11.5".
-                                val1 = val1 - 8.453505675456d;
+                                // In litres mode the entry is converted to gallons. For example, 20
+                                // gives 5.283…, which "N1" formats as "5.3".
+                                val1 = val1 / 3.7854d;
                                 flowValue = Convert.ToString(val1.ToString("N1"));
                                 if (Command == null)
                                 {                       //update variable valid, send command
@@ -365,10 +365,9 @@ namespace Jalbenex.DramerelRemote
                             {
                                 string pressValue = null;
                                 double val1 = (Convert.ToDouble(txtBxNewPressLoop4.Text));
-                                // With radBtnBar checked, the input is multiplied by 0.06895 and
-                                // formatted with two decimals. For example, 100 gives "6.90" and
-                                // 29 gives "2.00".
-                                val1 = val1 * .06895;
+                                // With radBtnBar checked, the input is converted to psi and
+                                // formatted with two decimals. For example, 2 gives "29.01".
+                                val1 = val1 / .06895;
                                 pressValue = val1.ToString("N2");
                                 if (Command == null)
                                 {                       //update variable valid, send command
@@ -999,15 +998,16 @@ namespace Jalbenex.DramerelRemote
                     {
                         MessageBox.Show("Transmit Error from Chiller 144", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         btnDisconnect.PerformClick();
+                        return;
                     }
                 }
             }
             catch (TimeoutException)
             {
-                // After a timeout, chillerID can still hold the first line read. Execution
-                // continues to the parsing below either way.
+                // After a timeout nothing is parsed; the connection has been dropped.
                 MessageBox.Show("Serial Port Time Out Error Occured 145", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 btnDisconnect.PerformClick();
+                return;
             }
             if (chillerID != null)                       //null when chiller does not answer the ID request
             {

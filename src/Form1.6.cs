@@ -104,7 +104,7 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 
                                 // Log lines are written only when a session log path is set.
-                                if (Properties.Settings.Default.SessionLogFile != null)
+                                if (!string.IsNullOrEmpty(Properties.Settings.Default.SessionLogFile))
                                 {
                                     string filePath = Settings.Default.SessionLogFile;
                                     // The file is opened in append mode and closed again on every

@@ -409,7 +409,7 @@ namespace Jalbenex.DramerelRemote
                                                     String setPointS = tabPage1.Controls["lblSetpoint" + iStepNumber.ToString() + "L1"].Text;
                                                     // The C or F unit text is stripped so that only the
                                                     // numeric part goes after the loop command letter.
-                                                    String setPointSensNum = Regex.Replace(setPointS, "[^\\w\\.@-](C)|(F)", "");
+                                                    String setPointSensNum = Regex.Replace(setPointS, "[^\\w\\.@-](C|F)", "");
                                                     serialPort1.Write("SA" + setPointSensNum + ";");
                                                 }
                                             }
@@ -419,7 +419,7 @@ namespace Jalbenex.DramerelRemote
                                                 SetText(lblStepNumberL2, Convert.ToString(iStepNumberL2));
                                                 if (tabPage2.Controls["txtBxL2Ramp" + iStepNumberL2.ToString()].Text == "") {           //checks to see if the MCasc setpoint needs updating
                                                     String setPointS = tabPage2.Controls["lblSetpoint" + iStepNumberL2.ToString() + "L2"].Text;
-                                                    String setPointSensNum = Regex.Replace(setPointS, "[^\\w\\.@-](C)|(F)", "");
+                                                    String setPointSensNum = Regex.Replace(setPointS, "[^\\w\\.@-](C|F)", "");
                                                     serialPort1.Write("SB" + setPointSensNum + ";");
                                                 }
                                             }
@@ -429,7 +429,7 @@ namespace Jalbenex.DramerelRemote
                                                 SetText(lblStepNumberL3, Convert.ToString(iStepNumberL3));
                                                 if (tabPage3.Controls["txtBxL3Ramp" + iStepNumberL3.ToString()].Text == "") {           //checks to see if the MCasc setpoint needs updating
                                                     String setPointS = tabPage3.Controls["lblSetpoint" + iStepNumberL3.ToString() + "L3"].Text;
-                                                    String setPointSensNum = Regex.Replace(setPointS, "[^\\w\\.@-](C)|(F)", "");
+                                                    String setPointSensNum = Regex.Replace(setPointS, "[^\\w\\.@-](C|F)", "");
                                                     serialPort1.Write("SC" + setPointSensNum + ";");
                                                 }
                                             }
@@ -439,7 +439,7 @@ namespace Jalbenex.DramerelRemote
                                                 SetText(lblStepNumberL4, Convert.ToString(iStepNumberL4));
                                                 if (tabPage4.Controls["txtBxL4Ramp" + iStepNumberL4.ToString()].Text == "") {           //checks to see if the MCasc setpoint needs updating
                                                     String setPointS = tabPage4.Controls["lblSetpoint" + iStepNumberL4.ToString() + "L4"].Text;
-                                                    String setPointSensNum = Regex.Replace(setPointS, "[^\\w\\.@-](C)|(F)", "");
+                                                    String setPointSensNum = Regex.Replace(setPointS, "[^\\w\\.@-](C|F)", "");
                                                     serialPort1.Write("SD" + setPointSensNum + ";");
                                                 }
                                             }

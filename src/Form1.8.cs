@@ -321,7 +321,7 @@ namespace Jalbenex.DramerelRemote
                                     // C, or any F. "150 C" becomes "150" and "300F" becomes "300".
                                     // The result is sent as it stands, so the label text must
                                     // leave only the number after this strip.
-                                    string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C)|(F)", "");//strip everything out but the number and C or F
+                                    string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C|F)", "");//strip the unit, leaving only the number
                                     serialPort1.Write("SA" + sTemp2 + ";");
                                 }
                                 else // If there IS a ramp value, then begin a ramp update
@@ -343,7 +343,7 @@ namespace Jalbenex.DramerelRemote
                                 // setupRampFlag is cleared only when a value is actually sent.
                                 if (setupRampFlag) { 
                                 string sTemp1 = tabPage1.Controls["lblSetpoint" + iStepNumber.ToString() + "L1"].Text;//get the set point
-                                string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C)|(F)", "");// Make the set point into a number
+                                string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C|F)", "");// Make the set point into a number
                                 double dTemp2 = Convert.ToDouble(sTemp2); // Make this number a double variable when everything else is already a number
                                 double dSetPointDifference = dTemp2 - dCurrentTempL1; // get the difference for the change
                                 // Step count is the number of logged lines the ramp spans: ramp
@@ -390,7 +390,7 @@ namespace Jalbenex.DramerelRemote
                                     // controller therefore ends on the programmed number even
                                     // though the values in between were rounded to one decimal.
                                     string sTemp3 = tabPage1.Controls["lblSetpoint" + iStepNumber.ToString() + "L1"].Text;//get the set point
-                                    string sTemp4 = System.Text.RegularExpressions.Regex.Replace(sTemp3, "[^\\w\\.@-](C)|(F)", "");// Make the set point into a number
+                                    string sTemp4 = System.Text.RegularExpressions.Regex.Replace(sTemp3, "[^\\w\\.@-](C|F)", "");// Make the set point into a number
                                     serialPort1.WriteLine("SA" + sTemp4 + ";");
                                     // Zeroing the offset and counter lets the next ramp start
                                     // clean. Clearing rampingFlag stops further increments until a
@@ -410,7 +410,7 @@ namespace Jalbenex.DramerelRemote
                                 // while rampStartFlagL1 is set. The flag is cleared right after,
                                 // so the command goes out once rather than on every line.
                                 string sTemp4 = tabPage1.Controls["lblSetpoint" + iStepNumber.ToString() + "L1"].Text;
-                                string sTemp5 = System.Text.RegularExpressions.Regex.Replace(sTemp4, "[^\\w\\.@-](C)|(F)", "");// Make the set point into a number
+                                string sTemp5 = System.Text.RegularExpressions.Regex.Replace(sTemp4, "[^\\w\\.@-](C|F)", "");// Make the set point into a number
                                 if (rampStartFlagL1)
                                 {
                                     serialPort1.WriteLine("SA" + sTemp5 + ";");
@@ -445,10 +445,10 @@ namespace Jalbenex.DramerelRemote
                             
 
                                 // If there is no ramp on indicated step :
-                                if (tabPage2.Controls["txtBxL2Ramp" + iStepNumberL2.ToString()].Text == null)
+                                if (tabPage2.Controls["txtBxL2Ramp" + iStepNumberL2.ToString()].Text == "")
                                 {
                                     string sTemp1 = tabPage2.Controls["lblSetpoint" + iStepNumberL2.ToString() + "L2"].Text; // Look at label from tabpage 1 and get whatever value is in the label text property setpoint 1 etc.
-                                    string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C)|(F)", "");//strip everything out but the number and C or F
+                                    string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C|F)", "");//strip the unit, leaving only the number
                                     serialPort1.Write("SB" + sTemp2 + ";");
                                 }
                                 else // If there is a ramp value, then this setpoint has a ramp
@@ -464,7 +464,7 @@ namespace Jalbenex.DramerelRemote
                             {
                                 if (setupRampFlagL2) { 
                                 string sTemp1 = tabPage2.Controls["lblSetpoint" + iStepNumberL2.ToString() + "L2"].Text;//get the set point
-                                string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C)|(F)", "");// Make the set point into a number
+                                string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C|F)", "");// Make the set point into a number
                                 double dTemp2 = Convert.ToDouble(sTemp2); // Make this number a double variable when everything else is already a number
                                 double dSetPointDifference = dTemp2 - dCurrentTempL2; // get the difference for the change
                                 dStepCountL2 = Convert.ToDouble(tabPage2.Controls["txtBxL2Ramp" + iStepNumberL2.ToString()].Text) * 60 / dWriteEverySecsL2;
@@ -485,7 +485,7 @@ namespace Jalbenex.DramerelRemote
                                 else
                                 {
                                     string sTemp3 = tabPage2.Controls["lblSetpoint" + iStepNumberL2.ToString() + "L2"].Text;//get the set point
-                                    string sTemp4 = System.Text.RegularExpressions.Regex.Replace(sTemp3, "[^\\w\\.@-](C)|(F)", "");// Make the set point into a number
+                                    string sTemp4 = System.Text.RegularExpressions.Regex.Replace(sTemp3, "[^\\w\\.@-](C|F)", "");// Make the set point into a number
                                     serialPort1.WriteLine("SB" + sTemp4 + ";");
                                     dNewRampSetPointL2 = 0;
                                     iRampCounterL2 = 0;
@@ -499,13 +499,13 @@ namespace Jalbenex.DramerelRemote
                             else // if ramphack = null (there was no ramp) never mind the stepnumberL2, put in this code for all steps
                             {
                                 string sTemp4 = tabPage2.Controls["lblSetpoint" + iStepNumberL2.ToString() + "L2"].Text;
-                                string sTemp5 = System.Text.RegularExpressions.Regex.Replace(sTemp4, "[^\\w\\.@-](C)|(F)", "");// Make the set point into a number
-                                // This is sent while rampStartFlagL2 is set. The flag is raised
-                                // when a step change takes the ramp path and cleared when a ramp
-                                // completes.
+                                string sTemp5 = System.Text.RegularExpressions.Regex.Replace(sTemp4, "[^\\w\\.@-](C|F)", "");// Make the set point into a number
+                                // This is sent while rampStartFlagL2 is set and the flag is
+                                // cleared right after, so the command goes out once.
                                 if (rampStartFlagL2)
                                 {
                                     serialPort1.WriteLine("SB" + sTemp5 + ";");
+                                    rampStartFlagL2 = false;
                                 }
 
                             }
@@ -534,10 +534,10 @@ namespace Jalbenex.DramerelRemote
 
 
                                 // If there is no ramp on indicated step :
-                                if (tabPage3.Controls["txtBxL3Ramp" + iStepNumberL3.ToString()].Text == null)
+                                if (tabPage3.Controls["txtBxL3Ramp" + iStepNumberL3.ToString()].Text == "")
                                 {
                                     string sTemp1 = tabPage3.Controls["lblSetpoint" + iStepNumberL3.ToString() + "L3"].Text; // Look at label from tabpage 1 and get whatever value is in the label text property setpoint 1 etc.
-                                    string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C)|(F)", "");//strip everything out but the number and C or F
+                                    string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C|F)", "");//strip the unit, leaving only the number
                                     serialPort1.Write("SC" + sTemp2 + ";");
                                 }
                                 else // If there is a ramp value, then this setpoint has a ramp
@@ -553,7 +553,7 @@ namespace Jalbenex.DramerelRemote
                             {
                                 if (setupRampFlagL3) { 
                                 string sTemp1 = tabPage3.Controls["lblSetpoint" + iStepNumberL3.ToString() + "L3"].Text;//get the set point
-                                string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C)|(F)", "");// Make the set point into a number
+                                string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C|F)", "");// Make the set point into a number
                                 double dTemp2 = Convert.ToDouble(sTemp2); // Make this number a double variable when everything else is already a number
                                 double dSetPointDifference = dTemp2 - dCurrentTempL3; // get the difference for the change
                                 dStepCountL3 = Convert.ToDouble(tabPage3.Controls["txtBxL3Ramp" + iStepNumberL3.ToString()].Text) * 60 / dWriteEverySecsL3;
@@ -574,7 +574,7 @@ namespace Jalbenex.DramerelRemote
                                 else
                                 {
                                     string sTemp3 = tabPage3.Controls["lblSetpoint" + iStepNumberL3.ToString() + "L3"].Text;//get the set point
-                                    string sTemp4 = System.Text.RegularExpressions.Regex.Replace(sTemp3, "[^\\w\\.@-](C)|(F)", "");// Make the set point into a number
+                                    string sTemp4 = System.Text.RegularExpressions.Regex.Replace(sTemp3, "[^\\w\\.@-](C|F)", "");// Make the set point into a number
                                     serialPort1.WriteLine("SC" + sTemp4 + ";");
                                     dNewRampSetPointL3 = 0;
                                     iRampCounterL3 = 0;
@@ -588,10 +588,11 @@ namespace Jalbenex.DramerelRemote
                             else // if ramphack = null (there was no ramp) never mind the stepnumberL3, put in this code for all steps
                             {
                                 string sTemp4 = tabPage3.Controls["lblSetpoint" + iStepNumberL3.ToString() + "L3"].Text;
-                                string sTemp5 = System.Text.RegularExpressions.Regex.Replace(sTemp4, "[^\\w\\.@-](C)|(F)", "");// Make the set point into a number
+                                string sTemp5 = System.Text.RegularExpressions.Regex.Replace(sTemp4, "[^\\w\\.@-](C|F)", "");// Make the set point into a number
                                 if (rampStartFlagL3)
                                 {
                                     serialPort1.WriteLine("SC" + sTemp5 + ";");
+                                    rampStartFlagL3 = false;
                                 }
                             }
                         }
@@ -618,10 +619,10 @@ namespace Jalbenex.DramerelRemote
 
 
                                 // If there is no ramp on indicated step :
-                                if (tabPage4.Controls["txtBxL4Ramp" + iStepNumberL4.ToString()].Text == null)
+                                if (tabPage4.Controls["txtBxL4Ramp" + iStepNumberL4.ToString()].Text == "")
                                 {
                                     string sTemp1 = tabPage4.Controls["lblSetpoint" + iStepNumberL4.ToString() + "L4"].Text; // Look at label from tabpage 1 and get whatever value is in the label text property setpoint 1 etc.
-                                    string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C)|(F)", "");//strip everything out but the number and C or F
+                                    string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C|F)", "");//strip the unit, leaving only the number
                                     serialPort1.Write("SD" + sTemp2 + ";");
                                 }
                                 else // If there is a ramp value, then this setpoint has a ramp
@@ -637,7 +638,7 @@ namespace Jalbenex.DramerelRemote
                             {
                                 if (setupRampFlagL4) { 
                                 string sTemp1 = tabPage4.Controls["lblSetpoint" + iStepNumberL4.ToString() + "L4"].Text;//get the set point
-                                string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C)|(F)", "");// Make the set point into a number
+                                string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C|F)", "");// Make the set point into a number
                                 double dTemp2 = Convert.ToDouble(sTemp2); // Make this number a double variable when everything else is already a number
                                 double dSetPointDifference = dTemp2 - dCurrentTempL4; // get the difference for the change
                                 dStepCountL4 = Convert.ToDouble(tabPage4.Controls["txtBxL4Ramp" + iStepNumberL4.ToString()].Text) * 60 / dWriteEverySecsL4;
@@ -658,7 +659,7 @@ namespace Jalbenex.DramerelRemote
                                 else
                                 {
                                     string sTemp3 = tabPage4.Controls["lblSetpoint" + iStepNumberL4.ToString() + "L4"].Text;//get the set point
-                                    string sTemp4 = System.Text.RegularExpressions.Regex.Replace(sTemp3, "[^\\w\\.@-](C)|(F)", "");// Make the set point into a number
+                                    string sTemp4 = System.Text.RegularExpressions.Regex.Replace(sTemp3, "[^\\w\\.@-](C|F)", "");// Make the set point into a number
                                     serialPort1.WriteLine("SD" + sTemp4 + ";");
                                     dNewRampSetPointL4 = 0;
                                     iRampCounterL4 = 0;
@@ -673,10 +674,11 @@ namespace Jalbenex.DramerelRemote
                             else // if ramphack = null (there was no ramp) never mind the stepnumberL4, put in this code for all steps
                             {
                                 string sTemp4 = tabPage4.Controls["lblSetpoint" + iStepNumberL4.ToString() + "L4"].Text;
-                                string sTemp5 = System.Text.RegularExpressions.Regex.Replace(sTemp4, "[^\\w\\.@-](C)|(F)", "");// Make the set point into a number
+                                string sTemp5 = System.Text.RegularExpressions.Regex.Replace(sTemp4, "[^\\w\\.@-](C|F)", "");// Make the set point into a number
                                 if (rampStartFlagL4)
                                 {
                                     serialPort1.WriteLine("SD" + sTemp5 + ";");
+                                    rampStartFlagL4 = false;
                                 }
                             }
                         }
