@@ -874,9 +874,9 @@ namespace Jalbenex.DramerelRemote
 
             if (cBxComPort.Text == "" || cBxBaudRate.Text == "")
             {
-                if (File.Exists("defaults.txt"))
+                if (File.Exists(System.AppDomain.CurrentDomain.BaseDirectory + "defaults.txt"))
                 {
-                    string[] zeroDefaults = File.ReadAllLines("defaults.txt");
+                    string[] zeroDefaults = File.ReadAllLines(System.AppDomain.CurrentDomain.BaseDirectory + "defaults.txt");
                     // Only the first two lines are read here; a file with fewer lines throws.
                     cBxComPort.Text = zeroDefaults[0];
                     cBxBaudRate.Text = zeroDefaults[1];
@@ -891,12 +891,10 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void loadDefaults()
         {
-            // File.Exists and ReadAllLines use a path relative to the current working directory,
-            // while the save writes next to the executable. The two only match when the program is
-            // started from its own folder.
-            if (File.Exists("defaults.txt"))
+            // The file is read from the program's folder, where the save writes it.
+            if (File.Exists(System.AppDomain.CurrentDomain.BaseDirectory + "defaults.txt"))
             {
-                string[] loadedValues = File.ReadAllLines("defaults.txt");
+                string[] loadedValues = File.ReadAllLines(System.AppDomain.CurrentDomain.BaseDirectory + "defaults.txt");
                 cBxComPort.Text = loadedValues[0];
                 cBxBaudRate.Text = loadedValues[1];
                 // Setting Checked here raises the CheckedChanged handlers below only when the

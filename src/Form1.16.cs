@@ -119,8 +119,10 @@ namespace Jalbenex.DramerelRemote
                             timer1.Tick += new EventHandler(timer1_Tick);
                             timer1.Enabled = true;
 
-                            // Starts the first block. flightCommand must be null here for the
-                            // first checked box to be chosen.
+                            // Starts the first block. flightCommand is cleared so the first
+                            // checked box is chosen; one handler reads the whole download.
+                            flightCommand = null;
+                            serialPort1.DataReceived += new SerialDataReceivedEventHandler(FlightDataReceivedHandler);
                             getFlightData();
                         }
 
@@ -155,14 +157,15 @@ namespace Jalbenex.DramerelRemote
 
             findChkBxFlightData();
    
-            // "Done" means nothing is left to send; in that state no command is written and no
-            // handler is attached.
+            // "Done" means nothing is left to send; in that state no command is written and the
+            // download's handler is removed.
             if (flightCommand != "Done")
             {
                 serialPort1.Write(this.flightCommand);
-                // A handler is attached every time a block is requested, so later blocks have more
-                // than one subscription to DataReceived.
-                serialPort1.DataReceived += new SerialDataReceivedEventHandler(FlightDataReceivedHandler);
+            }
+            else
+            {
+                serialPort1.DataReceived -= new SerialDataReceivedEventHandler(FlightDataReceivedHandler);
             }
 
         }
@@ -380,10 +383,11 @@ namespace Jalbenex.DramerelRemote
         /// <summary>
         /// Adds 511 lines for each checked box, matching the 511 lines per block counted in
         /// FlightDataReceivedHandler. Example: three boxes checked gives 1533 as the progress bar
-        /// maximum. The total is only added to here, never reset.
+        /// maximum. The total starts again at zero for each download.
         /// </summary>
         private void findDownloadSize()
         {
+            iDownloadSize = 0;
             if (chkBxFlightRecorderL1.Checked)
             {
                 iDownloadSize = iDownloadSize + 511;
@@ -557,6 +561,8 @@ namespace Jalbenex.DramerelRemote
             if (tries == 1000)
             {
                 MessageBox.Show("Download Failed, Timeout, Check System", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                serialPort2.Close();
+                return;
             }
             else
             {
@@ -597,7 +603,7 @@ namespace Jalbenex.DramerelRemote
                         MessageBox.Show("Checksum Failed", "Error", MessageBoxButtons.OK);
                         serialPort2.Close();
                         progressBarUpload.Value = 0;
-                        break;
+                        return;
                     }
 
                     // Any other byte gets one more read; a second byte that is not '>' aborts the
@@ -610,13 +616,13 @@ namespace Jalbenex.DramerelRemote
                             MessageBox.Show("Download Failed", "Error", MessageBoxButtons.OK);
                             serialPort2.Close();
                             progressBarUpload.Value = 0;
-                            break;
+                            return;
                         }
 
                     }                    
                 }
             }           
-            // Reached after a break as well, so "Download Complete" is also shown after a failure.
+            // Reached only when every record was accepted.
             serialPort2.Close();
             MessageBox.Show("Download Complete", "Done", MessageBoxButtons.OK);
             progressBarUpload.Value = 0;
