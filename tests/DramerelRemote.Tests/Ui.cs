@@ -91,10 +91,10 @@ namespace Jalbenex.DramerelRemote.Tests
         }
 
         /// <summary>
-        /// Runs Program.Main as a start of the program; while it runs, <paramref name="watch"/> is
-        /// called for every visible form, so the test can act on it as it appears.
+        /// Runs the action; while it runs, <paramref name="watch"/> is called for every visible
+        /// form, so the test can act on a window as it appears.
         /// </summary>
-        public static void Start(Action<Form> watch)
+        public static void Watch(Action<Form> watch, Action action)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -102,8 +102,14 @@ namespace Jalbenex.DramerelRemote.Tests
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList()) watch(form);
             };
             timer.Start();
-            try { typeof(Form1).Assembly.EntryPoint.Invoke(null, null); }
+            try { action(); }
             finally { timer.Dispose(); }
+        }
+
+        /// <summary>Starts the program as its user does, through Program.Main.</summary>
+        public static void Start(Action<Form> watch)
+        {
+            Watch(watch, () => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
         }
     }
 }
