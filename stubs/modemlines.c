@@ -1,0 +1,47 @@
+/*
+ * Stands in for the modem-control lines (DTR, RTS, CTS, DSR, CD) of a real serial port.
+ *
+ * serialPort1 has DtrEnable and RtsEnable set. On a pseudo-terminal, which has no modem lines,
+ * Mono's SerialPort.Open() then fails with "Inappropriate ioctl for device". Loaded with
+ * LD_PRELOAD, this wrapper lets TIOCMGET, TIOCMSET, TIOCMBIS and TIOCMBIC succeed on a terminal
+ * without modem lines (TIOCMGET reports every line asserted) and passes every other call
+ * through unchanged.
+ *
+ * Build: gcc -shared -fPIC -o modemlines.so modemlines.c -ldl
+ */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+#include <termios.h>
+#include <unistd.h>
+
+int ioctl(int fd, unsigned long request, ...)
+{
+    static int (*real_ioctl)(int, unsigned long, ...);
+    va_list args;
+    void *arg;
+    int result;
+
+    va_start(args, request);
+    arg = va_arg(args, void *);
+    va_end(args);
+
+    if (!real_ioctl)
+        real_ioctl = (int (*)(int, unsigned long, ...))dlsym(RTLD_NEXT, "ioctl");
+
+    result = real_ioctl(fd, request, arg);
+    if (result == -1 && (errno == ENOTTY || errno == EINVAL)
+        && (request == TIOCMGET || request == TIOCMSET || request == TIOCMBIS || request == TIOCMBIC)) {
+        int saved = errno;
+        if (!isatty(fd)) {
+            errno = saved;
+            return result;
+        }
+        if (request == TIOCMGET)
+            *(int *)arg = TIOCM_DTR | TIOCM_RTS | TIOCM_CTS | TIOCM_DSR | TIOCM_CAR;
+        return 0;
+    }
+    return result;
+}
