@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using SerialEvents;
+
+namespace Jalbenex.DramerelRemote.Tests
+{
+    /// <summary>
+    /// The main window joined to the chiller simulator from stubs/ on a pseudo-terminal of its own,
+    /// chosen on Defaults Setup, with DataReceived raised as on Windows.
+    /// </summary>
+    sealed class Sim : IDisposable
+    {
+        static int count;
+        readonly Process socat;
+        readonly Pump pump = new Pump();
+        public readonly string Port;
+        public readonly Form1 Form;
+        /// <summary>What the program's DataReceived handlers threw.</summary>
+        public readonly List<Exception> Errors = new List<Exception>();
+
+        public Sim(string model = "DR4000", string serial = "SN12345", int loops = 4)
+        {
+            Port = "/dev/ttyUSB-test" + Process.GetCurrentProcess().Id + "-" + Interlocked.Increment(ref count);
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ChillerSim.exe");
+            socat = Process.Start(new ProcessStartInfo("socat",
+                "PTY,link=" + Port + ",raw,echo=0 \"EXEC:mono " + exe + " --model " + model + " --serial " + serial + " --loops " + loops + "\"")
+            { UseShellExecute = false });
+            try
+            {
+                if (!Ui.Wait(() => File.Exists(Port))) throw new TimeoutException("the simulator did not come up on " + Port);
+                Form = new Form1();
+            }
+            catch
+            {
+                socat.Kill();
+                throw;
+            }
+            Form.Show();
+            Ui.Find<ComboBox>(Form, "cBxComPort").Text = Port;
+            pump.Error = e => { lock (Errors) Errors.Add(e); };
+            pump.Start(() => new Form[] { Form });
+        }
+
+        public T Find<T>(string name) where T : Control
+        {
+            return Ui.Find<T>(Form, name);
+        }
+
+        public void Dispose()
+        {
+            pump.Dispose();
+            Form.Dispose();
+            if (!socat.HasExited) socat.Kill();
+            socat.WaitForExit();
+        }
+    }
+}
