@@ -337,9 +337,10 @@ namespace Jalbenex.DramerelRemote
                     if (repeatGetDataThread.IsAlive)
                     {
                         stopThreadFlag = true;
-                        // Join blocks until the thread has left its loop, so the writes below
-                        // never interleave with a polling read.
-                        repeatGetDataThread.Join();
+                        // Waits until the thread has left its loop, so the writes below never
+                        // interleave with a polling read; messages are pumped meanwhile, so the
+                        // thread's pending Invoke can finish instead of deadlocking.
+                        while (!repeatGetDataThread.Join(10)) Application.DoEvents();
                     }
                 }
                 catch (System.NullReferenceException)
@@ -618,8 +619,9 @@ namespace Jalbenex.DramerelRemote
                 {
                     stopThreadFlag = true;
                     // Waiting here keeps the thread from reading while HA and RF are written
-                    // below.
-                    repeatGetDataThread.Join();
+                    // below; messages are pumped meanwhile, so the thread's pending Invoke can
+                    // finish instead of deadlocking.
+                    while (!repeatGetDataThread.Join(10)) Application.DoEvents();
                 }
             }
             catch (System.NullReferenceException)
