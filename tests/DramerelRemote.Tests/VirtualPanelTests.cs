@@ -1,10 +1,69 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Jalbenex.DramerelRemote.Properties;
+using SerialEvents;
 using Xunit;
 
 namespace Jalbenex.DramerelRemote.Tests
 {
     public class VirtualPanelTests
     {
+        /// <summary>Brings the control's tab pages to the front, as the user does, and presses it.</summary>
+        static void Press(Sim sim, string button)
+        {
+            Button b = sim.Find<Button>(button);
+            for (Control c = b; c != null; c = c.Parent)
+                if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+            b.PerformClick();
+        }
+
+        static void Apply(Sim sim, string box, string text, string button)
+        {
+            sim.Find<TextBox>(box).Text = text;
+            Press(sim, button);
+        }
+
+        static string Text(Sim sim, string label) { return sim.Find<Control>(label).Text; }
+
+        /// <summary>Waits (polling passes go on meanwhile) until the label shows the text.</summary>
+        static void Shows(Sim sim, string label, string text, int ms = 15000)
+        {
+            Ui.Wait(() => Text(sim, label) == text, ms);
+            Assert.Equal(text, Text(sim, label));
+        }
+
+        static void Until(Func<bool> condition, int ms = 15000) { Assert.True(Ui.Wait(condition, ms)); }
+
+        static bool Lit(Sim sim, string pictureBox, Image image)
+        {
+            Func<Image, string> png = i => { var m = new MemoryStream(); i.Save(m, ImageFormat.Png); return Convert.ToBase64String(m.ToArray()); };
+            return png(sim.Find<PictureBox>(pictureBox).Image) == png(image);
+        }
+
+        static Series Plotted(Sim sim, string name)
+        {
+            Chart chart = sim.Find<Chart>("chart1");
+            int i = chart.Series.IndexOf(name);
+            return i < 0 ? null : chart.Series[i];
+        }
+
+        /// <summary>Answers Mono's file dialog: types the path as the file name and presses Save.</summary>
+        static bool AnswerFileDialog(Form form, string path)
+        {
+            if (form.GetType().Name != "DialogForm") return false;
+            form.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            form.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+            return true;
+        }
+
         [Fact]
         public void ConnectShowsTheUnitsModelAndSerialNumber()
         {
@@ -18,6 +77,285 @@ namespace Jalbenex.DramerelRemote.Tests
                     Assert.True(sim.Find<Button>("btnStart").Enabled);
                     sim.Find<Button>("btnDisconnect").PerformClick();
                     Assert.True(sim.Find<Button>("btnConnect").Enabled);
+                    Assert.False(sim.Find<Button>("btnStart").Enabled);
+                    Assert.Equal("", sim.Find<Label>("lblModel").Text);
+                }
+            });
+        }
+
+        [Fact]
+        public void ConnectWithoutAPortAsksForOneAndStaysDisconnected()
+        {
+            Ui.Run(() =>
+            {
+                using (Form1 form = new Form1())
+                {
+                    form.Show();
+                    Ui.Find<ComboBox>(form, "cBxComPort").Text = "";
+                    Assert.Equal("No Com Port Selected. Please select a Com Port on the Defaults Setup Tab.",
+                        Ui.Answer("OK", () => Ui.Find<Button>(form, "btnConnect").PerformClick()));
+                    Assert.True(Ui.Find<Button>(form, "btnConnect").Enabled);
+                    foreach (string name in new[] { "btnDisconnect", "btnStart", "btnStop", "btnRunPump", "btnMonitor", "btnReset", "btnLoop1On", "btnIdleON", "btnVess1On" })
+                        Assert.False(Ui.Find<Button>(form, name).Enabled, name);
+                }
+            });
+        }
+
+        [Fact]
+        public void StartFillsThePanelAndStopRunPumpMonitorAndDisconnectDoTheirPart()
+        {
+            Ui.Run(() =>
+            {
+                Settings.Default.Reset();
+                using (Sim sim = new Sim(loops: 1))
+                {
+                    Press(sim, "btnConnect");
+                    Press(sim, "btnStart");
+                    Until(() => Text(sim, "lblPressTargetLoop1") != "");
+                    Assert.Equal("Running", Text(sim, "lblChillerStatus"));
+                    Assert.Equal("20.0°C", Text(sim, "lblSetPointLoop1"));
+                    Assert.Equal("20.0°C", Text(sim, "lblSetPointLoop1AllLoops"));
+                    Assert.Matches(@"^\d+\.\d°C$", Text(sim, "lblOutputTempLoop1AllLoops"));
+                    Assert.Matches(@"^\d+\.\d\d GPM$", Text(sim, "lblFlowLoop1"));
+                    Assert.Matches(@"^\d+\.\d PSI$", Text(sim, "lblOutputPressLoop1"));
+                    Assert.Equal("50", Text(sim, "lblVFDLoop1"));
+                    Assert.Equal("23.0°C", Text(sim, "lblAmbientTemp"));
+                    Assert.Matches(@"^\d+\.\d PSI$", Text(sim, "lblPSIA"));
+                    Assert.StartsWith("IK: 0", Text(sim, "lblInterlockStatus"));
+                    Assert.Equal("", Text(sim, "lblFaults"));
+                    Assert.True(Lit(sim, "PicBoxFault", Resources.RedFaultBlkWht));
+                    Assert.True(Plotted(sim, "Loop 1 Out").Points.Count > 0);
+                    // The unit warns while its crankcase warms up after GO.
+                    Shows(sim, "lblWarnings", "Crankcase Warmup");
+                    Assert.True(Lit(sim, "PicBoxWarning", Resources.YellowWarning));
+
+                    Press(sim, "btnIdleON");
+                    Assert.True(sim.Find<Button>("btnIdleOFF").Enabled && !sim.Find<Button>("btnIdleON").Enabled);
+                    Press(sim, "btnIdleOFF");
+                    Assert.True(sim.Find<Button>("btnIdleON").Enabled && !sim.Find<Button>("btnIdleOFF").Enabled);
+                    Press(sim, "btnReset");
+
+                    Press(sim, "btnStop");
+                    Assert.Equal("", Text(sim, "lblChillerStatus"));
+                    Assert.True(Lit(sim, "PicBoxWarning", Resources.YellowWarningBlkWht));
+                    Assert.Empty(Plotted(sim, "Loop 1 Out").Points);
+                    Assert.False(sim.Find<Button>("btnNewSetPointApplyLoop1").Enabled);
+
+                    // Stop and Disconnect pressed while a pass is being shown (the status comes
+                    // first) wait for the polling thread without hanging.
+                    Press(sim, "btnRunPump");
+                    Until(() => Text(sim, "lblChillerStatus") == "Run Pump");
+                    Press(sim, "btnStop");
+                    Assert.Equal("", Text(sim, "lblChillerStatus"));
+                    Assert.True(sim.Find<Button>("btnMonitor").Enabled);
+                    Press(sim, "btnMonitor");
+                    Until(() => Text(sim, "lblChillerStatus") == "Stopped");
+                    Press(sim, "btnDisconnect");
+                    Assert.Equal("", Text(sim, "lblChillerStatus"));
+                    Assert.Equal("", Text(sim, "lblModel"));
+                    Assert.True(sim.Find<Button>("btnConnect").Enabled);
+                    Assert.Empty(sim.Errors);
+                }
+            });
+        }
+
+        [Fact]
+        public void LoopCommandsReachTheUnitInTheChosenUnits()
+        {
+            Ui.Run(() =>
+            {
+                Settings.Default.Reset();
+                using (Sim sim = new Sim())
+                {
+                    sim.Find<RadioButton>("radBtnDegreesF").Checked = true;
+                    sim.Find<RadioButton>("radBtnLiters").Checked = true;
+                    sim.Find<RadioButton>("radBtnBar").Checked = true;
+                    Press(sim, "btnConnect");
+                    Press(sim, "btnStart");
+                    // Commands queue two deep and go out one per pass: one more is applied each
+                    // time the unit is seen to have obeyed the one before.
+                    Apply(sim, "txtBxNewVFDLoop4", "0", "btnNewVFDApplyLoop4");
+                    Apply(sim, "txtBxNewSetPointLoop1", "59", "btnNewSetPointApplyLoop1");
+
+                    Assert.Equal("Setpoint must be numeric.\nSetpoint must be numeric.\nSetpoint must be numeric.\n" +
+                        "VFD setting must be a whole number.\nVFD value must be between 1 and 100.", Ui.Answer("OK", () =>
+                    {
+                        Apply(sim, "txtBxNewSetPointLoop1", "warm", "btnNewSetPointApplyLoop1");
+                        Apply(sim, "txtBxNewFlowLoop1", "1,2x", "btnNewFlowApplyLoop1");
+                        Apply(sim, "txtBxNewPressLoop1", "x", "btnNewPressApplyLoop1");
+                        Apply(sim, "txtBxNewVFDLoop1", "5.5", "btnNewVFDApplyLoop1");
+                        Apply(sim, "txtBxNewVFDLoop1", "101", "btnNewVFDApplyLoop1");
+                    }));
+                    Assert.Equal("", sim.Find<TextBox>("txtBxNewVFDLoop1").Text);
+
+                    Shows(sim, "lblVFDLoop4", "0");
+                    Apply(sim, "txtBxNewFlowLoop2", "20", "btnNewFlowApplyLoop2");
+                    Shows(sim, "lblSetPointLoop1", "59.00°F");
+                    Apply(sim, "txtBxNewPressLoop3", "2", "btnNewPressApplyLoop3");
+                    Shows(sim, "lblFlowTargetLoop2", "20.06");
+                    Apply(sim, "txtBxNewSetPointLoop4AllLoops", "50", "btnNewSetPointApplyLoop4AllLoops");
+                    Shows(sim, "lblPressTargetLoop3", "2.00");
+                    Shows(sim, "lblSetPointLoop4AllLoops", "50.00°F");
+
+                    // Loop 3 and (from All Loops) loop 1 off: the unit's OFF status disables Vessel
+                    // On. Vessel mode on loop 4 shows its own set point (35 °C), not the loop's.
+                    Assert.True(sim.Find<Button>("btnVess3On").Enabled);
+                    Press(sim, "btnLoop3Off");
+                    Press(sim, "btnLoop1OffAllLoops");
+                    Press(sim, "btnVess4On");
+                    Until(() => !sim.Find<Button>("btnVess3On").Enabled && !sim.Find<Button>("btnVess1On").Enabled);
+                    Shows(sim, "lblSetPointLoop4", "95.00°F");
+
+                    // Loop 4 at VFD 0 has no flow: after 30 s the unit faults and interlocks the
+                    // loops that are on.
+                    Shows(sim, "lblFaults", "Low Flow", 40000);
+                    Assert.True(Lit(sim, "PicBoxFault", Resources.RedFault));
+                    Assert.StartsWith("IK: 0 1 0 1", Text(sim, "lblInterlockStatus"));
+                    Press(sim, "btnStop");
+                    Assert.Empty(sim.Errors);
+                }
+            });
+        }
+
+        [Fact]
+        public void ChartPlotsTheChosenSeriesAndItsAxesFollowTheButtons()
+        {
+            Ui.Run(() =>
+            {
+                Settings.Default.Reset();
+                using (Sim sim = new Sim(loops: 1))
+                {
+                    Press(sim, "btnConnect");
+                    Press(sim, "btnStart");
+                    Until(() => Plotted(sim, "Loop 1 Out") != null);
+                    Assert.Null(Plotted(sim, "Loop 1 In"));
+
+                    // Chart Setup: tick Loop 1 In, untick Loop 1 Out.
+                    Ui.Watch(form =>
+                    {
+                        if (!(form is SetupChartForm)) return;
+                        Ui.Find<CheckBox>(form, "chkBxL1In").Checked = true;
+                        Ui.Find<CheckBox>(form, "chkBxL1Out").Checked = false;
+                        Ui.Find<Button>(form, "btnChartSetupOK").PerformClick();
+                    }, () => Press(sim, "btnChartSetup"));
+                    Until(() => Plotted(sim, "Loop 1 In")?.Points.Count > 0 && Plotted(sim, "Loop 1 Out") == null);
+
+                    Chart chart = sim.Find<Chart>("chart1");
+                    Press(sim, "btnXAxisMinus");
+                    Assert.Equal("Plot Points 120", Text(sim, "lblPlotPoints"));
+                    Press(sim, "btnXAxisPlus");
+                    Assert.Equal("Plot Points 300", Text(sim, "lblPlotPoints"));
+                    Press(sim, "btnXAxisMinus");
+                    Assert.Equal("Plot Points 120", Text(sim, "lblPlotPoints"));
+                    Assert.Equal(chart.ChartAreas[0].AxisX.Maximum - 120, chart.ChartAreas[0].AxisX.Minimum);
+
+                    Assert.Equal("Min must be numeric and not blank.\nMax must be numeric and not blank.", Ui.Answer("OK", () =>
+                        Apply(sim, "txtBxYAxisMin", "low", "btnYAxisApply")));
+                    sim.Find<TextBox>("txtBxYAxisMin").Text = "30";
+                    Assert.Equal("Max must be greater than the Min.", Ui.Answer("OK", () =>
+                        Apply(sim, "txtBxYAxisMax", "30", "btnYAxisApply")));
+                    sim.Find<TextBox>("txtBxYAxisMin").Text = "-5";
+                    Apply(sim, "txtBxYAxisMax", "60", "btnYAxisApply");
+                    Assert.Equal(-5, chart.ChartAreas[0].AxisY.Minimum);
+                    Assert.Equal(60, chart.ChartAreas[0].AxisY.Maximum);
+                    Press(sim, "btnYAxisAuto");
+                    Assert.Equal(Plotted(sim, "Loop 1 In").Points.Max(p => p.YValue), chart.ChartAreas[0].AxisY.Maximum);
+                    Assert.Equal("", sim.Find<TextBox>("txtBxYAxisMax").Text);
+                    Press(sim, "btnStop");
+                }
+            });
+        }
+
+        [Fact]
+        public void SessionLogTakesTheIdTheLegendAndOneLinePerPass()
+        {
+            Ui.Run(() =>
+            {
+                Settings.Default.Reset();
+                string file = Path.Combine(Ui.Dir, "session" + Guid.NewGuid().ToString("N") + ".DAT");
+                using (Sim sim = new Sim(loops: 1))
+                {
+                    Press(sim, "btnConnect");
+                    // Start asks for the file: Save As, then OK; the second time OK without a file.
+                    for (int run = 0; run < 2; run++)
+                    {
+                        sim.Find<CheckBox>("chkBxLogSession").Checked = true;
+                        bool saved = run == 1;
+                        Ui.Watch(form =>
+                        {
+                            if (form is LogSession && !saved)
+                            {
+                                saved = true;
+                                form.BeginInvoke(new Action(() => Ui.Find<Button>(form, "btnSessionLogSaveFile").PerformClick()));
+                            }
+                            else if (form is LogSession && (run == 1 || Ui.Find<Label>(form, "lblSessionLogSaveFile").Text != ""))
+                                Ui.Find<Button>(form, "btnSessionLogOK").PerformClick();
+                            else AnswerFileDialog(form, file);
+                        }, () => Press(sim, "btnStart"));
+                        Until(() => Plotted(sim, "Loop 1 Out")?.Points.Count >= 2);
+                        Press(sim, "btnStop");
+                        string[] lines = File.ReadAllLines(file);
+                        Assert.StartsWith("Dramerel DR4000", lines[0]);
+                        Assert.StartsWith("Legend: RunDays RunTime LoopOut1", lines[1]);
+                        Assert.Equal(2, lines.Skip(2).Count(l => l.StartsWith(">ON: ")));
+                    }
+                    Assert.Equal("", Settings.Default.SessionLogFile);
+                    Assert.Empty(sim.Errors);
+                }
+            });
+        }
+
+        [Fact]
+        public void WrittenHandlersApplyOnEnterAndReadNothing()
+        {
+            Ui.Run(() =>
+            {
+                Settings.Default.Reset();
+                using (Sim sim = new Sim(loops: 1))
+                {
+                    Press(sim, "btnConnect");
+                    // Nothing the unit sends is read by serialPort1_DataReceived, raised meanwhile.
+                    SerialPort port = Pump.Ports(sim.Form).Single(p => p.IsOpen);
+                    port.Write("ID;");
+                    Until(() => port.BytesToRead == 34);   // "Dramerel DR4000          SN12345\r\n"
+                    Ui.Wait(() => false, 300);
+                    Assert.Equal(34, port.BytesToRead);
+                    Press(sim, "btnDisconnect");
+
+                    Press(sim, "btnConnect");
+                    Press(sim, "btnStart");
+                    Action<string, Keys> key = (box, k) =>
+                    {
+                        TextBox b = sim.Find<TextBox>(box);
+                        for (Control c = b; c != null; c = c.Parent)
+                            if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+                        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(b, new object[] { new KeyEventArgs(k) });
+                    };
+                    // Enter presses the Apply button of its own box, which takes the value and
+                    // clears the box; another key does nothing.
+                    string[] boxes = { "txtBxNewFlowLoop1", "txtBxNewSetPointLoop1", "txtBxNewSetPointLoop4", "txtBxNewPressLoop4", "txtBxNewFlowLoop4", "txtBxNewVFDLoop4",
+                        "txtBxNewSetPointLoop1AllLoops", "txtBxNewSetPointLoop2AllLoops", "txtBxNewSetPointLoop3AllLoops", "txtBxNewSetPointLoop4AllLoops" };
+                    foreach (string box in boxes) sim.Find<TextBox>(box).Text = "12";
+                    key("txtBxNewFlowLoop1", Keys.A);
+                    Assert.Equal("12", sim.Find<TextBox>("txtBxNewFlowLoop1").Text);
+                    foreach (string box in boxes)
+                    {
+                        key(box, Keys.Return);
+                        Assert.Equal("", sim.Find<TextBox>(box).Text);
+                        if (box == "txtBxNewFlowLoop1") Assert.Equal("12", sim.Find<TextBox>("txtBxNewSetPointLoop1").Text);
+                    }
+
+                    // The set-point boxes keep Enter from the box, and only Enter.
+                    KeyPressEventArgs enter = new KeyPressEventArgs('\r'), digit = new KeyPressEventArgs('5');
+                    MethodInfo keyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+                    keyPress.Invoke(sim.Find<TextBox>("txtBxNewSetPointLoop2AllLoops"), new object[] { enter });
+                    keyPress.Invoke(sim.Find<TextBox>("txtBxNewSetPointLoop2AllLoops"), new object[] { digit });
+                    Assert.True(enter.Handled);
+                    Assert.False(digit.Handled);
+
+                    // The bar/psi choice never holds the focus.
+                    Assert.True(sim.Form.ValidateChildren());
+                    Press(sim, "btnStop");
                 }
             });
         }
