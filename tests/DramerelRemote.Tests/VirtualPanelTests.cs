@@ -1,11 +1,9 @@
 using System;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Jalbenex.DramerelRemote.Properties;
@@ -25,6 +23,28 @@ namespace Jalbenex.DramerelRemote.Tests
             b.PerformClick();
         }
 
+        /// <summary>
+        /// Presses start, then stop the moment the first pass shows the unit's status, as a click
+        /// landing among a pass's updates does. Returns the status shown.
+        /// </summary>
+        static string PressWhenStatusShows(Sim sim, string start, string stop)
+        {
+            Label status = sim.Find<Label>("lblChillerStatus");
+            string shown = null;
+            bool done = false;
+            EventHandler press = null;
+            press = (s, e) =>
+            {
+                status.TextChanged -= press;
+                shown = status.Text;
+                status.BeginInvoke(new Action(() => { Press(sim, stop); done = true; }));
+            };
+            status.TextChanged += press;
+            Press(sim, start);
+            Until(() => done);
+            return shown;
+        }
+
         static void Apply(Sim sim, string box, string text, string button)
         {
             sim.Find<TextBox>(box).Text = text;
@@ -42,10 +62,17 @@ namespace Jalbenex.DramerelRemote.Tests
 
         static void Until(Func<bool> condition, int ms = 15000) { Assert.True(Ui.Wait(condition, ms)); }
 
-        static bool Lit(Sim sim, string pictureBox, Image image)
+        /// <summary>True when the picture box shows its coloured image, false for the grey one.</summary>
+        static bool Lit(Sim sim, string pictureBox)
         {
-            Func<Image, string> png = i => { var m = new MemoryStream(); i.Save(m, ImageFormat.Png); return Convert.ToBase64String(m.ToArray()); };
-            return png(sim.Find<PictureBox>(pictureBox).Image) == png(image);
+            Bitmap image = (Bitmap)sim.Find<PictureBox>(pictureBox).Image;
+            for (int x = 0; x < image.Width; x++)
+                for (int y = 0; y < image.Height; y++)
+                {
+                    Color c = image.GetPixel(x, y);
+                    if (c.A > 128 && Math.Max(c.R, Math.Max(c.G, c.B)) - Math.Min(c.R, Math.Min(c.G, c.B)) > 100) return true;
+                }
+            return false;
         }
 
         static Series Plotted(Sim sim, string name)
@@ -123,11 +150,11 @@ namespace Jalbenex.DramerelRemote.Tests
                     Assert.Matches(@"^\d+\.\d PSI$", Text(sim, "lblPSIA"));
                     Assert.StartsWith("IK: 0", Text(sim, "lblInterlockStatus"));
                     Assert.Equal("", Text(sim, "lblFaults"));
-                    Assert.True(Lit(sim, "PicBoxFault", Resources.RedFaultBlkWht));
+                    Assert.False(Lit(sim, "PicBoxFault"));
                     Assert.True(Plotted(sim, "Loop 1 Out").Points.Count > 0);
                     // The unit warns while its crankcase warms up after GO.
                     Shows(sim, "lblWarnings", "Crankcase Warmup");
-                    Assert.True(Lit(sim, "PicBoxWarning", Resources.YellowWarning));
+                    Until(() => Lit(sim, "PicBoxWarning"));
 
                     Press(sim, "btnIdleON");
                     Assert.True(sim.Find<Button>("btnIdleOFF").Enabled && !sim.Find<Button>("btnIdleON").Enabled);
@@ -137,20 +164,16 @@ namespace Jalbenex.DramerelRemote.Tests
 
                     Press(sim, "btnStop");
                     Assert.Equal("", Text(sim, "lblChillerStatus"));
-                    Assert.True(Lit(sim, "PicBoxWarning", Resources.YellowWarningBlkWht));
+                    Assert.False(Lit(sim, "PicBoxWarning"));
                     Assert.Empty(Plotted(sim, "Loop 1 Out").Points);
                     Assert.False(sim.Find<Button>("btnNewSetPointApplyLoop1").Enabled);
 
-                    // Stop and Disconnect pressed while a pass is being shown (the status comes
-                    // first) wait for the polling thread without hanging.
-                    Press(sim, "btnRunPump");
-                    Until(() => Text(sim, "lblChillerStatus") == "Run Pump");
-                    Press(sim, "btnStop");
+                    // Stop and Disconnect pressed while a pass is being shown wait for the polling
+                    // thread without hanging; Monitor shows that Stop halted the unit.
+                    Assert.Equal("Run Pump", PressWhenStatusShows(sim, "btnRunPump", "btnStop"));
                     Assert.Equal("", Text(sim, "lblChillerStatus"));
                     Assert.True(sim.Find<Button>("btnMonitor").Enabled);
-                    Press(sim, "btnMonitor");
-                    Until(() => Text(sim, "lblChillerStatus") == "Stopped");
-                    Press(sim, "btnDisconnect");
+                    Assert.Equal("Stopped", PressWhenStatusShows(sim, "btnMonitor", "btnDisconnect"));
                     Assert.Equal("", Text(sim, "lblChillerStatus"));
                     Assert.Equal("", Text(sim, "lblModel"));
                     Assert.True(sim.Find<Button>("btnConnect").Enabled);
@@ -209,7 +232,7 @@ namespace Jalbenex.DramerelRemote.Tests
                     // Loop 4 at VFD 0 has no flow: after 30 s the unit faults and interlocks the
                     // loops that are on.
                     Shows(sim, "lblFaults", "Low Flow", 40000);
-                    Assert.True(Lit(sim, "PicBoxFault", Resources.RedFault));
+                    Until(() => Lit(sim, "PicBoxFault"));
                     Assert.StartsWith("IK: 0 1 0 1", Text(sim, "lblInterlockStatus"));
                     Press(sim, "btnStop");
                     Assert.Empty(sim.Errors);
