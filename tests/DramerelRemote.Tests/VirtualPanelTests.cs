@@ -14,14 +14,16 @@ namespace Jalbenex.DramerelRemote.Tests
 {
     public class VirtualPanelTests
     {
-        /// <summary>Brings the control's tab pages to the front, as the user does, and presses it.</summary>
-        static void Press(Sim sim, string button)
+        /// <summary>Brings the control's tab pages to the front, as the user does.</summary>
+        static T Front<T>(Sim sim, string name) where T : Control
         {
-            Button b = sim.Find<Button>(button);
-            for (Control c = b; c != null; c = c.Parent)
+            T control = sim.Find<T>(name);
+            for (Control c = control; c != null; c = c.Parent)
                 if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
-            b.PerformClick();
+            return control;
         }
+
+        static void Press(Sim sim, string button) { Front<Button>(sim, button).PerformClick(); }
 
         /// <summary>
         /// Presses start, then stop the moment the first pass shows the unit's status, as a click
@@ -347,17 +349,13 @@ namespace Jalbenex.DramerelRemote.Tests
 
                     Press(sim, "btnConnect");
                     Press(sim, "btnStart");
-                    Action<string, Keys> key = (box, k) =>
-                    {
-                        TextBox b = sim.Find<TextBox>(box);
-                        for (Control c = b; c != null; c = c.Parent)
-                            if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
-                        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(b, new object[] { new KeyEventArgs(k) });
-                    };
+                    Action<string, Keys> key = (box, k) => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(Front<TextBox>(sim, box), new object[] { new KeyEventArgs(k) });
                     // Enter presses the Apply button of its own box, which takes the value and
-                    // clears the box; another key does nothing.
-                    string[] boxes = { "txtBxNewFlowLoop1", "txtBxNewSetPointLoop1", "txtBxNewSetPointLoop4", "txtBxNewPressLoop4", "txtBxNewFlowLoop4", "txtBxNewVFDLoop4",
-                        "txtBxNewSetPointLoop1AllLoops", "txtBxNewSetPointLoop2AllLoops", "txtBxNewSetPointLoop3AllLoops", "txtBxNewSetPointLoop4AllLoops" };
+                    // clears the box; another key does nothing. The queue keeps the first command
+                    // and the last one, which the unit then obeys.
+                    string[] boxes = { "txtBxNewFlowLoop1", "txtBxNewSetPointLoop4", "txtBxNewPressLoop4", "txtBxNewFlowLoop4", "txtBxNewVFDLoop4",
+                        "txtBxNewSetPointLoop1AllLoops", "txtBxNewSetPointLoop2AllLoops", "txtBxNewSetPointLoop3AllLoops", "txtBxNewSetPointLoop4AllLoops", "txtBxNewSetPointLoop1" };
                     foreach (string box in boxes) sim.Find<TextBox>(box).Text = "12";
                     key("txtBxNewFlowLoop1", Keys.A);
                     Assert.Equal("12", sim.Find<TextBox>("txtBxNewFlowLoop1").Text);
@@ -367,6 +365,8 @@ namespace Jalbenex.DramerelRemote.Tests
                         Assert.Equal("", sim.Find<TextBox>(box).Text);
                         if (box == "txtBxNewFlowLoop1") Assert.Equal("12", sim.Find<TextBox>("txtBxNewSetPointLoop1").Text);
                     }
+                    Shows(sim, "lblSetPointLoop1", "12.0°C");
+                    Assert.Equal("12.00", Text(sim, "lblFlowTargetLoop1"));
 
                     // The set-point boxes keep Enter from the box, and only Enter.
                     KeyPressEventArgs enter = new KeyPressEventArgs('\r'), digit = new KeyPressEventArgs('5');
