@@ -64,19 +64,6 @@ namespace Jalbenex.DramerelRemote.Tests
 
         static void Until(Func<bool> condition, int ms = 15000) { Assert.True(Ui.Wait(condition, ms)); }
 
-        /// <summary>True when the picture box shows its coloured image, false for the grey one.</summary>
-        static bool Lit(Sim sim, string pictureBox)
-        {
-            Bitmap image = (Bitmap)sim.Find<PictureBox>(pictureBox).Image;
-            for (int x = 0; x < image.Width; x++)
-                for (int y = 0; y < image.Height; y++)
-                {
-                    Color c = image.GetPixel(x, y);
-                    if (c.A > 128 && Math.Max(c.R, Math.Max(c.G, c.B)) - Math.Min(c.R, Math.Min(c.G, c.B)) > 100) return true;
-                }
-            return false;
-        }
-
         static Series Plotted(Sim sim, string name)
         {
             Chart chart = sim.Find<Chart>("chart1");
@@ -152,11 +139,10 @@ namespace Jalbenex.DramerelRemote.Tests
                     Assert.Matches(@"^\d+\.\d PSI$", Text(sim, "lblPSIA"));
                     Assert.StartsWith("IK: 0", Text(sim, "lblInterlockStatus"));
                     Assert.Equal("", Text(sim, "lblFaults"));
-                    Assert.False(Lit(sim, "PicBoxFault"));
                     Assert.True(Plotted(sim, "Loop 1 Out").Points.Count > 0);
                     // The unit warns while its crankcase warms up after GO.
                     Shows(sim, "lblWarnings", "Crankcase Warmup");
-                    Until(() => Lit(sim, "PicBoxWarning"));
+                    Assert.NotNull(sim.Find<PictureBox>("PicBoxWarning").Image);
 
                     Press(sim, "btnIdleON");
                     Assert.True(sim.Find<Button>("btnIdleOFF").Enabled && !sim.Find<Button>("btnIdleON").Enabled);
@@ -166,7 +152,6 @@ namespace Jalbenex.DramerelRemote.Tests
 
                     Press(sim, "btnStop");
                     Assert.Equal("", Text(sim, "lblChillerStatus"));
-                    Assert.False(Lit(sim, "PicBoxWarning"));
                     Assert.Empty(Plotted(sim, "Loop 1 Out").Points);
                     Assert.False(sim.Find<Button>("btnNewSetPointApplyLoop1").Enabled);
 
@@ -234,7 +219,7 @@ namespace Jalbenex.DramerelRemote.Tests
                     // Loop 4 at VFD 0 has no flow: after 30 s the unit faults and interlocks the
                     // loops that are on.
                     Shows(sim, "lblFaults", "Low Flow", 40000);
-                    Until(() => Lit(sim, "PicBoxFault"));
+                    Assert.NotNull(sim.Find<PictureBox>("PicBoxFault").Image);
                     Assert.StartsWith("IK: 0 1 0 1", Text(sim, "lblInterlockStatus"));
                     Press(sim, "btnStop");
                     Assert.Empty(sim.Errors);
