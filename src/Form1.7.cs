@@ -554,14 +554,12 @@ namespace Jalbenex.DramerelRemote
             writeLegandFlag = true;
             unLockTemplate();
             if (serialPort1.IsOpen) {
-                // These commands are written before the buffers are discarded and the port is
-                // closed. Discarding the output buffer can drop any of them that have not yet been
-                // sent.
+                // These commands are written before the input buffer is discarded and the port
+                // is closed. The output buffer is not discarded, so they are all sent.
                 serialPort1.Write("HA;"); //stops all ramping and sets control to manual 
                 serialPort1.Write("TR0;"); //turns off transmission
                 serialPort1.Write("RF;");  //resets faults
                 serialPort1.DiscardInBuffer(); //clears the input buffer
-                serialPort1.DiscardOutBuffer(); //clears the output buffer
                 serialPort1.Close();
             }
             // Removing a new delegate works because delegates compare equal by method and target.
