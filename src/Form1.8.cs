@@ -317,8 +317,8 @@ namespace Jalbenex.DramerelRemote
                                 if (tabPage1.Controls["txtBxL1Ramp" + iStepNumber.ToString()].Text == "")
                                 {
                                     string sTemp1 = tabPage1.Controls["lblSetpoint" + iStepNumber.ToString() + "L1"].Text; // Look at label from tabpage 1 and get whatever value is in the label text property setpoint 1 etc.
-                                    // The pattern removes either a non-word character followed by
-                                    // C, or any F. "150 C" becomes "150" and "300F" becomes "300".
+                                    // The pattern removes a non-word character followed by C or
+                                    // F, so "25.0°C" and "25.0°F" both become "25.0".
                                     // The result is sent as it stands, so the label text must
                                     // leave only the number after this strip.
                                     string sTemp2 = System.Text.RegularExpressions.Regex.Replace(sTemp1, "[^\\w\\.@-](C|F)", "");//strip the unit, leaving only the number
