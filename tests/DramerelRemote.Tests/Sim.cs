@@ -18,6 +18,7 @@ namespace Jalbenex.DramerelRemote.Tests
         readonly Process socat;
         readonly Pump pump = new Pump();
         public readonly string Port;
+        readonly string sent;
         public readonly Form1 Form;
         /// <summary>What the program's DataReceived handlers threw.</summary>
         public readonly List<Exception> Errors = new List<Exception>();
@@ -26,8 +27,9 @@ namespace Jalbenex.DramerelRemote.Tests
         {
             Port = "/dev/ttyUSB-test" + Process.GetCurrentProcess().Id + "-" + Interlocked.Increment(ref count);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ChillerSim.exe");
+            sent = Path.Combine(Ui.Dir, Path.GetFileName(Port) + ".sent");
             socat = Process.Start(new ProcessStartInfo("socat",
-                "PTY,link=" + Port + ",raw,echo=0 \"EXEC:mono " + exe + " --model " + model + " --serial " + serial + " --loops " + loops + "\"")
+                "-r " + sent + " PTY,link=" + Port + ",raw,echo=0 \"EXEC:mono " + exe + " --model " + model + " --serial " + serial + " --loops " + loops + "\"")
             { UseShellExecute = false });
             try
             {
@@ -43,6 +45,12 @@ namespace Jalbenex.DramerelRemote.Tests
             Ui.Find<ComboBox>(Form, "cBxComPort").Text = Port;
             pump.Error = e => { lock (Errors) Errors.Add(e); };
             pump.Start(() => new Form[] { Form });
+        }
+
+        /// <summary>Everything the program has written to the unit so far, as a line monitor shows it.</summary>
+        public string Sent
+        {
+            get { return File.Exists(sent) ? File.ReadAllText(sent) : ""; }
         }
 
         public T Find<T>(string name) where T : Control
