@@ -124,7 +124,7 @@ namespace Jalbenex.DramerelRemote.Tests
                     Ui.Answer("OK", () => ChooseFile(dat, () => Click(sim.Form, "btnLogSaveFile")));   // the dialog's own overwrite question
                     Assert.Equal("File already exists would you like to overwrite the file?", Press(sim.Form, "btnStartLog", "Yes"));
                     Assert.False(sim.Find<TextBox>("txtBxL1SetPt1").Enabled || sim.Find<Button>("btnLoadTemplateLogTab").Enabled);
-                    Assert.StartsWith("TR0;RO;GO;SA25.0;Ts1022;ID;TE5;TE4;TR1;", sim.Sent);
+                    Assert.True(Ui.Wait(() => sim.Sent.StartsWith("TR0;RO;GO;SA25.0;Ts1022;ID;TE5;TE4;TR1;")), sim.Sent);
 
                     Assert.True(Ui.Wait(() => Data(dat).Length >= 3));
                     Click(sim.Form, "btnStopLog");
