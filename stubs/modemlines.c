@@ -7,12 +7,20 @@
  * without modem lines (TIOCMGET reports every line asserted) and passes every other call
  * through unchanged.
  *
+ * A real port receives nothing while it is closed, but socat keeps the pseudo-terminal open, so
+ * what the unit sends after the program closes the port (the answer to Stop Log's TR0, for
+ * example) would wait there for the next Open(). The wrapped open() therefore flushes a
+ * pseudo-terminal's input as it opens it.
+ *
  * Build: gcc -shared -fPIC -o modemlines.so modemlines.c -ldl
  */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
+#include <fcntl.h>
 #include <stdarg.h>
+#include <sys/stat.h>
+#include <sys/sysmacros.h>
 #include <sys/ioctl.h>
 #include <termios.h>
 #include <unistd.h>
@@ -44,4 +52,27 @@ int ioctl(int fd, unsigned long request, ...)
         return 0;
     }
     return result;
+}
+
+int open(const char *path, int flags, ...)
+{
+    static int (*real_open)(const char *, int, ...);
+    struct stat st;
+    mode_t mode = 0;
+    int fd;
+
+    if (flags & (O_CREAT | O_TMPFILE)) {
+        va_list args;
+        va_start(args, flags);
+        mode = va_arg(args, mode_t);
+        va_end(args);
+    }
+    if (!real_open)
+        real_open = (int (*)(const char *, int, ...))dlsym(RTLD_NEXT, "open");
+
+    fd = real_open(path, flags, mode);
+    /* Unix98 pseudo-terminal slaves have majors 136 to 143. */
+    if (fd >= 0 && fstat(fd, &st) == 0 && S_ISCHR(st.st_mode) && major(st.st_rdev) >= 136 && major(st.st_rdev) <= 143)
+        tcflush(fd, TCIFLUSH);
+    return fd;
 }
