@@ -143,6 +143,10 @@ namespace Jalbenex.DramerelRemote.Tests
                     Assert.True(sim.Find<TextBox>("txtBxL1SetPt1").Enabled && sim.Find<Button>("btnStartLog").Enabled);
                     Ui.Wait(() => false, 1500);
                     Assert.Equal(file.Length, File.ReadAllLines(dat).Length);
+                    // The panel connects after the run: nothing the unit sent after Stop Log is left over.
+                    Click(sim.Form, "btnConnect");
+                    Assert.Equal("DR4000", sim.Find<Label>("lblModel").Text);
+                    Click(sim.Form, "btnDisconnect");
                     Assert.Empty(sim.Errors);
                 }
             });
