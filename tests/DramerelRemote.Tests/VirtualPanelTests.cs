@@ -95,6 +95,7 @@ namespace Jalbenex.DramerelRemote.Tests
                     Assert.True(sim.Find<Button>("btnConnect").Enabled);
                     Assert.False(sim.Find<Button>("btnStart").Enabled);
                     Assert.Equal("", sim.Find<Label>("lblModel").Text);
+                    Assert.True(Ui.Wait(() => sim.Sent.EndsWith("ID;RF;"), 2000));
                 }
             });
         }
