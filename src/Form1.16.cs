@@ -157,8 +157,8 @@ namespace Jalbenex.DramerelRemote
 
             findChkBxFlightData();
    
-            // "Done" means nothing is left to send; in that state no command is written and the
-            // download's handler is removed.
+            // "Done" means nothing is left to send; in that state no command is written, the
+            // download's handler is removed and Download Data is enabled again (from the UI thread).
             if (flightCommand != "Done")
             {
                 serialPort1.Write(this.flightCommand);
@@ -166,6 +166,7 @@ namespace Jalbenex.DramerelRemote
             else
             {
                 serialPort1.DataReceived -= new SerialDataReceivedEventHandler(FlightDataReceivedHandler);
+                BeginInvoke((MethodInvoker)delegate { btnDownloadData.Enabled = true; });
             }
 
         }
