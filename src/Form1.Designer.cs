@@ -8075,200 +8075,200 @@ namespace Jalbenex.DramerelRemote {
             this.lblDataOpTerm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblDataOpTerm.Location = new System.Drawing.Point(76, 65);
             this.lblDataOpTerm.Name = "lblDataOpTerm";
-            this.lblDataOpTerm.Size = new System.Drawing.Size(800, 72);
+            this.lblDataOpTerm.Size = new System.Drawing.Size(800, 122);
             // 
             // label262
             // 
-            this.label262.Location = new System.Drawing.Point(6, 143);
+            this.label262.Location = new System.Drawing.Point(6, 193);
             this.label262.Name = "label262";
             this.label262.Size = new System.Drawing.Size(316, 20);
             this.label262.Text = "Commands the program sends (end each with ;)";
             // 
             // label261
             // 
-            this.label261.Location = new System.Drawing.Point(6, 169);
+            this.label261.Location = new System.Drawing.Point(6, 219);
             this.label261.Name = "label261";
             this.label261.Size = new System.Drawing.Size(155, 20);
             this.label261.Text = "ID  identify the unit";
             // 
             // label260
             // 
-            this.label260.Location = new System.Drawing.Point(6, 193);
+            this.label260.Location = new System.Drawing.Point(6, 243);
             this.label260.Name = "label260";
             this.label260.Size = new System.Drawing.Size(71, 20);
             this.label260.Text = "GO  start";
             // 
             // label259
             // 
-            this.label259.Location = new System.Drawing.Point(6, 217);
+            this.label259.Location = new System.Drawing.Point(6, 267);
             this.label259.Name = "label259";
             this.label259.Size = new System.Drawing.Size(197, 20);
             this.label259.Text = "HA  halt, control to manual";
             // 
             // label258
             // 
-            this.label258.Location = new System.Drawing.Point(6, 241);
+            this.label258.Location = new System.Drawing.Point(6, 291);
             this.label258.Name = "label258";
             this.label258.Size = new System.Drawing.Size(127, 20);
             this.label258.Text = "RF   RS   RP   RO";
             // 
             // label257
             // 
-            this.label257.Location = new System.Drawing.Point(6, 265);
+            this.label257.Location = new System.Drawing.Point(6, 315);
             this.label257.Name = "label257";
             this.label257.Size = new System.Drawing.Size(71, 20);
             this.label257.Text = "TR0 / TRn";
             // 
             // label256
             // 
-            this.label256.Location = new System.Drawing.Point(6, 289);
+            this.label256.Location = new System.Drawing.Point(6, 339);
             this.label256.Name = "label256";
             this.label256.Size = new System.Drawing.Size(190, 20);
             this.label256.Text = "Ts<n>  serial string setup";
             // 
             // label255
             // 
-            this.label255.Location = new System.Drawing.Point(6, 313);
+            this.label255.Location = new System.Drawing.Point(6, 363);
             this.label255.Name = "label255";
             this.label255.Size = new System.Drawing.Size(71, 20);
             this.label255.Text = "TE4   TE5";
             // 
             // label254
             // 
-            this.label254.Location = new System.Drawing.Point(6, 337);
+            this.label254.Location = new System.Drawing.Point(6, 387);
             this.label254.Name = "label254";
             this.label254.Size = new System.Drawing.Size(92, 20);
             this.label254.Text = "VF   FS   PX";
             // 
             // label253
             // 
-            this.label253.Location = new System.Drawing.Point(6, 361);
+            this.label253.Location = new System.Drawing.Point(6, 411);
             this.label253.Name = "label253";
             this.label253.Size = new System.Drawing.Size(169, 20);
             this.label253.Text = "SA<n>  loop 1 set point";
             // 
             // label252
             // 
-            this.label252.Location = new System.Drawing.Point(6, 385);
+            this.label252.Location = new System.Drawing.Point(6, 435);
             this.label252.Name = "label252";
             this.label252.Size = new System.Drawing.Size(169, 20);
             this.label252.Text = "SB<n>  loop 2 set point";
             // 
             // label251
             // 
-            this.label251.Location = new System.Drawing.Point(6, 409);
+            this.label251.Location = new System.Drawing.Point(6, 459);
             this.label251.Name = "label251";
             this.label251.Size = new System.Drawing.Size(169, 20);
             this.label251.Text = "SC<n>  loop 3 set point";
             // 
             // label247
             // 
-            this.label247.Location = new System.Drawing.Point(6, 433);
+            this.label247.Location = new System.Drawing.Point(6, 483);
             this.label247.Name = "label247";
             this.label247.Size = new System.Drawing.Size(169, 20);
             this.label247.Text = "SD<n>  loop 4 set point";
             // 
             // label248
             // 
-            this.label248.Location = new System.Drawing.Point(6, 457);
+            this.label248.Location = new System.Drawing.Point(6, 507);
             this.label248.Name = "label248";
             this.label248.Size = new System.Drawing.Size(190, 20);
             this.label248.Text = "LA0 / LA1  loop 1 off / on";
             // 
             // label249
             // 
-            this.label249.Location = new System.Drawing.Point(6, 481);
+            this.label249.Location = new System.Drawing.Point(6, 531);
             this.label249.Name = "label249";
             this.label249.Size = new System.Drawing.Size(190, 20);
             this.label249.Text = "LB0 / LB1  loop 2 off / on";
             // 
             // label238
             // 
-            this.label238.Location = new System.Drawing.Point(209, 169);
+            this.label238.Location = new System.Drawing.Point(209, 219);
             this.label238.Name = "label238";
             this.label238.Size = new System.Drawing.Size(190, 20);
             this.label238.Text = "LC0 / LC1  loop 3 off / on";
             // 
             // label240
             // 
-            this.label240.Location = new System.Drawing.Point(209, 193);
+            this.label240.Location = new System.Drawing.Point(209, 243);
             this.label240.Name = "label240";
             this.label240.Size = new System.Drawing.Size(190, 20);
             this.label240.Text = "LD0 / LD1  loop 4 off / on";
             // 
             // label242
             // 
-            this.label242.Location = new System.Drawing.Point(209, 217);
+            this.label242.Location = new System.Drawing.Point(209, 267);
             this.label242.Name = "label242";
             this.label242.Size = new System.Drawing.Size(239, 20);
             this.label242.Text = "EA0 / EA1  loop 1 vessel off / on";
             // 
             // label244
             // 
-            this.label244.Location = new System.Drawing.Point(209, 241);
+            this.label244.Location = new System.Drawing.Point(209, 291);
             this.label244.Name = "label244";
             this.label244.Size = new System.Drawing.Size(239, 20);
             this.label244.Text = "EB0 / EB1  loop 2 vessel off / on";
             // 
             // label246
             // 
-            this.label246.Location = new System.Drawing.Point(209, 265);
+            this.label246.Location = new System.Drawing.Point(209, 315);
             this.label246.Name = "label246";
             this.label246.Size = new System.Drawing.Size(239, 20);
             this.label246.Text = "EC0 / EC1  loop 3 vessel off / on";
             // 
             // label236
             // 
-            this.label236.Location = new System.Drawing.Point(209, 289);
+            this.label236.Location = new System.Drawing.Point(209, 339);
             this.label236.Name = "label236";
             this.label236.Size = new System.Drawing.Size(239, 20);
             this.label236.Text = "ED0 / ED1  loop 4 vessel off / on";
             // 
             // label234
             // 
-            this.label234.Location = new System.Drawing.Point(209, 313);
+            this.label234.Location = new System.Drawing.Point(209, 363);
             this.label234.Name = "label234";
             this.label234.Size = new System.Drawing.Size(176, 20);
             this.label234.Text = "IL0 / IL1  idle off / on";
             // 
             // label230
             // 
-            this.label230.Location = new System.Drawing.Point(209, 337);
+            this.label230.Location = new System.Drawing.Point(209, 387);
             this.label230.Name = "label230";
             this.label230.Size = new System.Drawing.Size(141, 20);
             this.label230.Text = "FA..FD  flow target";
             // 
             // label229
             // 
-            this.label229.Location = new System.Drawing.Point(209, 361);
+            this.label229.Location = new System.Drawing.Point(209, 411);
             this.label229.Name = "label229";
             this.label229.Size = new System.Drawing.Size(169, 20);
             this.label229.Text = "PA..PD  pressure target";
             // 
             // label226
             // 
-            this.label226.Location = new System.Drawing.Point(209, 385);
+            this.label226.Location = new System.Drawing.Point(209, 435);
             this.label226.Name = "label226";
             this.label226.Size = new System.Drawing.Size(99, 20);
             this.label226.Text = "VA..VD  VFD %";
             // 
             // label224
             // 
-            this.label224.Location = new System.Drawing.Point(209, 409);
+            this.label224.Location = new System.Drawing.Point(209, 459);
             this.label224.Name = "label224";
             this.label224.Size = new System.Drawing.Size(211, 20);
             this.label224.Text = "DA..DD   DX   DY  flight data";
             // 
             // label221
             // 
-            this.label221.Location = new System.Drawing.Point(209, 433);
+            this.label221.Location = new System.Drawing.Point(209, 483);
             this.label221.Name = "label221";
             this.label221.Size = new System.Drawing.Size(155, 20);
             this.label221.Text = "DL3210  firmware load";
             // 
             // label219
             // 
-            this.label219.Location = new System.Drawing.Point(209, 457);
+            this.label219.Location = new System.Drawing.Point(209, 507);
             this.label219.Name = "label219";
             this.label219.Size = new System.Drawing.Size(239, 20);
             this.label219.Text = "Enter in the command box sends it";
