@@ -346,13 +346,12 @@ namespace Jalbenex.DramerelRemote
                 catch (System.NullReferenceException)
                 {
                 }
-                // Sent before the buffers are discarded and the port closed, so the unit receives
-                // it while the link is still up.
+                // Sent before the input buffer is discarded and the port closed, so the unit
+                // receives it while the link is still up.
                 serialPort1.Write("RF;");
-                // Discarding both buffers drops any partial reply or unsent bytes, so the next
-                // connection starts clean.
+                // Discarding the input buffer drops any partial reply, so the next connection
+                // starts clean; the output buffer is kept, so RF is not lost.
                 serialPort1.DiscardInBuffer();
-                serialPort1.DiscardOutBuffer();
                 serialPort1.Close();
                 btnConnect.Enabled = true;
                 btnDisconnect.Enabled = false;
