@@ -64,6 +64,7 @@ namespace Jalbenex.DramerelRemote.Tests
             Form.Dispose();
             if (!socat.HasExited) socat.Kill();
             socat.WaitForExit();
+            File.Delete(Port);  // a killed socat leaves its link behind
         }
     }
 }

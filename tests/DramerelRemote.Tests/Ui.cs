@@ -24,6 +24,10 @@ namespace Jalbenex.DramerelRemote.Tests
             // The settings (user.config) go under this folder, away from the user's own.
             Directory.CreateDirectory(Dir);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Dir);
+            // Mono's file dialogs fall back to the Desktop folder, which a fresh machine lacks
+            // (the dialog then stops on a message): let it be this folder.
+            File.WriteAllText(Path.Combine(Dir, "user-dirs.dirs"), "XDG_DESKTOP_DIR=\"" + Dir + "\"\n");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Dir);
         }
 
         /// <summary>Runs a test body on its own UI thread and rethrows what it threw.</summary>
