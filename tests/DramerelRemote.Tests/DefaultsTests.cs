@@ -22,15 +22,6 @@ namespace Jalbenex.DramerelRemote.Tests
             }
         }
 
-        /// <summary>Opens the tab that holds the button, as its user must, then presses it.</summary>
-        static void Press(Form form, string button)
-        {
-            Button b = Ui.Find<Button>(form, button);
-            for (Control c = b; c != null; c = c.Parent)
-                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
-            b.PerformClick();
-        }
-
         [Fact]
         public void PortBoxListsAnEmptyEntryAndTheSimulatorsPortAndBaudBoxTheUsualRates()
         {
@@ -75,18 +66,18 @@ namespace Jalbenex.DramerelRemote.Tests
                 {
                     Label suction = sim.Find<Label>("lblSuction"), facilities = sim.Find<Label>("lblFacIn");
                     Tick(sim.Form, "chkBxRefrigData");
-                    Press(sim.Form, "btnConnect");
-                    Press(sim.Form, "btnStart");
+                    Ui.Press(sim.Form, "btnConnect");
+                    Ui.Press(sim.Form, "btnStart");
                     // Facilities come after the refrigeration fields in each pass.
                     Assert.True(Ui.Wait(() => facilities.Text != ""));
                     Assert.Equal("", suction.Text);
 
                     Tick(sim.Form, "chkBxRefrigData");
-                    Press(sim.Form, "btnApplySerialStringSetup");
+                    Ui.Press(sim.Form, "btnApplySerialStringSetup");
                     Assert.True(Ui.Wait(() => suction.Text != "", 15000));
                     Ui.Wait(() => false, 1000); // the pass ends; Stop then finds the thread asleep
-                    Press(sim.Form, "btnStop");
-                    Press(sim.Form, "btnDisconnect");
+                    Ui.Press(sim.Form, "btnStop");
+                    Ui.Press(sim.Form, "btnDisconnect");
                     Assert.Empty(sim.Errors);
                 }
             });
@@ -106,7 +97,7 @@ namespace Jalbenex.DramerelRemote.Tests
                         Ui.Find<ComboBox>(form, "cBxComPort").Text = "/dev/ttyUSB-saved";
                         Ui.Find<ComboBox>(form, "cBxBaudRate").Text = "19200";
                         Tick(form, "radBtnDegreesF", "radBtnLiters", "radBtnBar", "chkBxCalendar");
-                        Press(form, "btnSaveDefaults");
+                        Ui.Press(form, "btnSaveDefaults");
                     }
                     Assert.Equal(new[] { "/dev/ttyUSB-saved", "19200" }.Concat(Enumerable.Repeat("True", 10))
                         .Concat(new[] { "False", "True", "False", "True", "False", "True" }), File.ReadAllLines(DefaultsFile));
@@ -124,7 +115,7 @@ namespace Jalbenex.DramerelRemote.Tests
                         Ui.Find<ComboBox>(form, "cBxBaudRate").Text = "9600";
                         Tick(form, "radBtnDegreesC", "radBtnGallons", "radBtnPsi", "chkBxCalendar");
                         Assert.Equal("/dev/ttyS0 9600 False °C GPM PSI", state());
-                        Press(form, "btnLoadDefaults");
+                        Ui.Press(form, "btnLoadDefaults");
                         Assert.Equal("/dev/ttyUSB-saved 19200 True °F LPM BAR", state());
                     }
                 }
@@ -144,10 +135,10 @@ namespace Jalbenex.DramerelRemote.Tests
                 using (Form1 form = new Form1())
                 {
                     form.Show();
-                    string empty = Ui.Answer("OK", () => Press(form, "btnSaveDefaults"));
+                    string empty = Ui.Answer("OK", () => Ui.Press(form, "btnSaveDefaults"));
                     Ui.Find<ComboBox>(form, "cBxComPort").Text = "/dev/ttyS0";
                     Ui.Find<ComboBox>(form, "cBxBaudRate").Text = "";
-                    string noBaud = Ui.Answer("OK", () => Press(form, "btnSaveDefaults"));
+                    string noBaud = Ui.Answer("OK", () => Ui.Press(form, "btnSaveDefaults"));
                     Assert.Equal("Please select your port settings before saving", empty);
                     Assert.Equal(empty, noBaud);
                     Assert.False(File.Exists(DefaultsFile));

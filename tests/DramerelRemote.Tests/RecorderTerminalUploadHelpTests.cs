@@ -17,51 +17,14 @@ namespace Jalbenex.DramerelRemote.Tests
             return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        /// <summary>Brings the control's tab to the front, as a user clicks it, and returns the control.</summary>
-        internal static T Show<T>(T control) where T : Control
-        {
-            for (Control c = control; c.Parent != null; c = c.Parent)
-                if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
-            return control;
-        }
-
-        /// <summary>Runs the action and answers the file dialog it shows: types the path and presses Save or Open.</summary>
-        internal static void Choose(string path, Action action)
-        {
-            Ui.Watch(f =>
-            {
-                if (f.GetType().Name != "DialogForm") return;
-                All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                All(f).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-            }, action);
-        }
-
-        /// <summary>
-        /// Runs the action and presses <paramref name="button"/> on each message box it raises, on the
-        /// box's own thread (a box raised in a DataReceived handler runs on the pump's thread);
-        /// <paramref name="seen"/> is called as each box appears. Returns the boxes' texts.
-        /// </summary>
-        internal static string Answer(string button, Action action, Action seen = null)
-        {
-            var boxes = new List<Form>();
-            Ui.Watch(f =>
-            {
-                if (f.GetType().Name != "MessageBoxForm" || boxes.Contains(f)) return;
-                boxes.Add(f);
-                seen?.Invoke();
-                f.BeginInvoke((Action)(() => f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick()));
-            }, action);
-            return string.Join("\n", boxes.Select(f => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)));
-        }
-
         /// <summary>Chooses the file, ticks just the named blocks and downloads them; returns the boxes' texts.</summary>
         static string Download(Sim sim, string file, string[] blocks, Action seen = null)
         {
-            Choose(file, () => Show(sim.Find<Button>("btnFlightRecorderSaveFile")).PerformClick());
+            Ui.Choose(file, () => Ui.Front(sim.Find<Button>("btnFlightRecorderSaveFile")).PerformClick());
             foreach (CheckBox box in All(sim.Form).OfType<CheckBox>().Where(c => c.Name.StartsWith("chkBxFlightRecorder")))
                 box.Checked = blocks.Contains(box.Name.Substring(19));
             Button download = sim.Find<Button>("btnDownloadData");
-            return Answer("OK", () =>
+            return Ui.Answer("OK", () =>
             {
                 download.PerformClick();
                 Assert.True(Ui.Wait(() => download.Enabled && Closed(file), 30000));
@@ -119,8 +82,8 @@ namespace Jalbenex.DramerelRemote.Tests
             {
                 using (Sim sim = new Sim())
                 {
-                    Button download = Show(sim.Find<Button>("btnDownloadData"));
-                    Assert.Equal("You must enter a location to save the data file.", Answer("OK", download.PerformClick));
+                    Button download = Ui.Front(sim.Find<Button>("btnDownloadData"));
+                    Assert.Equal("You must enter a location to save the data file.", Ui.Answer("OK", download.PerformClick));
                     string file = Path.Combine(Ui.Dir, "none.DFR");
                     Assert.Equal("You must select data to download", Download(sim, file, new string[0]));
                     Assert.Equal("", File.ReadAllText(file));
@@ -135,7 +98,7 @@ namespace Jalbenex.DramerelRemote.Tests
         /// </summary>
         static void Terminal(Sim sim, string[] expected, params string[] commands)
         {
-            Show(sim.Find<Button>("btnConnectOpTerm")).PerformClick();
+            Ui.Front(sim.Find<Button>("btnConnectOpTerm")).PerformClick();
             TextBox box = sim.Find<TextBox>("txtBxCommand");
             Label label = sim.Find<Label>("lblDataOpTerm");
             foreach (string command in commands)
@@ -165,9 +128,9 @@ namespace Jalbenex.DramerelRemote.Tests
                     string id = "Dramerel " + "XR7".PadRight(16) + "77-Q";
                     Terminal(sim, new[] { "?", id, ">", "?" }, "ID", "\nZZ", "RO", "\nID", "ZZ");
                     Assert.False(sim.Find<Button>("btnConnect").Enabled);
-                    Show(sim.Find<Button>("btnDisconnectOpTerm")).PerformClick();
+                    Ui.Front(sim.Find<Button>("btnDisconnectOpTerm")).PerformClick();
                     Assert.True(sim.Find<Button>("btnConnectOpTerm").Enabled);
-                    Show(sim.Find<Button>("btnConnect")).PerformClick();
+                    Ui.Front(sim.Find<Button>("btnConnect")).PerformClick();
                     Assert.Equal("XR7", sim.Find<Label>("lblModel").Text);
                     Assert.Empty(sim.Errors);
                 }
@@ -193,9 +156,9 @@ namespace Jalbenex.DramerelRemote.Tests
         {
             string file = Path.Combine(Ui.Dir, Guid.NewGuid().ToString("N") + ".hex");
             File.WriteAllLines(file, new[] { "; firmware" }.Concat(records));
-            Choose(file, () => Show(sim.Find<Button>("btnUpdateSelectFile")).PerformClick());
+            Ui.Choose(file, () => Ui.Front(sim.Find<Button>("btnUpdateSelectFile")).PerformClick());
             Assert.Equal(file, sim.Find<Label>("lblUpdateSelectFile").Text);
-            return Answer("OK", Show(sim.Find<Button>("btnStartUpload")).PerformClick, seen);
+            return Ui.Answer("OK", Ui.Front(sim.Find<Button>("btnStartUpload")).PerformClick, seen);
         }
 
         [Fact]
@@ -295,7 +258,7 @@ namespace Jalbenex.DramerelRemote.Tests
                     FieldInfo host = typeof(WebBrowserBase).GetField("webHost", BindingFlags.NonPublic | BindingFlags.Instance);
                     WebBrowser browser = Ui.Find<WebBrowser>(form, "webBrowser1");
                     host.SetValue(browser, new EngineSpy(host.FieldType, host.GetValue(browser), urls).GetTransparentProxy());
-                    Show(browser);
+                    Ui.Front(browser);
                     Ui.Wait(() => urls.Count > 0, 2000);
                     AppDomain.CurrentDomain.SetData("urls", urls.ToArray());
                 }

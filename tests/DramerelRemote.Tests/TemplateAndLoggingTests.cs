@@ -24,29 +24,9 @@ namespace Jalbenex.DramerelRemote.Tests
             F<TextBox>(form, "txtBxL" + loop + "Hold" + step).Text = hold;
         }
 
-        /// <summary>Runs the action and answers the file dialog it opens (Mono's) with the path.</summary>
-        public static void ChooseFile(string path, Action action)
-        {
-            Ui.Watch(form =>
-            {
-                if (form.GetType().Name != "DialogForm") return;
-                form.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                form.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-            }, action);
-        }
-
-        /// <summary>Brings the button's tab forward and presses it (a hidden button ignores PerformClick).</summary>
-        static void Click(Control form, string name)
-        {
-            Button button = F<Button>(form, name);
-            for (Control c = button; c != null; c = c.Parent)
-                if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
-            button.PerformClick();
-        }
-
         static string Press(Control form, string button, string answer = "OK")
         {
-            return Ui.Answer(answer, () => Click(form, button));
+            return Ui.Answer(answer, () => Ui.Press(form, button));
         }
 
         /// <summary>The data lines of a .DAT file, each as its columns named by the legend line.</summary>
@@ -63,7 +43,7 @@ namespace Jalbenex.DramerelRemote.Tests
         {
             string dat = Path.Combine(Ui.Dir, Path.GetFileName(sim.Port) + ".DAT");
             sim.Find<TextBox>("txtBxLogDataEverySecs").Text = interval;
-            ChooseFile(dat, () => Click(sim.Form, "btnLogSaveFile"));
+            Ui.Choose(dat, () => Ui.Press(sim.Form, "btnLogSaveFile"));
             Assert.Null(Press(sim.Form, "btnStartLog"));
             return dat;
         }
@@ -81,7 +61,7 @@ namespace Jalbenex.DramerelRemote.Tests
                     Step(form, 1, 2, "-100", "10", "60");
                     Step(form, 2, 1, "300", "", "5");
                     F<RadioButton>(form, "radioBtnL2RepeatCycle").Checked = true;
-                    ChooseFile(opr, () => Click(form, "btnSaveTemplate"));
+                    Ui.Choose(opr, () => Ui.Press(form, "btnSaveTemplate"));
                 }
                 string[] lines = File.ReadAllLines(opr);
                 Assert.Equal(173, lines.Length);
@@ -93,7 +73,7 @@ namespace Jalbenex.DramerelRemote.Tests
                 using (Form1 form = new Form1())
                 {
                     form.Show();
-                    ChooseFile(opr, () => Click(form, "btnLoadTemplateEditTab"));
+                    Ui.Choose(opr, () => Ui.Press(form, "btnLoadTemplateEditTab"));
                     Assert.Equal(opr, F<Label>(form, "lblTemplateLocationEditTab").Text);
                     Assert.Equal(opr, F<Label>(form, "lblTemplateLocationLogTab").Text);
                     Assert.True(F<CheckBox>(form, "chkBxL1Step2").Checked && F<TextBox>(form, "txtBxL1Hold2").Enabled);
@@ -118,16 +98,16 @@ namespace Jalbenex.DramerelRemote.Tests
             {
                 using (Sim sim = new Sim(loops: 1))
                 {
-                    ChooseFile(opr, () => Click(sim.Form, "btnLoadTemplateLogTab"));
+                    Ui.Choose(opr, () => Ui.Press(sim.Form, "btnLoadTemplateLogTab"));
                     string dat = Path.Combine(Ui.Dir, "run.DAT");
                     File.WriteAllText(dat, "an earlier run");
-                    Ui.Answer("OK", () => ChooseFile(dat, () => Click(sim.Form, "btnLogSaveFile")));   // the dialog's own overwrite question
+                    Ui.Answer("OK", () => Ui.Choose(dat, () => Ui.Press(sim.Form, "btnLogSaveFile")));   // the dialog's own overwrite question
                     Assert.Equal("File already exists would you like to overwrite the file?", Press(sim.Form, "btnStartLog", "Yes"));
                     Assert.False(sim.Find<TextBox>("txtBxL1SetPt1").Enabled || sim.Find<Button>("btnLoadTemplateLogTab").Enabled);
                     Assert.True(Ui.Wait(() => sim.Sent.StartsWith("TR0;RO;GO;SA25.0;Ts1022;ID;TE5;TE4;TR1;")), sim.Sent);
 
                     Assert.True(Ui.Wait(() => Data(dat).Length >= 3));
-                    Click(sim.Form, "btnStopLog");
+                    Ui.Press(sim.Form, "btnStopLog");
                     string[] file = File.ReadAllLines(dat);
                     Assert.Equal("SystemDramerel DR4000 SN12345", file[0].TrimEnd('\r'));
                     Assert.StartsWith("Timestamp Status RunDays RunTime LoopOut1 Setpoint1", file[1]);
@@ -144,9 +124,9 @@ namespace Jalbenex.DramerelRemote.Tests
                     Ui.Wait(() => false, 1500);
                     Assert.Equal(file.Length, File.ReadAllLines(dat).Length);
                     // The panel connects after the run: nothing the unit sent after Stop Log is left over.
-                    Click(sim.Form, "btnConnect");
+                    Ui.Press(sim.Form, "btnConnect");
                     Assert.Equal("DR4000", sim.Find<Label>("lblModel").Text);
-                    Click(sim.Form, "btnDisconnect");
+                    Ui.Press(sim.Form, "btnDisconnect");
                     Assert.Empty(sim.Errors);
                 }
             });
@@ -177,7 +157,7 @@ namespace Jalbenex.DramerelRemote.Tests
 
                     F<TextBox>(form, "txtBxLogDataEverySecs").Text = "5";
                     Assert.Equal("You must enter a location to save the data file.", Press(form, "btnStartLog"));
-                    ChooseFile(Path.Combine(Ui.Dir, "refused.DAT"), () => Click(form, "btnLogSaveFile"));
+                    Ui.Choose(Path.Combine(Ui.Dir, "refused.DAT"), () => Ui.Press(form, "btnLogSaveFile"));
                     F<ComboBox>(form, "cBxComPort").Text = "";
                     Assert.Equal("No Com Port Selected. Please select a Com Port on the Defaults Setup Tab. 150", Press(form, "btnStartLog"));
                     Assert.True(F<Button>(form, "btnStartLog").Enabled && F<TextBox>(form, "txtBxL2SetPt3").Enabled);
@@ -219,7 +199,7 @@ namespace Jalbenex.DramerelRemote.Tests
                     Step(form, 1, 2, "300", "5", "");
                     string opr = Path.Combine(Ui.Dir, "incomplete.opr");
                     string said = null;
-                    ChooseFile(opr, () => said = Press(form, "btnSaveTemplate"));
+                    Ui.Choose(opr, () => said = Press(form, "btnSaveTemplate"));
                     Assert.Equal("You must enter at least a Set Point and Total Time for Loop 1 Step 2", said);
                     Assert.False(File.Exists(opr));
                 }
@@ -239,7 +219,7 @@ namespace Jalbenex.DramerelRemote.Tests
                     Assert.Equal("77.0°F", sim.Find<Label>("lblSetpoint1L1").Text);
                     string dat = StartLog(sim, "1");
                     Assert.True(Ui.Wait(() => Data(dat).Length >= 4));
-                    Click(sim.Form, "btnStopLog");
+                    Ui.Press(sim.Form, "btnStopLog");
                     string[] setPoints = Data(dat).Select(d => d("Setpoint1")).ToArray();
                     Assert.Equal("77.0", setPoints[0]);
                     // Step 2 ramps over a minute from the loop's temperature up to 50.0: each line a little higher.
@@ -266,7 +246,7 @@ namespace Jalbenex.DramerelRemote.Tests
                     }
                     string dat = StartLog(sim, "2");
                     Assert.True(Ui.Wait(() => Data(dat).Length >= 4));
-                    Click(sim.Form, "btnStopLog");
+                    Ui.Press(sim.Form, "btnStopLog");
                     Assert.Equal("35.0", Data(dat)[3]("Setpoint4"));
                     foreach (char loop in "BCD")
                     {

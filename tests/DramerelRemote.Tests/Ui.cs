@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -60,25 +61,56 @@ namespace Jalbenex.DramerelRemote.Tests
         }
 
         /// <summary>
-        /// Runs the action; each message box it raises is answered with the button captioned
-        /// <paramref name="button"/>. Returns the boxes' texts, joined by new lines.
+        /// Runs the action and presses <paramref name="button"/> on each message box it raises, on the
+        /// box's own thread (a box raised in a DataReceived handler runs on the pump's thread);
+        /// <paramref name="seen"/> is called as each box appears. Returns the boxes' texts, joined by
+        /// new lines, or null when there was none.
         /// </summary>
-        public static string Answer(string button, Action action)
+        public static string Answer(string button, Action action, Action seen = null)
         {
-            string texts = null;
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            List<Form> boxes = new List<Form>();
+            Watch(f =>
             {
-                Form box = OpenForm("MessageBoxForm");
-                if (box == null) return;
-                string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                texts = texts == null ? text : texts + "\n" + text;
-                box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Dispose(); }
-            return texts;
+                if (f.GetType().Name != "MessageBoxForm" || boxes.Contains(f)) return;
+                boxes.Add(f);
+                seen?.Invoke();
+                f.BeginInvoke((Action)(() => f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick()));
+            }, action);
+            return boxes.Count == 0 ? null : string.Join("\n", boxes.Select(f => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)));
+        }
+
+        /// <summary>Runs the action and answers the file dialog it shows: types the path and presses Save or Open.</summary>
+        public static void Choose(string path, Action action)
+        {
+            Watch(f => AnswerFileDialog(f, path), action);
+        }
+
+        /// <summary>Answers Mono's file dialog, if the form is one: types the path as the file name and presses Save or Open.</summary>
+        public static bool AnswerFileDialog(Form form, string path)
+        {
+            if (form.GetType().Name != "DialogForm") return false;
+            form.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            form.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            return true;
+        }
+
+        /// <summary>Brings the control's tab pages to the front, as its user clicks them (a hidden button ignores PerformClick).</summary>
+        public static T Front<T>(T control) where T : Control
+        {
+            for (Control c = control; c != null; c = c.Parent)
+                if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+            return control;
+        }
+
+        public static T Front<T>(Control root, string name) where T : Control
+        {
+            return Front(Find<T>(root, name));
+        }
+
+        /// <summary>Opens the tab that holds the button, then presses it.</summary>
+        public static void Press(Control root, string button)
+        {
+            Front<Button>(root, button).PerformClick();
         }
 
         /// <summary>Keeps the UI thread's messages flowing until the condition holds.</summary>

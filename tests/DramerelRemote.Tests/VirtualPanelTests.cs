@@ -14,17 +14,6 @@ namespace Jalbenex.DramerelRemote.Tests
 {
     public class VirtualPanelTests
     {
-        /// <summary>Brings the control's tab pages to the front, as the user does.</summary>
-        static T Front<T>(Sim sim, string name) where T : Control
-        {
-            T control = sim.Find<T>(name);
-            for (Control c = control; c != null; c = c.Parent)
-                if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
-            return control;
-        }
-
-        static void Press(Sim sim, string button) { Front<Button>(sim, button).PerformClick(); }
-
         /// <summary>
         /// Presses start, then stop the moment the first pass shows the unit's status, as a click
         /// landing among a pass's updates does. Returns the status shown.
@@ -39,10 +28,10 @@ namespace Jalbenex.DramerelRemote.Tests
             {
                 status.TextChanged -= press;
                 shown = status.Text;
-                status.BeginInvoke(new Action(() => { Press(sim, stop); done = true; }));
+                status.BeginInvoke(new Action(() => { Ui.Press(sim.Form, stop); done = true; }));
             };
             status.TextChanged += press;
-            Press(sim, start);
+            Ui.Press(sim.Form, start);
             Until(() => done);
             return shown;
         }
@@ -50,7 +39,7 @@ namespace Jalbenex.DramerelRemote.Tests
         static void Apply(Sim sim, string box, string text, string button)
         {
             sim.Find<TextBox>(box).Text = text;
-            Press(sim, button);
+            Ui.Press(sim.Form, button);
         }
 
         static string Text(Sim sim, string label) { return sim.Find<Control>(label).Text; }
@@ -69,15 +58,6 @@ namespace Jalbenex.DramerelRemote.Tests
             Chart chart = sim.Find<Chart>("chart1");
             int i = chart.Series.IndexOf(name);
             return i < 0 ? null : chart.Series[i];
-        }
-
-        /// <summary>Answers Mono's file dialog: types the path as the file name and presses Save.</summary>
-        static bool AnswerFileDialog(Form form, string path)
-        {
-            if (form.GetType().Name != "DialogForm") return false;
-            form.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            form.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-            return true;
         }
 
         [Fact]
@@ -126,8 +106,8 @@ namespace Jalbenex.DramerelRemote.Tests
                 Settings.Default.Reset();
                 using (Sim sim = new Sim(loops: 1))
                 {
-                    Press(sim, "btnConnect");
-                    Press(sim, "btnStart");
+                    Ui.Press(sim.Form, "btnConnect");
+                    Ui.Press(sim.Form, "btnStart");
                     Until(() => Text(sim, "lblPressTargetLoop1") != "");
                     Assert.Equal("Running", Text(sim, "lblChillerStatus"));
                     Assert.Equal("20.0°C", Text(sim, "lblSetPointLoop1"));
@@ -145,13 +125,13 @@ namespace Jalbenex.DramerelRemote.Tests
                     Shows(sim, "lblWarnings", "Crankcase Warmup");
                     Assert.NotNull(sim.Find<PictureBox>("PicBoxWarning").Image);
 
-                    Press(sim, "btnIdleON");
+                    Ui.Press(sim.Form, "btnIdleON");
                     Assert.True(sim.Find<Button>("btnIdleOFF").Enabled && !sim.Find<Button>("btnIdleON").Enabled);
-                    Press(sim, "btnIdleOFF");
+                    Ui.Press(sim.Form, "btnIdleOFF");
                     Assert.True(sim.Find<Button>("btnIdleON").Enabled && !sim.Find<Button>("btnIdleOFF").Enabled);
-                    Press(sim, "btnReset");
+                    Ui.Press(sim.Form, "btnReset");
 
-                    Press(sim, "btnStop");
+                    Ui.Press(sim.Form, "btnStop");
                     Assert.Equal("", Text(sim, "lblChillerStatus"));
                     Assert.Empty(Plotted(sim, "Loop 1 Out").Points);
                     Assert.False(sim.Find<Button>("btnNewSetPointApplyLoop1").Enabled);
@@ -181,8 +161,8 @@ namespace Jalbenex.DramerelRemote.Tests
                     sim.Find<RadioButton>("radBtnDegreesF").Checked = true;
                     sim.Find<RadioButton>("radBtnLiters").Checked = true;
                     sim.Find<RadioButton>("radBtnBar").Checked = true;
-                    Press(sim, "btnConnect");
-                    Press(sim, "btnStart");
+                    Ui.Press(sim.Form, "btnConnect");
+                    Ui.Press(sim.Form, "btnStart");
                     // Commands queue two deep and go out one per pass: one more is applied each
                     // time the unit is seen to have obeyed the one before.
                     Apply(sim, "txtBxNewVFDLoop4", "0", "btnNewVFDApplyLoop4");
@@ -211,9 +191,9 @@ namespace Jalbenex.DramerelRemote.Tests
                     // Loop 3 and (from All Loops) loop 1 off: the unit's OFF status disables Vessel
                     // On. Vessel mode on loop 4 shows its own set point (35 °C), not the loop's.
                     Assert.True(sim.Find<Button>("btnVess3On").Enabled);
-                    Press(sim, "btnLoop3Off");
-                    Press(sim, "btnLoop1OffAllLoops");
-                    Press(sim, "btnVess4On");
+                    Ui.Press(sim.Form, "btnLoop3Off");
+                    Ui.Press(sim.Form, "btnLoop1OffAllLoops");
+                    Ui.Press(sim.Form, "btnVess4On");
                     Until(() => !sim.Find<Button>("btnVess3On").Enabled && !sim.Find<Button>("btnVess1On").Enabled);
                     Shows(sim, "lblSetPointLoop4", "95.00°F");
 
@@ -222,7 +202,7 @@ namespace Jalbenex.DramerelRemote.Tests
                     Shows(sim, "lblFaults", "Low Flow", 40000);
                     Assert.NotNull(sim.Find<PictureBox>("PicBoxFault").Image);
                     Assert.StartsWith("IK: 0 1 0 1", Text(sim, "lblInterlockStatus"));
-                    Press(sim, "btnStop");
+                    Ui.Press(sim.Form, "btnStop");
                     Assert.Empty(sim.Errors);
                 }
             });
@@ -236,8 +216,8 @@ namespace Jalbenex.DramerelRemote.Tests
                 Settings.Default.Reset();
                 using (Sim sim = new Sim(loops: 1))
                 {
-                    Press(sim, "btnConnect");
-                    Press(sim, "btnStart");
+                    Ui.Press(sim.Form, "btnConnect");
+                    Ui.Press(sim.Form, "btnStart");
                     Until(() => Plotted(sim, "Loop 1 Out") != null);
                     Assert.Null(Plotted(sim, "Loop 1 In"));
 
@@ -248,15 +228,15 @@ namespace Jalbenex.DramerelRemote.Tests
                         Ui.Find<CheckBox>(form, "chkBxL1In").Checked = true;
                         Ui.Find<CheckBox>(form, "chkBxL1Out").Checked = false;
                         Ui.Find<Button>(form, "btnChartSetupOK").PerformClick();
-                    }, () => Press(sim, "btnChartSetup"));
+                    }, () => Ui.Press(sim.Form, "btnChartSetup"));
                     Until(() => Plotted(sim, "Loop 1 In")?.Points.Count > 0 && Plotted(sim, "Loop 1 Out") == null);
 
                     Chart chart = sim.Find<Chart>("chart1");
-                    Press(sim, "btnXAxisMinus");
+                    Ui.Press(sim.Form, "btnXAxisMinus");
                     Assert.Equal("Plot Points 120", Text(sim, "lblPlotPoints"));
-                    Press(sim, "btnXAxisPlus");
+                    Ui.Press(sim.Form, "btnXAxisPlus");
                     Assert.Equal("Plot Points 300", Text(sim, "lblPlotPoints"));
-                    Press(sim, "btnXAxisMinus");
+                    Ui.Press(sim.Form, "btnXAxisMinus");
                     Assert.Equal("Plot Points 120", Text(sim, "lblPlotPoints"));
                     Assert.Equal(chart.ChartAreas[0].AxisX.Maximum - 120, chart.ChartAreas[0].AxisX.Minimum);
 
@@ -269,10 +249,10 @@ namespace Jalbenex.DramerelRemote.Tests
                     Apply(sim, "txtBxYAxisMax", "60", "btnYAxisApply");
                     Assert.Equal(-5, chart.ChartAreas[0].AxisY.Minimum);
                     Assert.Equal(60, chart.ChartAreas[0].AxisY.Maximum);
-                    Press(sim, "btnYAxisAuto");
+                    Ui.Press(sim.Form, "btnYAxisAuto");
                     Assert.Equal(Plotted(sim, "Loop 1 In").Points.Max(p => p.YValue), chart.ChartAreas[0].AxisY.Maximum);
                     Assert.Equal("", sim.Find<TextBox>("txtBxYAxisMax").Text);
-                    Press(sim, "btnStop");
+                    Ui.Press(sim.Form, "btnStop");
                 }
             });
         }
@@ -286,7 +266,7 @@ namespace Jalbenex.DramerelRemote.Tests
                 string file = Path.Combine(Ui.Dir, "session" + Guid.NewGuid().ToString("N") + ".DAT");
                 using (Sim sim = new Sim(loops: 1))
                 {
-                    Press(sim, "btnConnect");
+                    Ui.Press(sim.Form, "btnConnect");
                     // Start asks for the file: Save As, then OK; the second time OK without a file.
                     for (int run = 0; run < 2; run++)
                     {
@@ -301,10 +281,10 @@ namespace Jalbenex.DramerelRemote.Tests
                             }
                             else if (form is LogSession && (run == 1 || Ui.Find<Label>(form, "lblSessionLogSaveFile").Text != ""))
                                 Ui.Find<Button>(form, "btnSessionLogOK").PerformClick();
-                            else AnswerFileDialog(form, file);
-                        }, () => Press(sim, "btnStart"));
+                            else Ui.AnswerFileDialog(form, file);
+                        }, () => Ui.Press(sim.Form, "btnStart"));
                         Until(() => Plotted(sim, "Loop 1 Out")?.Points.Count >= 2);
-                        Press(sim, "btnStop");
+                        Ui.Press(sim.Form, "btnStop");
                         string[] lines = File.ReadAllLines(file);
                         Assert.StartsWith("Dramerel DR4000", lines[0]);
                         Assert.StartsWith("Legend: RunDays RunTime LoopOut1", lines[1]);
@@ -324,19 +304,19 @@ namespace Jalbenex.DramerelRemote.Tests
                 Settings.Default.Reset();
                 using (Sim sim = new Sim(loops: 1))
                 {
-                    Press(sim, "btnConnect");
+                    Ui.Press(sim.Form, "btnConnect");
                     // Nothing the unit sends is read by serialPort1_DataReceived, raised meanwhile.
                     SerialPort port = Pump.Ports(sim.Form).Single(p => p.IsOpen);
                     port.Write("ID;");
                     Until(() => port.BytesToRead == 34);   // "Dramerel DR4000          SN12345\r\n"
                     Ui.Wait(() => false, 300);
                     Assert.Equal(34, port.BytesToRead);
-                    Press(sim, "btnDisconnect");
+                    Ui.Press(sim.Form, "btnDisconnect");
 
-                    Press(sim, "btnConnect");
-                    Press(sim, "btnStart");
+                    Ui.Press(sim.Form, "btnConnect");
+                    Ui.Press(sim.Form, "btnStart");
                     Action<string, Keys> key = (box, k) => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(Front<TextBox>(sim, box), new object[] { new KeyEventArgs(k) });
+                        .Invoke(Ui.Front<TextBox>(sim.Form, box), new object[] { new KeyEventArgs(k) });
                     // Enter presses the Apply button of its own box, which takes the value and
                     // clears the box; another key does nothing. The queue keeps the first command
                     // and the last one, which the unit then obeys.
@@ -364,7 +344,7 @@ namespace Jalbenex.DramerelRemote.Tests
 
                     // The bar/psi choice never holds the focus.
                     Assert.True(sim.Form.ValidateChildren());
-                    Press(sim, "btnStop");
+                    Ui.Press(sim.Form, "btnStop");
                 }
             });
         }
