@@ -3,7 +3,9 @@
 // Reads the host's commands on standard input and answers on standard output; socat joins it to a
 // pseudo-terminal that the program opens as its serial port:
 //   socat PTY,link=/dev/ttyUSB-chiller,raw,echo=0 EXEC:'mono ChillerSim.exe --model DR4000 --serial SN12345'
-// Options: --model NAME (1 to 15 characters, no spaces), --serial TEXT, --loops 1..4.
+// Options: --model NAME (1 to 15 characters, no spaces), --serial TEXT, --loops 1..4, --cut N (after
+// N answers the unit stops halfway through the next one and says nothing more, as when its cable is
+// pulled; each line of a recorder block counts as one answer).
 //
 // Commands end with ';'. Every reply is one or more whole lines ending in "\r\n", so the host's
 // ReadLine (NewLine "\n") returns the text with a trailing "\r". Replies are computed from the
@@ -22,6 +24,7 @@ namespace ChillerSim
         static Stream output;
         static Chiller chiller;
         static Timer stream;
+        static int? cut;
 
         static int Main(string[] args)
         {
@@ -32,6 +35,7 @@ namespace ChillerSim
                 if (args[i] == "--model") model = args[i + 1];
                 else if (args[i] == "--serial") serial = args[i + 1];
                 else if (args[i] == "--loops") loops = int.Parse(args[i + 1], CultureInfo.InvariantCulture);
+                else if (args[i] == "--cut") cut = int.Parse(args[i + 1], CultureInfo.InvariantCulture);
             }
             // ChillerID finds the serial number at token 17 - model length, which needs at least one
             // space of padding after the model.
@@ -85,6 +89,8 @@ namespace ChillerSim
             byte[] bytes = Encoding.ASCII.GetBytes(text);
             lock (Sync)
             {
+                if (cut < 0) return;
+                if (cut-- == 0) bytes = Encoding.ASCII.GetBytes(text.Substring(0, text.Length / 2));
                 output.Write(bytes, 0, bytes.Length);
                 output.Flush();
             }
