@@ -726,8 +726,8 @@ namespace Jalbenex.DramerelRemote
                 try
                 {
                     serialPort1.PortName = cBxComPort.Text;
-                    // int.Parse throws FormatException on an empty or non-numeric baud rate, and
-                    // only UnauthorizedAccessException is caught below.
+                    // int.Parse throws FormatException on an empty or non-numeric baud rate, which
+                    // is reported below like a port that is missing or already open.
                     serialPort1.BaudRate = int.Parse(cBxBaudRate.Text);
                     serialPort1.DataBits = 8;
                     serialPort1.Parity = Parity.None;
@@ -756,6 +756,10 @@ namespace Jalbenex.DramerelRemote
                 catch (UnauthorizedAccessException)
                 {
                     MessageBox.Show("UnauthorizedAccess");
+                }
+                catch (Exception ex) when (ex is FormatException || ex is IOException || ex is InvalidOperationException)
+                {
+                    MessageBox.Show("Serial Port Error: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else

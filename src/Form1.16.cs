@@ -92,7 +92,8 @@ namespace Jalbenex.DramerelRemote
                     {
                         serialPort1.PortName = cBxComPort.Text;
                         // The baud rate comes from the combo box text. Text that is not a number
-                        // throws FormatException, which the catch below does not handle.
+                        // throws FormatException, which is reported below like a port that is
+                        // missing or already open.
                         serialPort1.BaudRate = Int32.Parse(cBxBaudRate.Text);
                         serialPort1.DataBits = 8;
                         serialPort1.Parity = Parity.None;
@@ -130,6 +131,10 @@ namespace Jalbenex.DramerelRemote
                     catch (UnauthorizedAccessException)
                     {
                         MessageBox.Show("UnauthorizedAccess");
+                    }
+                    catch (Exception ex) when (ex is FormatException || ex is IOException || ex is InvalidOperationException)
+                    {
+                        MessageBox.Show("Serial Port Error: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
 
                 }
