@@ -826,13 +826,20 @@ namespace Jalbenex.DramerelRemote
             try
             {
                 SerialPort sp = (SerialPort)sender;
-                // ReadLine blocks until a NewLine arrives or ReadTimeout (2500 ms) ends. A
-                // TimeoutException from it is not caught here.
+                // ReadLine blocks until a NewLine arrives or ReadTimeout (2500 ms) ends.
                 rcvdData = sp.ReadLine();
             }
             catch (IOException)
             {
                 MessageBox.Show("Serial Port Closed");
+            }
+            catch (TimeoutException)
+            {
+            }
+            // No line was read (the port closed, or no NewLine came in time), so nothing is shown.
+            if (rcvdData == null)
+            {
+                return;
             }
 
             // On the first line there is no history yet, so only that line is shown.
