@@ -777,8 +777,8 @@ namespace Jalbenex.DramerelRemote
 
         }
         /// <summary>
-        /// Sends "RF;" before closing and then discards both buffers, so unread input and any
-        /// unsent output are dropped.
+        /// Sends "RF;" before closing and then discards the input buffer, so unread input is
+        /// dropped; the output buffer is kept, so RF is not lost.
         /// </summary>
         private void btnDisconnectOpTerm_Click(object sender, EventArgs e)
         {
@@ -786,7 +786,6 @@ namespace Jalbenex.DramerelRemote
             {
                 serialPort1.Write("RF;");
                 serialPort1.DiscardInBuffer();
-                serialPort1.DiscardOutBuffer();
                 serialPort1.Close();
                 btnSendCommand.Enabled = false;
                 btnConnectOpTerm.Enabled = true;
