@@ -441,10 +441,13 @@ namespace Jalbenex.DramerelRemote
             {
                 MessageBox.Show("Serial Port Closed");
             }
+            catch (TimeoutException)
+            {
+            }
 
-            // A bare ">" prompt or an empty line carries no data and is neither counted nor
-            // written.
-            if (retStr != ">\r" && retStr != "\r")
+            // No line read (the port closed, or no NewLine came in time), a bare ">" prompt or an
+            // empty line carries no data and is neither counted nor written.
+            if (retStr != null && retStr != ">\r" && retStr != "\r")
             {
                 if (lblFlightRecorderSaveFile.Text != "")
                 {
