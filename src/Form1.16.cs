@@ -221,7 +221,6 @@ namespace Jalbenex.DramerelRemote
                         // next download.
                         iLineTotal = 0;
 
-                        // SetText is used here because this branch can run from the serial thread.
                         // Clearing the file label also stops the handler writing any further
                         // lines.
                         SetText(lblFlightRecorderSaveFile, "");
@@ -469,9 +468,9 @@ namespace Jalbenex.DramerelRemote
 
                     if (downloadComplete)
                     {
-                        // Called while the file is still open; the next command is sent before
-                        // this line's file is closed.
-                        getFlightData();
+                        // Run on the UI thread, so the next command is sent, or the download's end
+                        // stops the timer and closes the port, there and not inside this handler.
+                        BeginInvoke((MethodInvoker)getFlightData);
                     }
 
                     fFile.Close();
