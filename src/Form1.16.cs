@@ -525,6 +525,11 @@ namespace Jalbenex.DramerelRemote
             string fileLine;        //keep track of firmware data.
 
             string fileURL = lblUpdateSelectFile.Text;
+            if (fileURL == "")
+            {
+                MessageBox.Show("You must select a file to upload.");
+                return;
+            }
             // Only lines that start with ':' are counted, so the progress maximum equals the
             // number of records sent. Comment lines starting with ';' are skipped in the send loop
             // below.
@@ -534,104 +539,121 @@ namespace Jalbenex.DramerelRemote
             progressBarUpload.Maximum = idownSize;
             progressBarUpload.Value = 0;
 
-            serialPort2.PortName = cBxComPort.Text;
-            // The handshake always starts at 9600 baud. The rate chosen by the user is applied
-            // only after the unit acknowledges.
-            serialPort2.BaudRate = 9600;
-            serialPort2.DataBits = 8;
-            serialPort2.Parity = Parity.None;
-            serialPort2.StopBits = StopBits.One;
-            serialPort2.Handshake = Handshake.None;
-            serialPort2.ReadTimeout = 1000;
-
-            serialPort2.Open();
-            // Puts the unit into load mode, then waits for a ">" line, giving up after 1000 reads.
-            serialPort2.Write("DL3210;");
-
-            do
+            // The file is closed wherever the port is, once it has been opened.
+            StreamReader file = null;
+            try
             {
-                retString = serialPort2.ReadLine();
-                tries++;
+                serialPort2.PortName = cBxComPort.Text;
+                // The handshake always starts at 9600 baud. The rate chosen by the user is applied
+                // only after the unit acknowledges.
+                serialPort2.BaudRate = 9600;
+                serialPort2.DataBits = 8;
+                serialPort2.Parity = Parity.None;
+                serialPort2.StopBits = StopBits.One;
+                serialPort2.Handshake = Handshake.None;
+                serialPort2.ReadTimeout = 1000;
 
-            } while (retString != ">\r" && tries < 1000);
+                serialPort2.Open();
+                // Puts the unit into load mode, then waits for a ">" line, giving up after 1000 reads.
+                serialPort2.Write("DL3210;");
 
-            tries = 0;
-
-            // A single '>' byte (62) confirms the unit is ready. This loop's try count alone
-            // decides the timeout message.
-            do
-            {
-                retint = serialPort2.ReadByte();
-                tries++;
-
-            } while (retint != 62 && tries < 1000);
-
-            if (tries == 1000)
-            {
-                MessageBox.Show("Download Failed, Timeout, Check System", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                serialPort2.Close();
-                return;
-            }
-            else
-            {
-                string baudRate = cBxBaudRate.Text;
-                
-                // Tells the unit the new rate. The host switches its own port only after the short
-                // pause, so the command goes out at the old rate.
-                serialPort2.Write(">" + baudRate);
-
-                //delay wait, command may go through to fast.
-                Thread.Sleep(15);
-
-                serialPort2.BaudRate = Convert.ToInt32(cBxBaudRate.Text);
-                
-            }
-
-            StreamReader file = new StreamReader(lblUpdateSelectFile.Text);        
-
-            while ((fileLine = file.ReadLine()) != null)
-            {                
-                // Lines starting with ';' are comments and are not sent. An empty line has no
-                // first character and throws here.
-                if (fileLine.ToCharArray()[0] == ';')
+                do
                 {
-                    continue;
+                    retString = serialPort2.ReadLine();
+                    tries++;
+
+                } while (retString != ">\r" && tries < 1000);
+
+                tries = 0;
+
+                // A single '>' byte (62) confirms the unit is ready. This loop's try count alone
+                // decides the timeout message.
+                do
+                {
+                    retint = serialPort2.ReadByte();
+                    tries++;
+
+                } while (retint != 62 && tries < 1000);
+
+                if (tries == 1000)
+                {
+                    MessageBox.Show("Download Failed, Timeout, Check System", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    serialPort2.Close();
+                    return;
                 }
                 else
                 {
-                    qty++;
-                    serialPort2.WriteLine(fileLine);
-                    progressBarUpload.Value = qty;
-                    // Each record is acknowledged with one byte: 62 ('>') means accepted and 33
-                    // ('!') means a checksum error.
-                    retint = serialPort2.ReadByte();
+                    string baudRate = cBxBaudRate.Text;
+                
+                    // Tells the unit the new rate. The host switches its own port only after the short
+                    // pause, so the command goes out at the old rate.
+                    serialPort2.Write(">" + baudRate);
 
-                    if (retint == 33)
+                    //delay wait, command may go through to fast.
+                    Thread.Sleep(15);
+
+                    serialPort2.BaudRate = Convert.ToInt32(cBxBaudRate.Text);
+                
+                }
+
+                file = new StreamReader(lblUpdateSelectFile.Text);        
+
+                while ((fileLine = file.ReadLine()) != null)
+                {                
+                    // Empty lines and lines starting with ';' (comments) are not sent.
+                    if (fileLine == "" || fileLine.ToCharArray()[0] == ';')
                     {
-                        MessageBox.Show("Checksum Failed", "Error", MessageBoxButtons.OK);
-                        serialPort2.Close();
-                        progressBarUpload.Value = 0;
-                        return;
+                        continue;
                     }
-
-                    // Any other byte gets one more read; a second byte that is not '>' aborts the
-                    // upload.
-                    if (retint != 62)
+                    else
                     {
+                        qty++;
+                        serialPort2.WriteLine(fileLine);
+                        progressBarUpload.Value = qty;
+                        // Each record is acknowledged with one byte: 62 ('>') means accepted and 33
+                        // ('!') means a checksum error.
                         retint = serialPort2.ReadByte();
-                        if (retint != 62)
+
+                        if (retint == 33)
                         {
-                            MessageBox.Show("Download Failed", "Error", MessageBoxButtons.OK);
+                            MessageBox.Show("Checksum Failed", "Error", MessageBoxButtons.OK);
                             serialPort2.Close();
+                            file.Close();
                             progressBarUpload.Value = 0;
                             return;
                         }
 
-                    }                    
-                }
-            }           
+                        // Any other byte gets one more read; a second byte that is not '>' aborts the
+                        // upload.
+                        if (retint != 62)
+                        {
+                            retint = serialPort2.ReadByte();
+                            if (retint != 62)
+                            {
+                                MessageBox.Show("Download Failed", "Error", MessageBoxButtons.OK);
+                                serialPort2.Close();
+                                file.Close();
+                                progressBarUpload.Value = 0;
+                                return;
+                            }
+
+                        }                    
+                    }
+                }           
+            }
+            catch (Exception ex) when (ex is TimeoutException || ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is FormatException)
+            {
+                // A unit that stops answering times out; a missing or busy port, or a baud rate
+                // that is not a number, is reported as a port error. The port is given back.
+                MessageBox.Show(ex is TimeoutException ? "Download Failed, Timeout, Check System" : "Serial Port Error: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                serialPort2.Close();
+                file?.Close();
+                progressBarUpload.Value = 0;
+                return;
+            }
             // Reached only when every record was accepted.
             serialPort2.Close();
+            file.Close();
             MessageBox.Show("Download Complete", "Done", MessageBoxButtons.OK);
             progressBarUpload.Value = 0;
 
