@@ -264,5 +264,76 @@ namespace Jalbenex.DramerelRemote.Tests
                 }
             });
         }
+
+        [Fact]
+        public void TerminalDownloadAndUploadReportABaudRateOrPortTheyCannotUse()
+        {
+            Ui.Run(() =>
+            {
+                using (Sim sim = new Sim())
+                {
+                    Assert.Equal("You must select a file to upload.", Ui.Answer("OK", () => Ui.Press(sim.Form, "btnStartUpload")));
+                    string hex = Path.Combine(Ui.Dir, "end.hex");
+                    File.WriteAllLines(hex, new[] { ":00000001FF" });
+                    Ui.Choose(hex, () => Ui.Front(sim.Find<Button>("btnUpdateSelectFile")).PerformClick());
+                    Ui.Choose(Path.Combine(Ui.Dir, "unused.DFR"), () => Ui.Front(sim.Find<Button>("btnFlightRecorderSaveFile")).PerformClick());
+                    ComboBox baud = sim.Find<ComboBox>("cBxBaudRate"), port = sim.Find<ComboBox>("cBxComPort");
+                    foreach (string button in new[] { "btnConnectOpTerm", "btnDownloadData", "btnStartUpload" })
+                    {
+                        baud.Text = "";
+                        Assert.StartsWith("Serial Port Error", Ui.Answer("OK", () => Ui.Press(sim.Form, button)));
+                        baud.Text = "9600";
+                        port.Text = sim.Port + "-gone";
+                        Assert.StartsWith("Serial Port Error", Ui.Answer("OK", () => Ui.Press(sim.Form, button)));
+                        port.Text = sim.Port;
+                    }
+                    // The terminal holds the port, so a download cannot take it.
+                    Terminal(sim, new[] { ">" }, "RO");
+                    Assert.StartsWith("Serial Port Error", Ui.Answer("OK", () => Ui.Press(sim.Form, "btnDownloadData")));
+                    Assert.True(sim.Find<Button>("btnDisconnectOpTerm").Enabled);
+                }
+            });
+        }
+
+        [Fact]
+        public void AUnitCutOffMidLineEndsNeitherTheTerminalNorADownload()
+        {
+            Ui.Run(() =>
+            {
+                // The reply stops halfway and the terminal's read times out.
+                using (Sim sim = new Sim(options: "--cut 0"))
+                {
+                    Terminal(sim, new[] { "" }, "ID");
+                    Ui.Wait(() => sim.Errors.Count > 0, 4000);
+                    Assert.Empty(sim.Errors);
+                }
+                // The block stops halfway through its 101st line.
+                using (Sim sim = new Sim(options: "--cut 100"))
+                {
+                    string file = Path.Combine(Ui.Dir, "cut.DFR");
+                    Ui.Choose(file, () => Ui.Front(sim.Find<Button>("btnFlightRecorderSaveFile")).PerformClick());
+                    foreach (CheckBox box in All(sim.Form).OfType<CheckBox>().Where(c => c.Name.StartsWith("chkBxFlightRecorder")))
+                        box.Checked = box.Name == "chkBxFlightRecorderL1";
+                    sim.Find<Button>("btnDownloadData").PerformClick();
+                    Ui.Wait(() => sim.Errors.Count > 0, 5000);
+                    Assert.Empty(sim.Errors);
+                    Assert.Equal(Block("A").Take(100), Heads(file));
+                }
+            });
+        }
+
+        [Fact]
+        public void FirmwareUploadSkipsAnEmptyLineAndReportsAUnitThatStopsAnswering()
+        {
+            Ui.Run(() =>
+            {
+                using (Sim sim = new Sim())
+                    Assert.Equal("Download Complete", Upload(sim, null, ":10010000214601360121470136007EFE09D2190140", "", ":00000001FF"));
+                // The ready answer stops halfway; the port is given back, so a second try opens it.
+                using (Sim sim = new Sim(options: "--cut 0"))
+                    for (int i = 0; i < 2; i++)
+                        Assert.Equal("Download Failed, Timeout, Check System", Upload(sim, null, ":00000001FF"));
+            });
+        }
     }
 }
