@@ -42,6 +42,10 @@ namespace ChillerSim
         public readonly Loop[] Loops;
         public string Mode = "OFF";
         public int Mask = 1022;
+        // Set by --warnings, --faults and --interlocks: the codes each data line sends in place of
+        // the unit's own, one list per line, the last list kept.
+        public string[] WarningScript, FaultScript, InterlockScript;
+        int dataLines;
 
         double runSeconds;
         double sinceStart;
@@ -310,8 +314,16 @@ namespace ChillerSim
         {
             string status = Mode == "ON" ? ">ON:" : Mode == "PON" ? ">PON:" : ">OFF:";
             string interlocks = string.Join("", Loops.Select(l => l.On && faults.Count > 0 ? " 1" : " 0"));
-            return status + " " + string.Join(" ", Fields().Select(t => t.Item3())) +
-                " W:" + Codes(shownWarnings, CurrentWarnings()) + " F:" + Codes(shownFaults, faults) + " IK:" + interlocks;
+            string line = status + " " + string.Join(" ", Fields().Select(t => t.Item3())) +
+                " W:" + (Scripted(WarningScript) ?? Codes(shownWarnings, CurrentWarnings())) + " F:" + (Scripted(FaultScript) ?? Codes(shownFaults, faults)) +
+                " IK:" + (Scripted(InterlockScript) ?? interlocks);
+            dataLines++;
+            return line;
+        }
+
+        string Scripted(string[] script)
+        {
+            return script == null ? null : string.Concat(script[Math.Min(dataLines, script.Length - 1)].Split('+').Select(c => " " + c));
         }
 
         public string Identity()

@@ -3,7 +3,9 @@
 // Reads the host's commands on standard input and answers on standard output; socat joins it to a
 // pseudo-terminal that the program opens as its serial port:
 //   socat PTY,link=/dev/ttyUSB-chiller,raw,echo=0 EXEC:'mono ChillerSim.exe --model DR4000 --serial SN12345'
-// Options: --model NAME (1 to 15 characters, no spaces), --serial TEXT, --loops 1..4.
+// Options: --model NAME (1 to 15 characters, no spaces), --serial TEXT, --loops 1..4, and for
+// tests --warnings, --faults, --interlocks LIST/LIST/...: the codes (a LIST is "3+7") that each
+// data line sends instead of the unit's own, one LIST per line, the last one kept.
 //
 // Commands end with ';'. Every reply is one or more whole lines ending in "\r\n", so the host's
 // ReadLine (NewLine "\n") returns the text with a trailing "\r". Replies are computed from the
@@ -27,11 +29,15 @@ namespace ChillerSim
         {
             string model = "DR4000", serial = "SN12345";
             int loops = 4;
+            string[] warnings = null, faults = null, interlocks = null;
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
                 if (args[i] == "--model") model = args[i + 1];
                 else if (args[i] == "--serial") serial = args[i + 1];
                 else if (args[i] == "--loops") loops = int.Parse(args[i + 1], CultureInfo.InvariantCulture);
+                else if (args[i] == "--warnings") warnings = args[i + 1].Split('/');
+                else if (args[i] == "--faults") faults = args[i + 1].Split('/');
+                else if (args[i] == "--interlocks") interlocks = args[i + 1].Split('/');
             }
             // ChillerID finds the serial number at token 17 - model length, which needs at least one
             // space of padding after the model.
@@ -42,7 +48,10 @@ namespace ChillerSim
                 return 2;
             }
 
-            chiller = new Chiller(model, serial, loops, DateTime.Now);
+            chiller = new Chiller(model, serial, loops, DateTime.Now)
+            {
+                WarningScript = warnings, FaultScript = faults, InterlockScript = interlocks,
+            };
             output = Console.OpenStandardOutput();
             Stream input = Console.OpenStandardInput();
             var command = new StringBuilder();

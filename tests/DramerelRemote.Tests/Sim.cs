@@ -23,13 +23,14 @@ namespace Jalbenex.DramerelRemote.Tests
         /// <summary>What the program's DataReceived handlers threw.</summary>
         public readonly List<Exception> Errors = new List<Exception>();
 
-        public Sim(string model = "DR4000", string serial = "SN12345", int loops = 4)
+        /// <param name="options">More simulator options, e.g. "--warnings 1+2/8" (see stubs/ChillerSim/Program.cs).</param>
+        public Sim(string model = "DR4000", string serial = "SN12345", int loops = 4, string options = "")
         {
             Port = "/dev/ttyUSB-test" + Process.GetCurrentProcess().Id + "-" + Interlocked.Increment(ref count);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ChillerSim.exe");
             sent = Path.Combine(Ui.Dir, Path.GetFileName(Port) + ".sent");
             socat = Process.Start(new ProcessStartInfo("socat",
-                "-r " + sent + " PTY,link=" + Port + ",raw,echo=0 \"EXEC:mono " + exe + " --model " + model + " --serial " + serial + " --loops " + loops + "\"")
+                "-r " + sent + " PTY,link=" + Port + ",raw,echo=0 \"EXEC:mono " + exe + " --model " + model + " --serial " + serial + " --loops " + loops + " " + options + "\"")
             { UseShellExecute = false });
             try
             {
