@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
@@ -23,9 +24,10 @@ namespace Jalbenex.DramerelRemote
             {
                 double num;
                 // Only the success flag is used. The parsed value in num is discarded, and the
-                // text is formatted again below. Parsing follows the current culture, while the
-                // point check below looks for a literal "." character.
-                bool isDouble = double.TryParse(txtBxL2SetPt7.Text, out num);
+                // text is formatted again below. Only a sign, digits and a "." point pass, the
+                // forms the point check and the inserted point below can handle: a group
+                // separator or an exponent would make the text unreadable once a point is added.
+                bool isDouble = double.TryParse(txtBxL2SetPt7.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -100,7 +102,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL2SetPt8.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL2SetPt8.Text, out num);
+                bool isDouble = double.TryParse(txtBxL2SetPt8.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -153,7 +155,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL2SetPt9.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL2SetPt9.Text, out num);
+                bool isDouble = double.TryParse(txtBxL2SetPt9.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -206,7 +208,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL2SetPt10.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL2SetPt10.Text, out num);
+                bool isDouble = double.TryParse(txtBxL2SetPt10.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -260,7 +262,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL3SetPt1.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL3SetPt1.Text, out num);
+                bool isDouble = double.TryParse(txtBxL3SetPt1.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -313,7 +315,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL3SetPt2.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL3SetPt2.Text, out num);
+                bool isDouble = double.TryParse(txtBxL3SetPt2.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -366,7 +368,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL3SetPt3.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL3SetPt3.Text, out num);
+                bool isDouble = double.TryParse(txtBxL3SetPt3.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -419,7 +421,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL3SetPt4.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL3SetPt4.Text, out num);
+                bool isDouble = double.TryParse(txtBxL3SetPt4.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -472,7 +474,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL3SetPt5.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL3SetPt5.Text, out num);
+                bool isDouble = double.TryParse(txtBxL3SetPt5.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -525,7 +527,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL3SetPt6.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL3SetPt6.Text, out num);
+                bool isDouble = double.TryParse(txtBxL3SetPt6.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -578,7 +580,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL3SetPt7.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL3SetPt7.Text, out num);
+                bool isDouble = double.TryParse(txtBxL3SetPt7.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -631,7 +633,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL3SetPt8.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL3SetPt8.Text, out num);
+                bool isDouble = double.TryParse(txtBxL3SetPt8.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -684,7 +686,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL3SetPt9.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL3SetPt9.Text, out num);
+                bool isDouble = double.TryParse(txtBxL3SetPt9.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -737,7 +739,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL3SetPt10.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL3SetPt10.Text, out num);
+                bool isDouble = double.TryParse(txtBxL3SetPt10.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -791,7 +793,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL4SetPt1.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL4SetPt1.Text, out num);
+                bool isDouble = double.TryParse(txtBxL4SetPt1.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -844,7 +846,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL4SetPt2.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL4SetPt2.Text, out num);
+                bool isDouble = double.TryParse(txtBxL4SetPt2.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -897,7 +899,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL4SetPt3.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL4SetPt3.Text, out num);
+                bool isDouble = double.TryParse(txtBxL4SetPt3.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -950,7 +952,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL4SetPt4.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL4SetPt4.Text, out num);
+                bool isDouble = double.TryParse(txtBxL4SetPt4.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -1003,7 +1005,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL4SetPt5.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL4SetPt5.Text, out num);
+                bool isDouble = double.TryParse(txtBxL4SetPt5.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -1056,7 +1058,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL4SetPt6.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL4SetPt6.Text, out num);
+                bool isDouble = double.TryParse(txtBxL4SetPt6.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -1109,7 +1111,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL4SetPt7.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL4SetPt7.Text, out num);
+                bool isDouble = double.TryParse(txtBxL4SetPt7.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -1162,7 +1164,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL4SetPt8.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL4SetPt8.Text, out num);
+                bool isDouble = double.TryParse(txtBxL4SetPt8.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -1215,7 +1217,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL4SetPt9.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL4SetPt9.Text, out num);
+                bool isDouble = double.TryParse(txtBxL4SetPt9.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.
@@ -1268,7 +1270,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxL4SetPt10.Text != "")
             {
                 double num;
-                bool isDouble = double.TryParse(txtBxL4SetPt10.Text, out num);
+                bool isDouble = double.TryParse(txtBxL4SetPt10.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out num);
 
                 // Check if the entered value is only a negative sign.
                 // If so, allow this to be entered.

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Jalbenex.DramerelRemote
@@ -435,6 +436,7 @@ namespace Jalbenex.DramerelRemote
                         {
                             MessageBox.Show("Multi Loop systems require a valid number between 2 and 60");
                             txtBxLogDataEverySecs.ResetText();
+                            return;
                         }
                     }
                     if ((TextData < 1) || (TextData > 60))
@@ -455,7 +457,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL1SetPt1.Text != "")
             {
-                if ((!(double.TryParse(txtBxL1SetPt1.Text, out _))) && (txtBxL1SetPt1.Text != "-"))
+                if ((!(double.TryParse(txtBxL1SetPt1.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL1SetPt1.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL1SetPt1.ResetText();
@@ -496,7 +498,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL1SetPt2.Text != "")
             {
-                if ((!(double.TryParse(txtBxL1SetPt2.Text, out _))) && (txtBxL1SetPt2.Text != "-"))
+                if ((!(double.TryParse(txtBxL1SetPt2.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL1SetPt2.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL1SetPt2.ResetText();
@@ -537,7 +539,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL1SetPt3.Text != "")
             {
-                if ((!(double.TryParse(txtBxL1SetPt3.Text, out _))) && (txtBxL1SetPt3.Text != "-"))
+                if ((!(double.TryParse(txtBxL1SetPt3.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL1SetPt3.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL1SetPt3.ResetText();
@@ -578,7 +580,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL1SetPt4.Text != "")
             {
-                if ((!(double.TryParse(txtBxL1SetPt4.Text, out _))) && (txtBxL1SetPt4.Text != "-"))
+                if ((!(double.TryParse(txtBxL1SetPt4.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL1SetPt4.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL1SetPt4.ResetText();
@@ -619,7 +621,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL1SetPt5.Text != "")
             {
-                if ((!(double.TryParse(txtBxL1SetPt5.Text, out _))) && (txtBxL1SetPt5.Text != "-"))
+                if ((!(double.TryParse(txtBxL1SetPt5.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL1SetPt5.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL1SetPt5.ResetText();
@@ -660,7 +662,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL1SetPt6.Text != "")
             {
-                if ((!(double.TryParse(txtBxL1SetPt6.Text, out _))) && (txtBxL1SetPt6.Text != "-"))
+                if ((!(double.TryParse(txtBxL1SetPt6.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL1SetPt6.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL1SetPt6.ResetText();
@@ -701,7 +703,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL1SetPt7.Text != "")
             {
-                if ((!(double.TryParse(txtBxL1SetPt7.Text, out _))) && (txtBxL1SetPt7.Text != "-"))
+                if ((!(double.TryParse(txtBxL1SetPt7.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL1SetPt7.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL1SetPt7.ResetText();
@@ -742,7 +744,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL1SetPt8.Text != "")
             {
-                if ((!(double.TryParse(txtBxL1SetPt8.Text, out _))) && (txtBxL1SetPt8.Text != "-"))
+                if ((!(double.TryParse(txtBxL1SetPt8.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL1SetPt8.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL1SetPt8.ResetText();
@@ -783,7 +785,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL1SetPt9.Text != "")
             {
-                if ((!(double.TryParse(txtBxL1SetPt9.Text, out _))) && (txtBxL1SetPt9.Text != "-"))
+                if ((!(double.TryParse(txtBxL1SetPt9.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL1SetPt9.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL1SetPt9.ResetText();
@@ -824,7 +826,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL1SetPt10.Text != "")
             {
-                if ((!(double.TryParse(txtBxL1SetPt10.Text, out _))) && (txtBxL1SetPt10.Text != "-"))
+                if ((!(double.TryParse(txtBxL1SetPt10.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL1SetPt10.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL1SetPt10.ResetText();
@@ -870,7 +872,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL2SetPt1.Text != "")
             {
-                if ((!(double.TryParse(txtBxL2SetPt1.Text, out _))) && (txtBxL2SetPt1.Text != "-"))
+                if ((!(double.TryParse(txtBxL2SetPt1.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL2SetPt1.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL2SetPt1.ResetText();
@@ -911,7 +913,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL2SetPt2.Text != "")
             {
-                if ((!(double.TryParse(txtBxL2SetPt2.Text, out _))) && (txtBxL2SetPt2.Text != "-"))
+                if ((!(double.TryParse(txtBxL2SetPt2.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL2SetPt2.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL2SetPt2.ResetText();
@@ -952,7 +954,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL2SetPt3.Text != "")
             {
-                if ((!(double.TryParse(txtBxL2SetPt3.Text, out _))) && (txtBxL2SetPt3.Text != "-"))
+                if ((!(double.TryParse(txtBxL2SetPt3.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL2SetPt3.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL2SetPt3.ResetText();
@@ -993,7 +995,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL2SetPt4.Text != "")
             {
-                if ((!(double.TryParse(txtBxL2SetPt4.Text, out _))) && (txtBxL2SetPt4.Text != "-"))
+                if ((!(double.TryParse(txtBxL2SetPt4.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL2SetPt4.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL2SetPt4.ResetText();
@@ -1034,7 +1036,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL2SetPt5.Text != "")
             {
-                if ((!(double.TryParse(txtBxL2SetPt5.Text, out _))) && (txtBxL2SetPt5.Text != "-"))
+                if ((!(double.TryParse(txtBxL2SetPt5.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL2SetPt5.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL2SetPt5.ResetText();
@@ -1075,7 +1077,7 @@ namespace Jalbenex.DramerelRemote
         {
             if (txtBxL2SetPt6.Text != "")
             {
-                if ((!(double.TryParse(txtBxL2SetPt6.Text, out _))) && (txtBxL2SetPt6.Text != "-"))
+                if ((!(double.TryParse(txtBxL2SetPt6.Text, NumberStyles.Float & ~NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _))) && (txtBxL2SetPt6.Text != "-"))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxL2SetPt6.ResetText();
