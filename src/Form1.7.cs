@@ -342,12 +342,16 @@ namespace Jalbenex.DramerelRemote
 
                             if (result == DialogResult.Yes) {
                                 // Choosing Yes deletes the file now, before the port has been
-                                // opened. Choosing No opens the save dialog and then continues
-                                // with whatever path it leaves in lblLogSaveFile.
+                                // opened. Choosing No opens the save dialog; cancelling it leaves
+                                // the refused path in lblLogSaveFile, and then nothing starts.
                                 File.Delete(lblLogSaveFile.Text);
                             }
                             else if (result == DialogResult.No) {
+                                string refusedFile = lblLogSaveFile.Text;
                                 btnLogSaveFile.PerformClick();
+                                if (lblLogSaveFile.Text == refusedFile) {
+                                    return;
+                                }
                             }
                         } //test to check if file exists
 
@@ -518,6 +522,14 @@ namespace Jalbenex.DramerelRemote
                             }
                             catch (UnauthorizedAccessException) {
                                 System.Windows.Forms.MessageBox.Show("UnauthorizedAccess 149");
+                                btnStopLog.PerformClick();
+                            }
+                            catch (IOException) {
+                                System.Windows.Forms.MessageBox.Show("Com Port Error. Please check the Com Port on the Defaults Setup Tab.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                btnStopLog.PerformClick();
+                            }
+                            catch (FormatException) {
+                                System.Windows.Forms.MessageBox.Show("Baud Rate must be numeric. Please check the Baud Rate on the Defaults Setup Tab.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 btnStopLog.PerformClick();
                             }
                         }
