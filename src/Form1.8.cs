@@ -39,6 +39,7 @@ namespace Jalbenex.DramerelRemote
                 catch (System.IO.IOException)
                 {
                     MessageBox.Show("IO Error 151");
+                    return;     // no line was read, so there is nothing to show, log or act on
                 }
                 catch (System.TimeoutException)
                 {
@@ -326,10 +327,12 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else // If there IS a ramp value, then begin a ramp update
                                 {
-                                    // Zeroing the offset and raising both flags makes the ramp
-                                    // block below, in this same call, compute a fresh step size
-                                    // from the current reading and send the first value.
+                                    // Zeroing the offset and the counter and raising both flags
+                                    // makes the ramp block below, in this same call, compute a
+                                    // fresh step size from the current reading and send the first
+                                    // value, even when the previous step's ramp had not ended.
                                     dNewRampSetPointL1 = 0;//initiate user ramp set point to equal zero. This is not the same as the sSetPointX +1 etc. This gets the ramp number and figures how many steps (every second) to reach the setpoint. 
+                                    iRampCounter = 0;
                                     setupRampFlag = true;
                                     rampingFlag = true;
                                 }
@@ -454,6 +457,7 @@ namespace Jalbenex.DramerelRemote
                                 else // If there is a ramp value, then this setpoint has a ramp
                                 {
                                     dNewRampSetPointL2 = 0;//initiate user ramp set point to equal zero. This is not the same as the sSetPointX +1 etc. This gets the ramp number and figures how many steps (every second) to reach the setpoint. 
+                                    iRampCounterL2 = 0;
                                     setupRampFlagL2 = true;
                                     rampingFlagL2 = true;
                                     rampStartFlagL2 = true;
@@ -543,6 +547,7 @@ namespace Jalbenex.DramerelRemote
                                 else // If there is a ramp value, then this setpoint has a ramp
                                 {
                                     dNewRampSetPointL3 = 0;//initiate user ramp set point to equal zero. This is not the same as the sSetPointX +1 etc. This gets the ramp number and figures how many steps (every second) to reach the setpoint. 
+                                    iRampCounterL3 = 0;
                                     setupRampFlagL3 = true;
                                     rampingFlagL3 = true;
                                     rampStartFlagL3 = true;
@@ -628,6 +633,7 @@ namespace Jalbenex.DramerelRemote
                                 else // If there is a ramp value, then this setpoint has a ramp
                                 {
                                     dNewRampSetPointL4 = 0;//initiate user ramp set point to equal zero. This is not the same as the sSetPointX +1 etc. This gets the ramp number and figures how many steps (every second) to reach the setpoint. 
+                                    iRampCounterL4 = 0;
                                     setupRampFlagL4 = true;
                                     rampingFlagL4 = true;
                                     rampStartFlagL4 = true;
