@@ -109,22 +109,23 @@ namespace Jalbenex.DramerelRemote
                                     string filePath = Settings.Default.SessionLogFile;
                                     // The file is opened in append mode and closed again on every
                                     // pass, so each TE4 line goes to disk before the next poll.
-                                    StreamWriter sw = new StreamWriter(filePath, true); //append
-                                    // TE5IDFlag makes the ID reply and the TE5 header line go to
-                                    // the log once per session, ahead of the first TE4 data line.
-                                    // After that, only TE4 lines are appended.
-                                    if (!TE5IDFlag)
+                                    using (StreamWriter sw = new StreamWriter(filePath, true)) //append
                                     {
-                                        // The ID request is sent without first discarding the
-                                        // input buffer.
-                                        serialPort1.Write("ID;");
-                                        string IDString = serialPort1.ReadLine();
-                                        sw.WriteLine(IDString);
-                                        sw.WriteLine(TE5ReadVal);
-                                        TE5IDFlag = true;
+                                        // TE5IDFlag makes the ID reply and the TE5 header line go to
+                                        // the log once per session, ahead of the first TE4 data line.
+                                        // After that, only TE4 lines are appended.
+                                        if (!TE5IDFlag)
+                                        {
+                                            // The ID request is sent without first discarding the
+                                            // input buffer.
+                                            serialPort1.Write("ID;");
+                                            string IDString = serialPort1.ReadLine();
+                                            sw.WriteLine(IDString);
+                                            sw.WriteLine(TE5ReadVal);
+                                            TE5IDFlag = true;
+                                        }
+                                        sw.WriteLine(outputString);
                                     }
-                                    sw.WriteLine(outputString);
-                                    sw.Dispose();
                                 }
                             }
                         }
@@ -3424,10 +3425,9 @@ namespace Jalbenex.DramerelRemote
                         if (iWarningIndex != -1)
                         {
                             TempString = "";
-                            // Only the first 20 slots are cleared. Slots 20 to 39 are never
-                            // written by the copy below, because a copy that long would fail
-                            // first.
-                            Array.Clear(splitStrTE4, 0, 20);
+                            // Every slot is cleared, so codes of an earlier, longer list are
+                            // not joined in with this pass's codes.
+                            Array.Clear(splitStrTE4, 0, splitStrTE4.Length);
                                 // Copies the tokens strictly between "W:" and "F:". This relies on
                                 // F: being present and following W:, since a negative count makes
                                 // Array.Copy throw.
@@ -3442,11 +3442,12 @@ namespace Jalbenex.DramerelRemote
 
                             int numOfWarningStrings = splitReverseOutput.Length;
                             // While warnings stay active, the display index advances by one each
-                            // poll and wraps at the last token. With several warnings, the label
+                            // poll and wraps at the last token, or at once when the list has
+                            // become shorter than the index. With several warnings, the label
                             // cycles through them, showing one per poll.
                             if (warningFlag == true)
                             {
-                                if (iWarningDisplayNumber == numOfWarningStrings - 1)
+                                if (iWarningDisplayNumber >= numOfWarningStrings - 1)
                                 {
                                     iWarningDisplayNumber = 0;
                                 }
@@ -3618,8 +3619,9 @@ namespace Jalbenex.DramerelRemote
                             else 
                             {
                                 // When there is no W: marker, rotation is reset, so the next
-                                // warning list starts cycling from the index it stopped at.
+                                // warning list starts cycling from its first code.
                                 warningFlag = false;
+                                iWarningDisplayNumber = 0;
                                 SetText(lblWarnings, "");
                                 this.Invoke(new MethodInvoker(delegate
                                 {
@@ -3634,7 +3636,7 @@ namespace Jalbenex.DramerelRemote
                             // Same scheme as the warnings, applied to the tokens between "F:" and
                             // "IK:". IK: must be present after F:, and at most 30 fault tokens
                             // fit.
-                            Array.Clear(splitStrWFK, 0, 20);
+                            Array.Clear(splitStrWFK, 0, splitStrWFK.Length);
                             Array.Copy(splitStr, (iFaultIndex + 1), splitStrWFK, 0, (iInterlockIndex) - (iFaultIndex + 1));
 
                             string reverseOutputString = string.Join(" ", splitStrWFK);
@@ -3645,7 +3647,7 @@ namespace Jalbenex.DramerelRemote
                             // Fault codes rotate one per poll in the same way as the warnings.
                             if (faultFlag == true)
                             {
-                                if (iFaultDisplayNumber == numOfFaultStrings - 1)
+                                if (iFaultDisplayNumber >= numOfFaultStrings - 1)
                                 {
                                     iFaultDisplayNumber = 0;
                                 }
@@ -3769,6 +3771,7 @@ namespace Jalbenex.DramerelRemote
                         else
                         {
                             faultFlag = false;
+                            iFaultDisplayNumber = 0;
                             SetText(lblFaults, "");
                             this.Invoke(new MethodInvoker(delegate
                             {
@@ -3777,13 +3780,13 @@ namespace Jalbenex.DramerelRemote
                             }));
                         }
 
-                        // Copies everything from IK: onward, shifted by iOffset, into a 16-slot
-                        // buffer and shows it as one string. More than 16 tokens make Array.Copy
-                        // throw, and shorter replies leave the previous pass's tokens in the
-                        // remaining slots.
+                        // Copies everything from IK: onward, shifted by iOffset, into a buffer
+                        // made to fit this pass's tokens and shows it as one string, so no
+                        // earlier pass's tokens remain.
                         if (iInterlockIndex != -1)
                         {
                             int iLength = splitStr.Length;
+                            splitStrReverse = new string[(iLength) - (iInterlockIndex + iOffset)];
                             Array.Copy(splitStr, (iInterlockIndex) + iOffset, splitStrReverse, 0, (iLength) - (iInterlockIndex + iOffset));
 
                             string tempOutput = string.Join(" ", splitStrReverse);
