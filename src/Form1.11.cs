@@ -280,57 +280,57 @@ namespace Jalbenex.DramerelRemote
                     // The logging interval at 172 is always required. A file that stops at 172
                     // throws here, before any logging flags are read.
                     txtBxLogDataEverySecs.Text = read_data[172];
-                    // The ten logging flags at 173 to 182 are read only when the file has more
-                    // than 173 lines. Otherwise the checkboxes keep whatever state they had before
-                    // the load.
+                    // Each of the ten logging flags at 173 to 182 is read only when the file has
+                    // its line. Otherwise its checkbox keeps whatever state it had before the
+                    // load.
                     if (read_data.Length > 173)
                     {
                         bool setLogCheck = System.Convert.ToBoolean(read_data[173]);
                         chkBxCalendar.Checked = setLogCheck;
                     }
-                    // Each flag below is guarded by the same length test as the one above, then
-                    // read from the next index in turn.
-                    if (read_data.Length > 173)
+                    // Each flag below is guarded by the same kind of length test, for its own
+                    // index, and read from the next index in turn.
+                    if (read_data.Length > 174)
                     {
                         bool setLogCheck = System.Convert.ToBoolean(read_data[174]);
                         chkBxRuntime.Checked = setLogCheck;
                     }
-                    if (read_data.Length > 173)
+                    if (read_data.Length > 175)
                     {
                         bool setLogCheck = System.Convert.ToBoolean(read_data[175]);
                         chkBxSetpoint.Checked = setLogCheck;
                     }
-                    if (read_data.Length > 173)
+                    if (read_data.Length > 176)
                     {
                         bool setLogCheck = System.Convert.ToBoolean(read_data[176]);
                         chkBxFluidOutTemp.Checked = setLogCheck;
                     }
-                    if (read_data.Length > 173)
+                    if (read_data.Length > 177)
                     {
                         bool setLogCheck = System.Convert.ToBoolean(read_data[177]);
                         chkBxFluidInTemp.Checked = setLogCheck;
                     }
-                    if (read_data.Length > 173)
+                    if (read_data.Length > 178)
                     {
                         bool setLogCheck = System.Convert.ToBoolean(read_data[178]);
                         chkBxFlowRates.Checked = setLogCheck;
                     }
-                    if (read_data.Length > 173)
+                    if (read_data.Length > 179)
                     {
                         bool setLogCheck = System.Convert.ToBoolean(read_data[179]);
                         chkBxRefrigData.Checked = setLogCheck;
                     }
-                    if (read_data.Length > 173)
+                    if (read_data.Length > 180)
                     {
                         bool setLogCheck = System.Convert.ToBoolean(read_data[180]);
                         chkBxFacilities.Checked = setLogCheck;
                     }
-                    if (read_data.Length > 173)
+                    if (read_data.Length > 181)
                     {
                         bool setLogCheck = System.Convert.ToBoolean(read_data[181]);
                         chkBxValveHeatDrive.Checked = setLogCheck;
                     }
-                    if (read_data.Length > 173)
+                    if (read_data.Length > 182)
                     {
                         bool setLogCheck = System.Convert.ToBoolean(read_data[182]);
                         chkBxHTFInOut.Checked = setLogCheck;
