@@ -259,5 +259,74 @@ namespace Jalbenex.DramerelRemote.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ASetPointWithACommaIsRefusedAsNotNumeric()
+        {
+            Ui.Run(() =>
+            {
+                using (Form1 form = new Form1())
+                {
+                    form.Show();
+                    foreach (string box in new[] { "txtBxL1SetPt1", "txtBxL4SetPt10" })
+                    {
+                        Assert.Equal("Setpoint must be numeric.", Ui.Answer("OK", () => F<TextBox>(form, box).Text = "5,"));
+                        Assert.Equal("", F<TextBox>(form, box).Text);
+                    }
+                }
+            });
+        }
+
+        [Fact]
+        public void StartLogStartsNothingWhenTheFileIsRefusedOrThePortCannotBeUsed()
+        {
+            Ui.Run(() =>
+            {
+                using (Sim sim = new Sim(loops: 1))
+                {
+                    Step(sim.Form, 1, 1, "250", "", "5");
+                    sim.Find<TextBox>("txtBxLogDataEverySecs").Text = "1";
+                    string dat = Path.Combine(Ui.Dir, "kept.DAT");
+                    File.WriteAllText(dat, "an earlier run");
+                    Ui.Answer("OK", () => Ui.Choose(dat, () => Ui.Press(sim.Form, "btnLogSaveFile")));
+                    // No to the overwrite question, then Cancel in the save dialog.
+                    Assert.Equal("File already exists would you like to overwrite the file?", Ui.Answer("No", () => Ui.Watch(f =>
+                    {
+                        if (f.GetType().Name == "DialogForm") f.Controls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
+                    }, () => Ui.Press(sim.Form, "btnStartLog"))));
+                    Assert.Equal("an earlier run", File.ReadAllText(dat));
+                    Assert.True(sim.Find<Button>("btnStartLog").Enabled);
+
+                    Ui.Choose(Path.Combine(Ui.Dir, "new.DAT"), () => Ui.Press(sim.Form, "btnLogSaveFile"));
+                    sim.Find<ComboBox>("cBxBaudRate").Text = "fast";
+                    Assert.Equal("Baud Rate must be numeric. Please check the Baud Rate on the Defaults Setup Tab.", Press(sim.Form, "btnStartLog"));
+                    sim.Find<ComboBox>("cBxBaudRate").Text = "9600";
+                    sim.Find<ComboBox>("cBxComPort").Text = sim.Port + "-unplugged";
+                    Assert.Equal("Com Port Error. Please check the Com Port on the Defaults Setup Tab.", Press(sim.Form, "btnStartLog"));
+                    Assert.True(sim.Find<Button>("btnStartLog").Enabled && sim.Find<Button>("btnConnect").Enabled && sim.Find<TextBox>("txtBxL1SetPt1").Enabled);
+                    Assert.Equal("", sim.Sent);
+                }
+            });
+        }
+
+        [Fact]
+        public void AHoldEndingDuringARampStartsTheNextStepsRampAfresh()
+        {
+            Ui.Run(() =>
+            {
+                using (Sim sim = new Sim(loops: 1))
+                {
+                    Step(sim.Form, 1, 1, "250", "", "0");
+                    Step(sim.Form, 1, 2, "300", "1", "0");
+                    // A ramp of 0 minutes sends the step's set point at once.
+                    Step(sim.Form, 1, 3, "350", "0", "5");
+                    string dat = StartLog(sim, "1");
+                    Assert.True(Ui.Wait(() => Data(dat).Length >= 4));
+                    Ui.Press(sim.Form, "btnStopLog");
+                    Assert.Equal("35.0", Data(dat)[3]("Setpoint1"));
+                    Assert.Empty(sim.Errors);
+                }
+            });
+        }
     }
 }

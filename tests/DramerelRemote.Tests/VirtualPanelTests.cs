@@ -348,5 +348,28 @@ namespace Jalbenex.DramerelRemote.Tests
                 }
             });
         }
+
+        [Fact]
+        public void WarningFaultAndInterlockListsThatShrinkShowOnlyTheirNewCodes()
+        {
+            // Five data lines with long lists (one with 17 interlock tokens), then short ones.
+            string warnings = string.Concat(Enumerable.Repeat("1+2+3+4+5+6+7/", 5)) + "8";
+            string faults = string.Concat(Enumerable.Repeat("1+2+4+5+6/", 5)) + "3";
+            string interlocks = string.Concat(Enumerable.Repeat("1+1+1+1+1+1+1+1/", 4)) + string.Join("+", Enumerable.Repeat("1", 17)) + "/0";
+            Ui.Run(() =>
+            {
+                Settings.Default.Reset();
+                using (Sim sim = new Sim(loops: 1, options: "--warnings " + warnings + " --faults " + faults + " --interlocks " + interlocks))
+                {
+                    Ui.Press(sim.Form, "btnConnect");
+                    Ui.Press(sim.Form, "btnStart");
+                    Shows(sim, "lblInterlockStatus", "IK: 0 ", 25000);
+                    Shows(sim, "lblWarnings", "Low Flow 1");
+                    Shows(sim, "lblFaults", "VFD Fault");
+                    Ui.Press(sim.Form, "btnStop");
+                    Assert.Empty(sim.Errors);
+                }
+            });
+        }
     }
 }
