@@ -23,7 +23,7 @@ namespace Jalbenex.DramerelRemote.Tests
         /// <summary>What the program's DataReceived handlers threw.</summary>
         public readonly List<Exception> Errors = new List<Exception>();
 
-        /// <param name="options">more of the simulator's options, e.g. "--cut 3"</param>
+        /// <param name="options">More simulator options, e.g. "--warnings 1+2/8" (see stubs/ChillerSim/Program.cs).</param>
         public Sim(string model = "DR4000", string serial = "SN12345", int loops = 4, string options = "")
         {
             Port = "/dev/ttyUSB-test" + Process.GetCurrentProcess().Id + "-" + Interlocked.Increment(ref count);
