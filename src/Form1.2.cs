@@ -209,8 +209,8 @@ namespace Jalbenex.DramerelRemote
                 try
                 {
                     serialPort1.PortName = this.cBxComPort.Text;
-                    // int.Parse throws FormatException on an empty or non-numeric baud entry. Only
-                    // UnauthorizedAccessException is caught below.
+                    // int.Parse throws FormatException on an empty or non-numeric baud entry, and
+                    // Open an IOException when the port no longer exists; both are caught below.
                     serialPort1.BaudRate = int.Parse(this.cBxBaudRate.Text);
                     serialPort1.DataBits = 8;
                     serialPort1.Parity = Parity.None;
@@ -275,6 +275,14 @@ namespace Jalbenex.DramerelRemote
                     MessageBox.Show("UnauthorizedAccess 141");
                 }
             }
+                catch (FormatException)
+                {
+                    MessageBox.Show("Baud Rate must be a whole number. Please select a Baud Rate on the Defaults Setup Tab.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                catch (System.IO.IOException)
+                {
+                    MessageBox.Show("Com Port could not be opened. Please select a Com Port on the Defaults Setup Tab.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             else
             {
                 // Without a port name, every control is forced back to the disconnected state
@@ -789,25 +797,34 @@ namespace Jalbenex.DramerelRemote
         }
 
         /// <summary>
-        /// Same handshake as Start, but it ends with "RP;" to run only the pump. It has no
-        /// TimeoutException handler, so a silent unit raises the exception from this click handler.
+        /// Same handshake as Start, but it ends with "RP;" to run only the pump. A silent unit
+        /// raises TimeoutException, which is handled by disconnecting.
         /// </summary>
         private void btnRunPump_Click(object sender, EventArgs e)
         {
             stopThreadFlag = false;
-            // The sequence TR0, RO, Ts and RP must stay in this order, with one ReadLine after
-            // each write to consume that command's reply.
-            serialPort1.Write("TR0;");
-            string rop = serialPort1.ReadLine();   //unit responds with a carriage return, and prompt
-            serialPort1.Write("RO;");
-            rop = serialPort1.ReadLine(); //unit responds with a line feed, and "OK"
-            System.Threading.Thread.Sleep(100);
-            serialPort1.Write("Ts" + iSerialStringSetup + ";");
-            rop = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
-            System.Threading.Thread.Sleep(250);
-            serialPort1.Write("RP;");
-            rop = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
-            System.Threading.Thread.Sleep(300);
+            try
+            {
+                // The sequence TR0, RO, Ts and RP must stay in this order, with one ReadLine after
+                // each write to consume that command's reply.
+                serialPort1.Write("TR0;");
+                string rop = serialPort1.ReadLine();   //unit responds with a carriage return, and prompt
+                serialPort1.Write("RO;");
+                rop = serialPort1.ReadLine(); //unit responds with a line feed, and "OK"
+                System.Threading.Thread.Sleep(100);
+                serialPort1.Write("Ts" + iSerialStringSetup + ";");
+                rop = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
+                System.Threading.Thread.Sleep(250);
+                serialPort1.Write("RP;");
+                rop = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
+                System.Threading.Thread.Sleep(300);
+            }
+            catch (System.TimeoutException)
+            {
+                MessageBox.Show("Serial Port Time Out Error Occured 153", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                btnDisconnect.PerformClick();
+                return;
+            }
             btnStop.Enabled = true;
             btnRunPump.Enabled = false;
             btnRunPump.BackColor = Color.WhiteSmoke;

@@ -20,14 +20,23 @@ namespace Jalbenex.DramerelRemote
 
             // Each setup command is answered by one line, and the reply is read before the next
             // write so that the replies stay paired with their commands. ReadLine blocks until a
-            // line arrives or the port's read timeout expires.
-            serialPort1.Write("TR0;");
-            string echo = serialPort1.ReadLine();
+            // line arrives or the port's read timeout expires; a timeout disconnects.
+            try
+            {
+                serialPort1.Write("TR0;");
+                string echo = serialPort1.ReadLine();
 
-            // The value sent after "Ts" comes from iSerialStringSetup and is written in its
-            // default ToString form.
-            serialPort1.Write("Ts" + iSerialStringSetup.ToString() + ";");
-            echo = serialPort1.ReadLine();
+                // The value sent after "Ts" comes from iSerialStringSetup and is written in its
+                // default ToString form.
+                serialPort1.Write("Ts" + iSerialStringSetup.ToString() + ";");
+                echo = serialPort1.ReadLine();
+            }
+            catch (System.TimeoutException)
+            {
+                MessageBox.Show("Serial Port Time Out Error Occured 154", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                btnDisconnect.PerformClick();
+                return;
+            }
 
             //This is needed to allow a few samples to fill to avoid plotting old values.
             System.Threading.Thread.Sleep(200);

@@ -992,9 +992,10 @@ namespace Jalbenex.DramerelRemote
                 if (chillerID == ">\r")
                 {
                     chillerID = serialPort1.ReadLine();
-                    // This marker string from the unit is treated as a transmit error, and the
-                    // connection is dropped through the disconnect button's handler.
-                    if (chillerID == "-**:**")
+                    // This marker line from the unit (read with its trailing "\r", like the prompt)
+                    // is treated as a transmit error, and the connection is dropped through the
+                    // disconnect button's handler.
+                    if (chillerID == "-**:**\r")
                     {
                         MessageBox.Show("Transmit Error from Chiller 144", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         btnDisconnect.PerformClick();
