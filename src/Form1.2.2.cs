@@ -16,8 +16,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxNewSetPointLoop2.Text != "")
             {
                 double parsedValue;
-                // A lone "-" is let through, as it is for loop 1.
-                if (!double.TryParse(txtBxNewSetPointLoop2.Text, out parsedValue) && (txtBxNewSetPointLoop2.Text != "-"))
+                if (!double.TryParse(txtBxNewSetPointLoop2.Text, out parsedValue))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop2.ResetText();
@@ -147,7 +146,6 @@ namespace Jalbenex.DramerelRemote
             if (txtBxNewVFDLoop2.Text != "")
             {
                 int parsedValue;
-                // Values that parse as int but fall outside Int16 make Convert.ToInt16 throw.
                 if (!int.TryParse(txtBxNewVFDLoop2.Text, out parsedValue))
                 {
                     MessageBox.Show("VFD setting must be a whole number.");
@@ -156,7 +154,7 @@ namespace Jalbenex.DramerelRemote
                 else
                 {
                     // The accepted range is 0 to 100 inclusive.
-                    if ((Convert.ToInt16(txtBxNewVFDLoop2.Text) > -1) && (Convert.ToInt16(txtBxNewVFDLoop2.Text) < 101))
+                    if ((parsedValue > -1) && (parsedValue < 101))
                     {
                         try
                         {

@@ -17,8 +17,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxNewSetPointLoop3.Text != "")
             {
                 double parsedValue;
-                // A lone "-" passes this check.
-                if (!double.TryParse(txtBxNewSetPointLoop3.Text, out parsedValue) && (txtBxNewSetPointLoop3.Text != "-"))
+                if (!double.TryParse(txtBxNewSetPointLoop3.Text, out parsedValue))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop3.ResetText();
@@ -148,7 +147,6 @@ namespace Jalbenex.DramerelRemote
             if (txtBxNewVFDLoop3.Text != "")
             {
                 int parsedValue;
-                // An int that is out of Int16 range throws in Convert.ToInt16 below.
                 if (!int.TryParse(txtBxNewVFDLoop3.Text, out parsedValue))
                 {
                     MessageBox.Show("VFD setting must be a whole number.");
@@ -157,7 +155,7 @@ namespace Jalbenex.DramerelRemote
                 else
                 {
                     // The accepted range is 0 to 100 inclusive.
-                    if ((Convert.ToInt16(txtBxNewVFDLoop3.Text) > -1) && (Convert.ToInt16(txtBxNewVFDLoop3.Text) < 101))
+                    if ((parsedValue > -1) && (parsedValue < 101))
                     {
                         try
                         {

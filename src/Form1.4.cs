@@ -100,9 +100,8 @@ namespace Jalbenex.DramerelRemote
             if (txtBxNewSetPointLoop1.Text != "")
             {
                 double parsedValue;
-                // A lone "-" passes this check as well as any text that parses as a double, so a
-                // minus sign can be typed before the digits without triggering the message.
-                if (!double.TryParse(txtBxNewSetPointLoop1.Text, out parsedValue) && (txtBxNewSetPointLoop1.Text != "-"))
+                // Only text that parses as a double passes this check; a lone "-" does not.
+                if (!double.TryParse(txtBxNewSetPointLoop1.Text, out parsedValue))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop1.ResetText();
@@ -300,8 +299,6 @@ namespace Jalbenex.DramerelRemote
             if (txtBxNewVFDLoop1.Text != "")
             {
                 int parsedValue;
-                // int.TryParse accepts values beyond Int16, so Convert.ToInt16 below can still
-                // throw OverflowException for entries such as 40000.
                 if (!int.TryParse(txtBxNewVFDLoop1.Text, out parsedValue))
                 {
                     MessageBox.Show("VFD setting must be a whole number.");
@@ -316,7 +313,7 @@ namespace Jalbenex.DramerelRemote
                     lblPressTargetLoop1.BackColor = System.Drawing.Color.Gainsboro;
 
                     // The accepted range is 0 to 100 inclusive.
-                    if ((Convert.ToInt16(txtBxNewVFDLoop1.Text) > -1) && (Convert.ToInt16(txtBxNewVFDLoop1.Text) < 101))
+                    if ((parsedValue > -1) && (parsedValue < 101))
                     {
                         try
                         {

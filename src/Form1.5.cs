@@ -60,9 +60,7 @@ namespace Jalbenex.DramerelRemote
                 double val;
 
                 bool isNumeric = double.TryParse(txtBxNewSetPointLoop4.Text, out val);
-                // A lone "-" passes this check, which lets a minus sign typed on its own get past
-                // validation.
-                if (!isNumeric && (txtBxNewSetPointLoop4.Text != "-"))
+                if (!isNumeric)
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop4.ResetText();
@@ -208,10 +206,8 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    // The range check is 0 to 100 inclusive. Convert.ToInt16 throws
-                    // OverflowException for values that pass int.TryParse but lie outside
-                    // -32768..32767, for example 40000.
-                    if (Convert.ToInt16(txtBxNewVFDLoop4.Text) > -1 && Convert.ToInt16(txtBxNewVFDLoop4.Text) < 101)
+                    // The range check is 0 to 100 inclusive.
+                    if (val > -1 && val < 101)
                     {
                         try
                         {
@@ -481,7 +477,7 @@ namespace Jalbenex.DramerelRemote
                 double val;
 
                 bool isNumeric = double.TryParse(txtBxNewSetPointLoop1AllLoops.Text, out val);
-                if (!isNumeric && (txtBxNewSetPointLoop1AllLoops.Text != "-"))
+                if (!isNumeric)
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop1AllLoops.ResetText();
@@ -537,7 +533,7 @@ namespace Jalbenex.DramerelRemote
                 double val;
 
                 bool isNumeric = double.TryParse(txtBxNewSetPointLoop2AllLoops.Text, out val);
-                if (!isNumeric && (txtBxNewSetPointLoop2AllLoops.Text != "-"))
+                if (!isNumeric)
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop2AllLoops.ResetText();
@@ -591,7 +587,7 @@ namespace Jalbenex.DramerelRemote
                 double val;
 
                 bool isNumeric = double.TryParse(txtBxNewSetPointLoop3AllLoops.Text, out val);
-                if (!isNumeric && (txtBxNewSetPointLoop3AllLoops.Text != "-"))
+                if (!isNumeric)
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop3AllLoops.ResetText();
@@ -645,7 +641,7 @@ namespace Jalbenex.DramerelRemote
                 double val;
 
                 bool isNumeric = double.TryParse(txtBxNewSetPointLoop4AllLoops.Text, out val);
-                if (!isNumeric && (txtBxNewSetPointLoop4AllLoops.Text != "-"))
+                if (!isNumeric)
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop4AllLoops.ResetText();
