@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -29,9 +30,9 @@ namespace Jalbenex.DramerelRemote
                         double dConvert = Convert.ToDouble(txtBxNewSetPointLoop2.Text);
                         // 32 F becomes 0, which is sent as "0.0"; -40 F stays -40.
                         dConvert = ((dConvert - 32) * 5) / 9;
-                        sConvert = Convert.ToString(dConvert.ToString("N1"));
-                        // If Command is busy, this goes into Command2 and replaces whatever was
-                        // waiting there.
+                        sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
+                        // If Command is busy, this goes into Command2 after whatever was waiting
+                        // there.
                         if (Command == null)
                         {
                             Command = "SB" + sConvert + ";";
@@ -225,7 +226,7 @@ namespace Jalbenex.DramerelRemote
                                 // Converted to gallons as for loop 1: 10 becomes 2.642, which is
                                 // sent as "2.6".
                                 dConvert = dConvert / 3.7854;
-                                sConvert = Convert.ToString(dConvert.ToString("N1"));
+                                sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
                                 if (Command == null)
                                 {
                                     Command = "FB" + sConvert + ";";
@@ -279,9 +280,9 @@ namespace Jalbenex.DramerelRemote
                                 string sConvert = null;
                                 double dConvert = Convert.ToDouble(txtBxNewPressLoop2.Text);
                                 // Converted to psi: 3 becomes 43.51, which is sent as "43.51" with
-                                // two decimals, using culture separators.
+                                // two decimals and a decimal point, whatever the culture.
                                 dConvert = dConvert / 0.06895;
-                                sConvert = dConvert.ToString("N2");
+                                sConvert = dConvert.ToString("F2", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {
                                     Command = "PB" + sConvert + ";";

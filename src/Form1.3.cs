@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -30,9 +31,9 @@ namespace Jalbenex.DramerelRemote
                         double dConvert = Convert.ToDouble(txtBxNewSetPointLoop3.Text);
                         // 98.6 F becomes 37, which is sent as "37.0".
                         dConvert = ((dConvert - 32) * 5) / 9;
-                        sConvert = Convert.ToString(dConvert.ToString("N1"));
-                        // Command2 holds only one waiting command, so a second queued click
-                        // replaces the first.
+                        sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
+                        // Command2 keeps every waiting command, so a second queued click is added
+                        // after the first.
                         if (Command == null)
                         {
                             Command = "SC" + sConvert + ";";
@@ -225,7 +226,7 @@ namespace Jalbenex.DramerelRemote
                                 // Liters are converted to gallons before rounding: 15 becomes
                                 // 3.963, which is sent as "4.0".
                                 dConvert = dConvert / 3.7854;
-                                sConvert = Convert.ToString(dConvert.ToString("N1"));
+                                sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
                                 if (Command == null)
                                 {
                                     Command = "FC" + sConvert + ";";
@@ -280,7 +281,7 @@ namespace Jalbenex.DramerelRemote
                                 double dConvert = Convert.ToDouble(txtBxNewPressLoop3.Text);
                                 // Bar is converted to psi: 2 becomes 29.01, which is sent as "29.01".
                                 dConvert = dConvert / 0.06895;
-                                sConvert = dConvert.ToString("N2");
+                                sConvert = dConvert.ToString("F2", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {
                                     Command = "PC" + sConvert + ";";

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Threading;
@@ -115,10 +116,10 @@ namespace Jalbenex.DramerelRemote
                         // Fahrenheit to Celsius: 212 becomes (212 - 32) * 5 / 9 = 100, and 70
                         // becomes 21.11, which is sent as "21.1".
                         dConvert = ((dConvert - 32) * 5) / 9;
-                        // "N1" rounds to one decimal and uses the current culture, so the group
-                        // and decimal separators follow the Windows regional settings; 1234.56
-                        // becomes "1,234.6" under en-US.
-                        sConvert = Convert.ToString(dConvert.ToString("N1"));
+                        // "F1" rounds to one decimal and uses the invariant culture, so the unit
+                        // gets a decimal point and no group separator whatever the Windows
+                        // regional settings; 1234.56 becomes "1234.6".
+                        sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
                         // Command is the slot the data thread sends. A null Command means the slot
                         // is free, and sendCommandFlag tells the thread to send it. If the slot is
                         // busy, the text goes to Command2, and any command already waiting there
@@ -390,7 +391,7 @@ namespace Jalbenex.DramerelRemote
                                 // When liters are selected, the entry is converted to gallons and
                                 // rounded to one decimal: 20 becomes 5.283, which is sent as "5.3".
                                 dConvert = dConvert / 3.7854;
-                                sConvert = Convert.ToString(dConvert.ToString("N1"));
+                                sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
                                 if (Command == null)
                                 {
                                     Command = "FA" + sConvert + ";";
@@ -447,9 +448,9 @@ namespace Jalbenex.DramerelRemote
                                 double dConvert = Convert.ToDouble(txtBxNewPressLoop1.Text);
                                 // When bar is selected, the entry is converted to psi and sent
                                 // with two decimals: 1 becomes 14.503, which is sent as "14.50".
-                                // "N2" uses culture separators, just as "N1" does.
+                                // "F2" uses the invariant culture, just as "F1" does.
                                 dConvert = dConvert / 0.06895;
-                                sConvert = dConvert.ToString("N2");
+                                sConvert = dConvert.ToString("F2", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {
                                     Command = "PA" + sConvert + ";";

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Drawing;
 using System.IO.Ports;
 using System.Threading;
@@ -78,10 +79,9 @@ namespace Jalbenex.DramerelRemote
                         // This is Fahrenheit to Celsius. For example, 50 F gives (50 - 32) * 5 / 9
                         // = 10.0, and -40 F stays -40.0.
                         val1 = ((val1 - 32) * 5d / 9d);
-                        // "N1" rounds to one decimal and follows the current culture. It also
-                        // inserts group separators for 1000 and above, so 1234.5 becomes "1,234.5"
-                        // in the command text.
-                        SetPointValueLoop4 = Convert.ToString(val1.ToString("N1"));
+                        // "F1" rounds to one decimal with the invariant culture: a decimal point
+                        // and no group separators, so 1234.5 stays "1234.5" in the command text.
+                        SetPointValueLoop4 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -291,9 +291,9 @@ namespace Jalbenex.DramerelRemote
                                 string flowValue = null;
                                 double val1 = (Convert.ToDouble(txtBxNewFlowLoop4.Text));
                                 // In litres mode the entry is converted to gallons. For example, 20
-                                // gives 5.283…, which "N1" formats as "5.3".
+                                // gives 5.283…, which "F1" formats as "5.3".
                                 val1 = val1 / 3.7854d;
-                                flowValue = Convert.ToString(val1.ToString("N1"));
+                                flowValue = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
                                 if (Command == null)
                                 {                       //update variable valid, send command
                                     Command = "FD" + flowValue + ";";
@@ -364,7 +364,7 @@ namespace Jalbenex.DramerelRemote
                                 // With radBtnBar checked, the input is converted to psi and
                                 // formatted with two decimals. For example, 2 gives "29.01".
                                 val1 = val1 / .06895;
-                                pressValue = val1.ToString("N2");
+                                pressValue = val1.ToString("F2", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {                       //update variable valid, send command
                                     Command = "PD" + pressValue + ";";
@@ -491,7 +491,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop1 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop1AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop1 = Convert.ToString(val1.ToString("N1"));
+                        SetPointValueLoop1 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -547,7 +547,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop2 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop2AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop2 = Convert.ToString(val1.ToString("N1"));
+                        SetPointValueLoop2 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -601,7 +601,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop3 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop3AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop3 = Convert.ToString(val1.ToString("N1"));
+                        SetPointValueLoop3 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -655,7 +655,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop4 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop4AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop4 = Convert.ToString(val1.ToString("N1"));
+                        SetPointValueLoop4 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
