@@ -38,7 +38,7 @@ namespace Jalbenex.DramerelRemote
                             Command = "SB" + sConvert + ";";
                             sendCommandFlag = true;
                         }
-                        else Command2 = "SB" + sConvert + ";";
+                        else Command2 += "SB" + sConvert + ";";
 
                         txtBxNewSetPointLoop2.Text = null;
                     }
@@ -49,7 +49,7 @@ namespace Jalbenex.DramerelRemote
                             Command = "SB" + txtBxNewSetPointLoop2.Text + ";";
                             sendCommandFlag = true;
                         }
-                        else Command2 = "SB" + txtBxNewSetPointLoop2.Text + ";";
+                        else Command2 += "SB" + txtBxNewSetPointLoop2.Text + ";";
 
                         txtBxNewSetPointLoop2.Text = null;
                     }
@@ -58,8 +58,8 @@ namespace Jalbenex.DramerelRemote
         }
 
         /// <summary>
-        /// Turns loop 2 on with "LB1;". The command is queued if the data thread is alive, and also
-        /// written directly if the port is open.
+        /// Turns loop 2 on with "LB1;". The command is queued if the data thread is alive, and
+        /// otherwise written directly if the port is open.
         /// </summary>
         private void btnLoop2On_Click(object sender, EventArgs e)
         {
@@ -80,15 +80,16 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "LB1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "LB1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         iSkipOneTE4 = 1;
                     }
                     btnLoop2Off.Enabled = true;
                     btnLoop2OffAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
-            // This runs regardless of the queued branch above.
+            // This runs only when the command was not queued above.
             if (serialPort1.IsOpen)
             {
                 btnLoop2On.Enabled = false;
@@ -119,11 +120,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "LB0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "LB0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
                     }
                     btnLoop2On.Enabled = true;
                     btnLoop2OnAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -170,7 +172,7 @@ namespace Jalbenex.DramerelRemote
                                         Command = "FB0.0;VB" + txtBxNewVFDLoop2.Text + ";";
                                         sendCommandFlag = true;
                                     }
-                                    else Command2 = "FB0.0;VB" + txtBxNewVFDLoop2.Text + ";";
+                                    else Command2 += "FB0.0;VB" + txtBxNewVFDLoop2.Text + ";";
 
                                     txtBxNewVFDLoop2.Text = null;
                                     flowVFDFlagL2 = false;
@@ -182,7 +184,7 @@ namespace Jalbenex.DramerelRemote
                                         Command = "VB" + txtBxNewVFDLoop2.Text + ";";
                                         sendCommandFlag = true;
                                     }
-                                    else Command2 = "VB" + txtBxNewVFDLoop2.Text + ";";
+                                    else Command2 += "VB" + txtBxNewVFDLoop2.Text + ";";
 
                                     txtBxNewVFDLoop2.Text = null;
                                 }
@@ -232,7 +234,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "FB" + sConvert + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "FB" + sConvert + ";";
+                                else Command2 += "FB" + sConvert + ";";
                             }
                             else
                             {
@@ -241,7 +243,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "FB" + txtBxNewFlowLoop2.Text + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "FB" + txtBxNewFlowLoop2.Text + ";";
+                                else Command2 += "FB" + txtBxNewFlowLoop2.Text + ";";
                             }
                             txtBxNewFlowLoop2.Text = null;
                             // Marks loop 2 as flow-driven for the next VFD apply.
@@ -288,7 +290,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "PB" + sConvert + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "PB" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "PB" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             else
                             {
@@ -297,7 +299,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "PB" + txtBxNewPressLoop2.Text + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "PB" + txtBxNewPressLoop2.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "PB" + txtBxNewPressLoop2.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             txtBxNewPressLoop2.Text = null;
                             // Pressure sets the loop 2 flow flag, so the next VFD apply sends
@@ -329,11 +331,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "EB1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "EB1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         L2VesselModeON = true;
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
                     }
                     btnVess2Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -366,11 +369,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "EB0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "EB0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         L2VesselModeON = false;
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
                     }
                     btnVess2On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }

@@ -19,7 +19,7 @@ namespace Jalbenex.DramerelRemote
         /// stopThreadFlag, then waiting with Join or, on close, Abort.
         /// This stays null until GetDataThread runs. Every IsAlive check on it is wrapped in a
         /// catch for NullReferenceException, so clicks before polling starts drop through to the
-        /// direct-write path.
+        /// direct-write path, which a command queued for a live thread skips.
         /// </summary>
         public Thread repeatGetDataThread = null;
         /// <summary>
@@ -68,8 +68,9 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private           string Command = null;
         /// <summary>
-        /// Second slot, used when Command is still pending. A second click before the thread has
-        /// sent the first command lands here instead of replacing it.
+        /// Second slot, used when Command is still pending. A click before the thread has sent the
+        /// first command adds its command here, after any already waiting, instead of replacing
+        /// it; the thread sends them in one write.
         /// </summary>
         private           string Command2 = null;
         private           string sLegend = null;
@@ -274,7 +275,6 @@ namespace Jalbenex.DramerelRemote
                 {
                     MessageBox.Show("UnauthorizedAccess 141");
                 }
-            }
                 catch (FormatException)
                 {
                     MessageBox.Show("Baud Rate must be a whole number. Please select a Baud Rate on the Defaults Setup Tab.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -283,6 +283,7 @@ namespace Jalbenex.DramerelRemote
                 {
                     MessageBox.Show("Com Port could not be opened. Please select a Com Port on the Defaults Setup Tab.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
+            }
             else
             {
                 // Without a port name, every control is forced back to the disconnected state
@@ -528,7 +529,7 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "GO;";
+                        Command2 += "GO;";
                     }
                 }
                 catch (System.TimeoutException)
@@ -765,8 +766,8 @@ namespace Jalbenex.DramerelRemote
 
 
         /// <summary>
-        /// While polling runs, "RS;" is queued for the thread. It is then also written directly
-        /// whenever the port is open, so the unit may receive it twice.
+        /// While polling runs, "RS;" is queued for the thread. Otherwise it is written directly
+        /// whenever the port is open, so the unit receives it once.
         /// </summary>
         private void btnReset_Click(object sender, EventArgs e)
         {
@@ -782,8 +783,9 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "RS;";
+                        Command2 += "RS;";
                     }
+                    return;
                 }
             }
             catch (NullReferenceException)

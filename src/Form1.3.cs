@@ -39,7 +39,7 @@ namespace Jalbenex.DramerelRemote
                             Command = "SC" + sConvert + ";";
                             sendCommandFlag = true;
                         }
-                        else Command2 = "SC" + sConvert + ";";
+                        else Command2 += "SC" + sConvert + ";";
 
                         txtBxNewSetPointLoop3.Text = null;
                     }
@@ -50,7 +50,7 @@ namespace Jalbenex.DramerelRemote
                             Command = "SC" + txtBxNewSetPointLoop3.Text + ";";
                             sendCommandFlag = true;
                         }
-                        else Command2 = "SC" + txtBxNewSetPointLoop3.Text + ";";
+                        else Command2 += "SC" + txtBxNewSetPointLoop3.Text + ";";
 
                         txtBxNewSetPointLoop3.Text = null;
                     }
@@ -59,8 +59,8 @@ namespace Jalbenex.DramerelRemote
         }
 
         /// <summary>
-        /// Turns loop 3 on with "LC1;". The command is queued while monitoring, and also written
-        /// directly when the port is open.
+        /// Turns loop 3 on with "LC1;". The command is queued while monitoring, and otherwise
+        /// written directly when the port is open.
         /// </summary>
         private void btnLoop3On_Click(object sender, EventArgs e)
         {
@@ -81,11 +81,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "LC1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "LC1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
                     }
                     btnLoop3Off.Enabled = true;
                     btnLoop3OffAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -119,12 +120,13 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "LC0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "LC0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
 
                     }
                     btnLoop3On.Enabled = true;
                     btnLoop3OnAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -171,7 +173,7 @@ namespace Jalbenex.DramerelRemote
                                         Command = "FC0.0;VC" + txtBxNewVFDLoop3.Text + ";";
                                         sendCommandFlag = true;
                                     }
-                                    else Command2 = "FC0.0;VC" + txtBxNewVFDLoop3.Text + ";";
+                                    else Command2 += "FC0.0;VC" + txtBxNewVFDLoop3.Text + ";";
 
                                     txtBxNewVFDLoop3.Text = null;
                                     flowVFDFlagL3 = false;
@@ -183,7 +185,7 @@ namespace Jalbenex.DramerelRemote
                                         Command = "VC" + txtBxNewVFDLoop3.Text + ";";
                                         sendCommandFlag = true;
                                     }
-                                    else Command2 = "VC" + txtBxNewVFDLoop3.Text + ";";
+                                    else Command2 += "VC" + txtBxNewVFDLoop3.Text + ";";
 
                                     txtBxNewVFDLoop3.Text = null;
                                 }
@@ -232,7 +234,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "FC" + sConvert + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "FC" + sConvert + ";";
+                                else Command2 += "FC" + sConvert + ";";
                             }
                             else
                             {
@@ -241,7 +243,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "FC" + txtBxNewFlowLoop3.Text + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "FC" + txtBxNewFlowLoop3.Text + ";";
+                                else Command2 += "FC" + txtBxNewFlowLoop3.Text + ";";
                             }
                             txtBxNewFlowLoop3.Text = null;
                             // Marks loop 3 as flow-driven for the next VFD apply.
@@ -287,7 +289,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "PC" + sConvert + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "PC" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "PC" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             else
                             {
@@ -296,7 +298,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "PC" + txtBxNewPressLoop3.Text + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "PC" + txtBxNewPressLoop3.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "PC" + txtBxNewPressLoop3.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             txtBxNewPressLoop3.Text = null;
                             // Pressure also sets the loop 3 flow flag.
@@ -328,11 +330,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "EC1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "EC1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         L3VesselModeON = true;
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
                     }
                     btnVess3Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }

@@ -122,14 +122,14 @@ namespace Jalbenex.DramerelRemote
                         sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
                         // Command is the slot the data thread sends. A null Command means the slot
                         // is free, and sendCommandFlag tells the thread to send it. If the slot is
-                        // busy, the text goes to Command2, and any command already waiting there
-                        // is overwritten.
+                        // busy, the text goes to Command2, after any command already waiting
+                        // there.
                         if (Command == null)
                         {
                             Command = "SA" + sConvert + ";";
                             sendCommandFlag = true;
                         }
-                        else Command2 = "SA" + sConvert + ";";
+                        else Command2 += "SA" + sConvert + ";";
 
                         txtBxNewSetPointLoop1.Text = null;
                     }
@@ -142,7 +142,7 @@ namespace Jalbenex.DramerelRemote
                             Command = "SA" + txtBxNewSetPointLoop1.Text + ";";
                             sendCommandFlag = true;
                         }
-                        else Command2 = "SA" + txtBxNewSetPointLoop1.Text + ";";
+                        else Command2 += "SA" + txtBxNewSetPointLoop1.Text + ";";
 
                         txtBxNewSetPointLoop1.Text = null;
                     }
@@ -152,7 +152,7 @@ namespace Jalbenex.DramerelRemote
 
         /// <summary>
         /// Turns loop 1 on. While monitoring, the command is queued through the data thread; if the
-        /// port is open, "LA1;" is also written directly.
+        /// port is open, "LA1;" is otherwise written directly.
         /// </summary>
         private void btnLoop1On_Click(object sender, EventArgs e)
         {
@@ -174,15 +174,16 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "LA1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "LA1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         iSkipOneTE4 = 1;
                     }
                     btnLoop1Off.Enabled = true;
                     btnLoop1OffAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
-            // This check runs after the queued path as well, and it does not depend on it.
+            // This check runs only when the command was not queued above.
             if (serialPort1.IsOpen)
             {
                 btnLoop1On.Enabled = false;
@@ -214,11 +215,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "LA0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "LA0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         iSkipOneTE4 = 1;
                     }
                     btnLoop1On.Enabled = true;
                     btnLoop1OnAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -249,8 +251,9 @@ namespace Jalbenex.DramerelRemote
                         Command = "IL1;";
                         sendCommandFlag = true;
                     }
-                    else Command2 = "IL1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                    else Command2 += "IL1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                     btnIdleOFF.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -277,8 +280,9 @@ namespace Jalbenex.DramerelRemote
                         Command = "IL0;";
                         sendCommandFlag = true;
                     }
-                    else Command2 = "IL0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                    else Command2 += "IL0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                     btnIdleON.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -332,7 +336,7 @@ namespace Jalbenex.DramerelRemote
                                         Command = "FA0.0;VA" + txtBxNewVFDLoop1.Text + ";";
                                         sendCommandFlag = true;
                                     }
-                                    else Command2 = "FA0.0;VA" + txtBxNewVFDLoop1.Text + ";";
+                                    else Command2 += "FA0.0;VA" + txtBxNewVFDLoop1.Text + ";";
 
                                     txtBxNewVFDLoop1.Text = null;
                                     flowVFDFlagL1 = false;
@@ -344,7 +348,7 @@ namespace Jalbenex.DramerelRemote
                                         Command = "VA" + txtBxNewVFDLoop1.Text + ";";
                                         sendCommandFlag = true;
                                     }
-                                    else Command2 = "VA" + txtBxNewVFDLoop1.Text + ";";
+                                    else Command2 += "VA" + txtBxNewVFDLoop1.Text + ";";
 
                                     txtBxNewVFDLoop1.Text = null;
                                 }
@@ -397,7 +401,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "FA" + sConvert + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "FA" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "FA" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             else
                             {
@@ -406,7 +410,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "FA" + txtBxNewFlowLoop1.Text + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "FA" + txtBxNewFlowLoop1.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "FA" + txtBxNewFlowLoop1.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             txtBxNewFlowLoop1.Text = null;
                             // This marks loop 1 as flow-driven, so the next VFD apply will send
@@ -456,7 +460,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "PA" + sConvert + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "PA" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "PA" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             else
                             {
@@ -465,7 +469,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "PA" + txtBxNewPressLoop1.Text + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "PA" + txtBxNewPressLoop1.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "PA" + txtBxNewPressLoop1.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             txtBxNewPressLoop1.Text = null;
                             // A pressure target sets the same flag as a flow target, so the next
@@ -498,11 +502,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "EA1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "EA1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         L1VesselModeON = true;
                         iSkipOneTE4 = 1;
                     }
                     btnVess1Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -535,11 +540,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "EA0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "EA0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         L1VesselModeON = false;
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
                     }
                     btnVess1On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }

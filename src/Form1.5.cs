@@ -33,16 +33,17 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "EC0;";
+                        Command2 += "EC0;";
                         L3VesselModeON = false;
                         iSkipOneTE4 = 1;
                     }
                     btnVess3On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
-            // This block is reached whether or not the command was queued above. When the polling
-            // thread is alive and the port is open, "EC0;" is both queued and written here.
+            // This block is reached only when the command was not queued above, so "EC0;" is
+            // never both queued and written here.
             if (serialPort1.IsOpen)
             {
                 btnVess3Off.Enabled = false;
@@ -93,7 +94,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SD" + SetPointValueLoop4 + ";";
+                            Command2 += "SD" + SetPointValueLoop4 + ";";
                         }
                         // The box is cleared only after a successful queue. Invalid input is
                         // cleared instead by ResetText above.
@@ -109,7 +110,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SD" + txtBxNewSetPointLoop4.Text + ";";
+                            Command2 += "SD" + txtBxNewSetPointLoop4.Text + ";";
                         }
                         txtBxNewSetPointLoop4.Text = null;
                     }
@@ -135,11 +136,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LD1;";
+                        Command2 += "LD1;";
                         iSkipOneTE4 = 1;
                     }
                     btnLoop4Off.Enabled = true;
                     btnLoop4OffAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -147,8 +149,8 @@ namespace Jalbenex.DramerelRemote
             {
                 btnLoop4On.Enabled = false;
                 btnLoop4OnAllLoops.Enabled = false;
-                // The direct write skips the Command queue, so it can go out while the polling
-                // thread is between its own reads.
+                // The direct write skips the Command queue; it is used only when no polling
+                // thread is alive to send the queue.
                 serialPort1.Write("LD1;");
                 btnLoop4Off.Enabled = true;
                 btnLoop4OffAllLoops.Enabled = true;
@@ -172,11 +174,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LD0;";
+                        Command2 += "LD0;";
                         iSkipOneTE4 = 1;
                     }
                     btnLoop4On.Enabled = true;
                     btnLoop4OnAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -228,7 +231,7 @@ namespace Jalbenex.DramerelRemote
                                     }
                                     else
                                     {                       //variable "Command" already has a valid command, update Command2
-                                        Command2 = "FD0.0;VD" + txtBxNewVFDLoop4.Text + ";";
+                                        Command2 += "FD0.0;VD" + txtBxNewVFDLoop4.Text + ";";
                                     }
                                     // The VFD command is only queued while the polling thread is
                                     // alive. With no thread, nothing is sent and the box keeps its
@@ -246,7 +249,7 @@ namespace Jalbenex.DramerelRemote
                                     }
                                     else
                                     {                       //variable "Command" already has a valid command, update Command2
-                                        Command2 = "VD" + txtBxNewVFDLoop4.Text + ";";
+                                        Command2 += "VD" + txtBxNewVFDLoop4.Text + ";";
                                     }
                                     txtBxNewVFDLoop4.Text = null;
                                 }
@@ -301,7 +304,7 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else
                                 {                       //variable "Command" already has a valid command, update Command2
-                                    Command2 = "FD" + flowValue + ";";
+                                    Command2 += "FD" + flowValue + ";";
                                 }
                             }
                             else
@@ -316,7 +319,7 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else
                                 {                       //variable "Command" already has a valid command, update Command2
-                                    Command2 = "FD" + txtBxNewFlowLoop4.Text + ";";
+                                    Command2 += "FD" + txtBxNewFlowLoop4.Text + ";";
                                 }
                             }
                             txtBxNewFlowLoop4.Text = null;
@@ -372,7 +375,7 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else
                                 {                       //variable "Command" already has a valid command, update Command2
-                                    Command2 = "PD" + pressValue + ";";
+                                    Command2 += "PD" + pressValue + ";";
                                 }
                             }
                             else
@@ -385,7 +388,7 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else
                                 {                       //variable "Command" already has a valid command, update Command2
-                                    Command2 = "PD" + txtBxNewPressLoop4.Text + ";";
+                                    Command2 += "PD" + txtBxNewPressLoop4.Text + ";";
                                 }
                             }
                             txtBxNewPressLoop4.Text = null;
@@ -417,11 +420,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "ED1;";
+                        Command2 += "ED1;";
                         L4VesselModeON = true;
                         iSkipOneTE4 = 1;
                     }
                     btnVess4Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -451,11 +455,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "ED0;";
+                        Command2 += "ED0;";
                         L4VesselModeON = false;
                         iSkipOneTE4 = 1;
                     }
                     btnVess4On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -502,7 +507,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SA" + SetPointValueLoop1 + ";";
+                            Command2 += "SA" + SetPointValueLoop1 + ";";
                         }
                         txtBxNewSetPointLoop1AllLoops.Text = null;
                     }
@@ -516,7 +521,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SA" + txtBxNewSetPointLoop1AllLoops.Text + ";";
+                            Command2 += "SA" + txtBxNewSetPointLoop1AllLoops.Text + ";";
                         }
                         txtBxNewSetPointLoop1AllLoops.Text = null;
                     }
@@ -556,7 +561,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SB" + SetPointValueLoop2 + ";";
+                            Command2 += "SB" + SetPointValueLoop2 + ";";
                         }
                         txtBxNewSetPointLoop2AllLoops.Text = null;
                     }
@@ -570,7 +575,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SB" + txtBxNewSetPointLoop2AllLoops.Text + ";";
+                            Command2 += "SB" + txtBxNewSetPointLoop2AllLoops.Text + ";";
                         }
                         txtBxNewSetPointLoop2AllLoops.Text = null;
                     }
@@ -610,7 +615,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SC" + SetPointValueLoop3 + ";";
+                            Command2 += "SC" + SetPointValueLoop3 + ";";
                         }
                         txtBxNewSetPointLoop3AllLoops.Text = null;
                     }
@@ -624,7 +629,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SC" + txtBxNewSetPointLoop3AllLoops.Text + ";";
+                            Command2 += "SC" + txtBxNewSetPointLoop3AllLoops.Text + ";";
                         }
                         txtBxNewSetPointLoop3AllLoops.Text = null;
                     }
@@ -664,7 +669,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SD" + SetPointValueLoop4 + ";";
+                            Command2 += "SD" + SetPointValueLoop4 + ";";
                         }
                         txtBxNewSetPointLoop4AllLoops.Text = null;
                     }
@@ -678,7 +683,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SD" + txtBxNewSetPointLoop4AllLoops.Text + ";";
+                            Command2 += "SD" + txtBxNewSetPointLoop4AllLoops.Text + ";";
                         }
                         txtBxNewSetPointLoop4AllLoops.Text = null;
                     }
@@ -703,15 +708,16 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LA1;";
+                        Command2 += "LA1;";
                     }
                     btnLoop1OffAllLoops.Enabled = true;
                     btnLoop1Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
-            // As with the other on/off buttons, this runs after the queue attempt, so an open port
-            // can receive the command twice.
+            // As with the other on/off buttons, this runs only when the command was not queued,
+            // so an open port receives it once.
             if (serialPort1.IsOpen)
             {
                 btnLoop1OnAllLoops.Enabled = false;
@@ -737,10 +743,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LA0;";
+                        Command2 += "LA0;";
                     }
                     btnLoop1OnAllLoops.Enabled = true;
                     btnLoop1On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -770,10 +777,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LB1;";
+                        Command2 += "LB1;";
                     }
                     btnLoop2OffAllLoops.Enabled = true;
                     btnLoop2Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -803,10 +811,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LB0;";
+                        Command2 += "LB0;";
                     }
                     btnLoop2OnAllLoops.Enabled = true;
                     btnLoop2On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -836,10 +845,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LC1;";
+                        Command2 += "LC1;";
                     }
                     btnLoop3OffAllLoops.Enabled = true;
                     btnLoop3Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -869,10 +879,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LC0;";
+                        Command2 += "LC0;";
                     }
                     btnLoop3OnAllLoops.Enabled = true;
                     btnLoop3On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -902,10 +913,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LD1;";
+                        Command2 += "LD1;";
                     }
                     btnLoop4OffAllLoops.Enabled = true;
                     btnLoop4Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -935,10 +947,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LD0;";
+                        Command2 += "LD0;";
                     }
                     btnLoop4OnAllLoops.Enabled = true;
                     btnLoop4On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -954,8 +967,8 @@ namespace Jalbenex.DramerelRemote
         /// <summary>
         /// Two-slot queue shared with the button handlers. After writing, a waiting Command2 moves
         /// up into Command. sendCommandFlag is cleared only once both slots are empty. A button
-        /// clicked while both slots are full overwrites Command2, so only the latest queued command
-        /// survives.
+        /// clicked while both slots are full adds its command to Command2, so every queued command
+        /// is sent.
         /// </summary>
         private void sendCommand(string command)      //Send a single Serial Command
         {
