@@ -3,7 +3,8 @@
 // Reads the host's commands on standard input and answers on standard output; socat joins it to a
 // pseudo-terminal that the program opens as its serial port:
 //   socat PTY,link=/dev/ttyUSB-chiller,raw,echo=0 EXEC:'mono ChillerSim.exe --model DR4000 --serial SN12345'
-// Options: --model NAME (1 to 15 characters, no spaces), --serial TEXT, --loops 1..4.
+// Options: --model NAME (1 to 15 characters, no spaces), --serial TEXT, --loops 1..4,
+// --transmit-error yes (ID is answered with the prompt and the transmit error marker "-**:**").
 //
 // Commands end with ';'. Every reply is one or more whole lines ending in "\r\n", so the host's
 // ReadLine (NewLine "\n") returns the text with a trailing "\r". Replies are computed from the
@@ -22,6 +23,7 @@ namespace ChillerSim
         static Stream output;
         static Chiller chiller;
         static Timer stream;
+        static bool transmitError;
 
         static int Main(string[] args)
         {
@@ -32,6 +34,7 @@ namespace ChillerSim
                 if (args[i] == "--model") model = args[i + 1];
                 else if (args[i] == "--serial") serial = args[i + 1];
                 else if (args[i] == "--loops") loops = int.Parse(args[i + 1], CultureInfo.InvariantCulture);
+                else if (args[i] == "--transmit-error") transmitError = args[i + 1] == "yes";
             }
             // ChillerID finds the serial number at token 17 - model length, which needs at least one
             // space of padding after the model.
@@ -121,6 +124,7 @@ namespace ChillerSim
             else if (cmd == "HA") chiller.Start("OFF");
             else if (cmd == "RF") chiller.ResetFaults();
             else if (name == "Ts" && TryNumber(arg, out value)) { chiller.Mask = (int)value; Line(">"); }
+            else if (cmd == "ID" && transmitError) { Line(">"); Line("-**:**"); }
             else if (cmd == "ID") Line(chiller.Identity());
             else if (cmd == "TE5") Line(chiller.Legend());
             else if (cmd == "TE4") Line(chiller.Data());

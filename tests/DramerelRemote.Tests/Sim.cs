@@ -23,13 +23,13 @@ namespace Jalbenex.DramerelRemote.Tests
         /// <summary>What the program's DataReceived handlers threw.</summary>
         public readonly List<Exception> Errors = new List<Exception>();
 
-        public Sim(string model = "DR4000", string serial = "SN12345", int loops = 4)
+        public Sim(string model = "DR4000", string serial = "SN12345", int loops = 4, string options = "")
         {
             Port = "/dev/ttyUSB-test" + Process.GetCurrentProcess().Id + "-" + Interlocked.Increment(ref count);
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ChillerSim.exe");
             sent = Path.Combine(Ui.Dir, Path.GetFileName(Port) + ".sent");
             socat = Process.Start(new ProcessStartInfo("socat",
-                "-r " + sent + " PTY,link=" + Port + ",raw,echo=0 \"EXEC:mono " + exe + " --model " + model + " --serial " + serial + " --loops " + loops + "\"")
+                "-r " + sent + " PTY,link=" + Port + ",raw,echo=0 \"EXEC:mono " + exe + " --model " + model + " --serial " + serial + " --loops " + loops + (options == "" ? "" : " " + options) + "\"")
             { UseShellExecute = false });
             try
             {
@@ -51,6 +51,19 @@ namespace Jalbenex.DramerelRemote.Tests
         public string Sent
         {
             get { return File.Exists(sent) ? File.ReadAllText(sent) : ""; }
+        }
+
+        /// <summary>
+        /// Raises DataReceived. Stop it before a read that must time out: Mono starts a read's wait
+        /// afresh after every garbage collection, which the pump's allocations keep bringing.
+        /// </summary>
+        public Pump Events { get { return pump; } }
+
+        /// <summary>Stops the simulator's process, or lets it go on: a unit that no longer answers, then answers again.</summary>
+        public void Silence(bool silent)
+        {
+            foreach (string pid in File.ReadAllText("/proc/" + socat.Id + "/task/" + socat.Id + "/children").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+                Process.Start("kill", (silent ? "-STOP " : "-CONT ") + pid).WaitForExit();
         }
 
         public T Find<T>(string name) where T : Control

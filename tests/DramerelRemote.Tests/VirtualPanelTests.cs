@@ -1,9 +1,12 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Jalbenex.DramerelRemote.Properties;
@@ -318,8 +321,8 @@ namespace Jalbenex.DramerelRemote.Tests
                     Action<string, Keys> key = (box, k) => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
                         .Invoke(Ui.Front<TextBox>(sim.Form, box), new object[] { new KeyEventArgs(k) });
                     // Enter presses the Apply button of its own box, which takes the value and
-                    // clears the box; another key does nothing. The queue keeps the first command
-                    // and the last one, which the unit then obeys.
+                    // clears the box; another key does nothing. The queue keeps every command,
+                    // which the unit then obeys in turn.
                     string[] boxes = { "txtBxNewFlowLoop1", "txtBxNewSetPointLoop4", "txtBxNewPressLoop4", "txtBxNewFlowLoop4", "txtBxNewVFDLoop4",
                         "txtBxNewSetPointLoop1AllLoops", "txtBxNewSetPointLoop2AllLoops", "txtBxNewSetPointLoop3AllLoops", "txtBxNewSetPointLoop4AllLoops", "txtBxNewSetPointLoop1" };
                     foreach (string box in boxes) sim.Find<TextBox>(box).Text = "12";
@@ -345,6 +348,80 @@ namespace Jalbenex.DramerelRemote.Tests
                     // The bar/psi choice never holds the focus.
                     Assert.True(sim.Form.ValidateChildren());
                     Ui.Press(sim.Form, "btnStop");
+                }
+            });
+        }
+
+        [Fact]
+        public void ConnectRunPumpAndMonitorReportWhatFailedAndLeaveThePanelDisconnected()
+        {
+            Ui.Run(() =>
+            {
+                Settings.Default.Reset();
+                using (Sim sim = new Sim(options: "--transmit-error yes"))
+                {
+                    Assert.Equal("Transmit Error from Chiller 144", Ui.Answer("OK", () => Ui.Press(sim.Form, "btnConnect")));
+                    Assert.True(sim.Find<Button>("btnConnect").Enabled);
+                }
+                using (Sim sim = new Sim(loops: 1))
+                {
+                    sim.Find<ComboBox>("cBxBaudRate").Text = "";
+                    Assert.Equal("Baud Rate must be a whole number. Please select a Baud Rate on the Defaults Setup Tab.",
+                        Ui.Answer("OK", () => Ui.Press(sim.Form, "btnConnect")));
+                    sim.Find<ComboBox>("cBxBaudRate").Text = "9600";
+                    sim.Find<ComboBox>("cBxComPort").Text = sim.Port + "-gone";
+                    Assert.Equal("Com Port could not be opened. Please select a Com Port on the Defaults Setup Tab.",
+                        Ui.Answer("OK", () => Ui.Press(sim.Form, "btnConnect")));
+                    Assert.True(sim.Find<Button>("btnConnect").Enabled && !sim.Find<Button>("btnStart").Enabled);
+                    sim.Find<ComboBox>("cBxComPort").Text = sim.Port;
+
+                    // The unit stops answering once connected: the handshake times out and disconnects.
+                    sim.Events.Stop();
+                    foreach (string[] press in new[] { new[] { "btnRunPump", "153" }, new[] { "btnMonitor", "154" } })
+                    {
+                        Ui.Press(sim.Form, "btnConnect");
+                        sim.Silence(true);
+                        Assert.Equal("Serial Port Time Out Error Occured " + press[1], Ui.Answer("OK", () => Ui.Press(sim.Form, press[0])));
+                        sim.Silence(false);
+                        Assert.True(sim.Find<Button>("btnConnect").Enabled);
+                        Assert.False(sim.Find<Button>("btnStop").Enabled);
+                        Ui.Wait(() => false, 500);
+                    }
+                }
+            });
+        }
+
+        [Fact]
+        public void PanelEntriesAreCheckedAndEachCommandReachesTheUnitOnceWithADecimalPoint()
+        {
+            Ui.Run(() =>
+            {
+                Settings.Default.Reset();
+                using (Sim sim = new Sim(loops: 1))
+                {
+                    sim.Find<RadioButton>("radBtnDegreesF").Checked = true;
+                    sim.Find<RadioButton>("radBtnBar").Checked = true;
+                    Ui.Press(sim.Form, "btnConnect");
+                    Ui.Press(sim.Form, "btnStart");
+                    Assert.Equal("Setpoint must be numeric.\nVFD value must be between 1 and 100.", Ui.Answer("OK", () =>
+                    {
+                        Apply(sim, "txtBxNewSetPointLoop1", "-", "btnNewSetPointApplyLoop1");
+                        Apply(sim, "txtBxNewVFDLoop1", "40000", "btnNewVFDApplyLoop1");
+                    }));
+
+                    // Under a culture with a decimal comma the unit still gets a decimal point.
+                    CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                    Apply(sim, "txtBxNewPressLoop2", "2", "btnNewPressApplyLoop2");
+                    Thread.CurrentThread.CurrentCulture = culture;
+
+                    // While polling, Loop 1 Off is queued for the polling thread and reaches the unit once.
+                    Ui.Press(sim.Form, "btnLoop1Off");
+                    Until(() => Regex.IsMatch(sim.Sent, "PB.*LA0;"));
+                    Assert.Contains("PB29.01;", sim.Sent);
+                    Assert.Single(Regex.Matches(sim.Sent, "LA0;").Cast<Match>());
+                    Ui.Press(sim.Form, "btnStop");
+                    Assert.Empty(sim.Errors);
                 }
             });
         }
