@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -16,8 +17,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxNewSetPointLoop2.Text != "")
             {
                 double parsedValue;
-                // A lone "-" is let through, as it is for loop 1.
-                if (!double.TryParse(txtBxNewSetPointLoop2.Text, out parsedValue) && (txtBxNewSetPointLoop2.Text != "-"))
+                if (!double.TryParse(txtBxNewSetPointLoop2.Text, out parsedValue))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop2.ResetText();
@@ -30,15 +30,15 @@ namespace Jalbenex.DramerelRemote
                         double dConvert = Convert.ToDouble(txtBxNewSetPointLoop2.Text);
                         // 32 F becomes 0, which is sent as "0.0"; -40 F stays -40.
                         dConvert = ((dConvert - 32) * 5) / 9;
-                        sConvert = Convert.ToString(dConvert.ToString("N1"));
-                        // If Command is busy, this goes into Command2 and replaces whatever was
-                        // waiting there.
+                        sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
+                        // If Command is busy, this goes into Command2 after whatever was waiting
+                        // there.
                         if (Command == null)
                         {
                             Command = "SB" + sConvert + ";";
                             sendCommandFlag = true;
                         }
-                        else Command2 = "SB" + sConvert + ";";
+                        else Command2 += "SB" + sConvert + ";";
 
                         txtBxNewSetPointLoop2.Text = null;
                     }
@@ -49,7 +49,7 @@ namespace Jalbenex.DramerelRemote
                             Command = "SB" + txtBxNewSetPointLoop2.Text + ";";
                             sendCommandFlag = true;
                         }
-                        else Command2 = "SB" + txtBxNewSetPointLoop2.Text + ";";
+                        else Command2 += "SB" + txtBxNewSetPointLoop2.Text + ";";
 
                         txtBxNewSetPointLoop2.Text = null;
                     }
@@ -58,8 +58,8 @@ namespace Jalbenex.DramerelRemote
         }
 
         /// <summary>
-        /// Turns loop 2 on with "LB1;". The command is queued if the data thread is alive, and also
-        /// written directly if the port is open.
+        /// Turns loop 2 on with "LB1;". The command is queued if the data thread is alive, and
+        /// otherwise written directly if the port is open.
         /// </summary>
         private void btnLoop2On_Click(object sender, EventArgs e)
         {
@@ -80,15 +80,16 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "LB1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "LB1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         iSkipOneTE4 = 1;
                     }
                     btnLoop2Off.Enabled = true;
                     btnLoop2OffAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
-            // This runs regardless of the queued branch above.
+            // This runs only when the command was not queued above.
             if (serialPort1.IsOpen)
             {
                 btnLoop2On.Enabled = false;
@@ -119,11 +120,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "LB0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "LB0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
                     }
                     btnLoop2On.Enabled = true;
                     btnLoop2OnAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -147,7 +149,6 @@ namespace Jalbenex.DramerelRemote
             if (txtBxNewVFDLoop2.Text != "")
             {
                 int parsedValue;
-                // Values that parse as int but fall outside Int16 make Convert.ToInt16 throw.
                 if (!int.TryParse(txtBxNewVFDLoop2.Text, out parsedValue))
                 {
                     MessageBox.Show("VFD setting must be a whole number.");
@@ -156,7 +157,7 @@ namespace Jalbenex.DramerelRemote
                 else
                 {
                     // The accepted range is 0 to 100 inclusive.
-                    if ((Convert.ToInt16(txtBxNewVFDLoop2.Text) > -1) && (Convert.ToInt16(txtBxNewVFDLoop2.Text) < 101))
+                    if ((parsedValue > -1) && (parsedValue < 101))
                     {
                         try
                         {
@@ -171,7 +172,7 @@ namespace Jalbenex.DramerelRemote
                                         Command = "FB0.0;VB" + txtBxNewVFDLoop2.Text + ";";
                                         sendCommandFlag = true;
                                     }
-                                    else Command2 = "FB0.0;VB" + txtBxNewVFDLoop2.Text + ";";
+                                    else Command2 += "FB0.0;VB" + txtBxNewVFDLoop2.Text + ";";
 
                                     txtBxNewVFDLoop2.Text = null;
                                     flowVFDFlagL2 = false;
@@ -183,7 +184,7 @@ namespace Jalbenex.DramerelRemote
                                         Command = "VB" + txtBxNewVFDLoop2.Text + ";";
                                         sendCommandFlag = true;
                                     }
-                                    else Command2 = "VB" + txtBxNewVFDLoop2.Text + ";";
+                                    else Command2 += "VB" + txtBxNewVFDLoop2.Text + ";";
 
                                     txtBxNewVFDLoop2.Text = null;
                                 }
@@ -227,13 +228,13 @@ namespace Jalbenex.DramerelRemote
                                 // Converted to gallons as for loop 1: 10 becomes 2.642, which is
                                 // sent as "2.6".
                                 dConvert = dConvert / 3.7854;
-                                sConvert = Convert.ToString(dConvert.ToString("N1"));
+                                sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
                                 if (Command == null)
                                 {
                                     Command = "FB" + sConvert + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "FB" + sConvert + ";";
+                                else Command2 += "FB" + sConvert + ";";
                             }
                             else
                             {
@@ -242,7 +243,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "FB" + txtBxNewFlowLoop2.Text + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "FB" + txtBxNewFlowLoop2.Text + ";";
+                                else Command2 += "FB" + txtBxNewFlowLoop2.Text + ";";
                             }
                             txtBxNewFlowLoop2.Text = null;
                             // Marks loop 2 as flow-driven for the next VFD apply.
@@ -281,15 +282,15 @@ namespace Jalbenex.DramerelRemote
                                 string sConvert = null;
                                 double dConvert = Convert.ToDouble(txtBxNewPressLoop2.Text);
                                 // Converted to psi: 3 becomes 43.51, which is sent as "43.51" with
-                                // two decimals, using culture separators.
+                                // two decimals and a decimal point, whatever the culture.
                                 dConvert = dConvert / 0.06895;
-                                sConvert = dConvert.ToString("N2");
+                                sConvert = dConvert.ToString("F2", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {
                                     Command = "PB" + sConvert + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "PB" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "PB" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             else
                             {
@@ -298,7 +299,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "PB" + txtBxNewPressLoop2.Text + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "PB" + txtBxNewPressLoop2.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "PB" + txtBxNewPressLoop2.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             txtBxNewPressLoop2.Text = null;
                             // Pressure sets the loop 2 flow flag, so the next VFD apply sends
@@ -330,11 +331,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "EB1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "EB1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         L2VesselModeON = true;
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
                     }
                     btnVess2Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -367,11 +369,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "EB0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "EB0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         L2VesselModeON = false;
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
                     }
                     btnVess2On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }

@@ -19,7 +19,7 @@ namespace Jalbenex.DramerelRemote
         /// stopThreadFlag, then waiting with Join or, on close, Abort.
         /// This stays null until GetDataThread runs. Every IsAlive check on it is wrapped in a
         /// catch for NullReferenceException, so clicks before polling starts drop through to the
-        /// direct-write path.
+        /// direct-write path, which a command queued for a live thread skips.
         /// </summary>
         public Thread repeatGetDataThread = null;
         /// <summary>
@@ -68,8 +68,9 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private           string Command = null;
         /// <summary>
-        /// Second slot, used when Command is still pending. A second click before the thread has
-        /// sent the first command lands here instead of replacing it.
+        /// Second slot, used when Command is still pending. A click before the thread has sent the
+        /// first command adds its command here, after any already waiting, instead of replacing
+        /// it; the thread sends them in one write.
         /// </summary>
         private           string Command2 = null;
         private           string sLegend = null;
@@ -209,8 +210,8 @@ namespace Jalbenex.DramerelRemote
                 try
                 {
                     serialPort1.PortName = this.cBxComPort.Text;
-                    // int.Parse throws FormatException on an empty or non-numeric baud entry. Only
-                    // UnauthorizedAccessException is caught below.
+                    // int.Parse throws FormatException on an empty or non-numeric baud entry, and
+                    // Open an IOException when the port no longer exists; both are caught below.
                     serialPort1.BaudRate = int.Parse(this.cBxBaudRate.Text);
                     serialPort1.DataBits = 8;
                     serialPort1.Parity = Parity.None;
@@ -273,6 +274,14 @@ namespace Jalbenex.DramerelRemote
                 catch (UnauthorizedAccessException)
                 {
                     MessageBox.Show("UnauthorizedAccess 141");
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("Baud Rate must be a whole number. Please select a Baud Rate on the Defaults Setup Tab.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                catch (System.IO.IOException)
+                {
+                    MessageBox.Show("Com Port could not be opened. Please select a Com Port on the Defaults Setup Tab.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else
@@ -520,7 +529,7 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "GO;";
+                        Command2 += "GO;";
                     }
                 }
                 catch (System.TimeoutException)
@@ -757,8 +766,8 @@ namespace Jalbenex.DramerelRemote
 
 
         /// <summary>
-        /// While polling runs, "RS;" is queued for the thread. It is then also written directly
-        /// whenever the port is open, so the unit may receive it twice.
+        /// While polling runs, "RS;" is queued for the thread. Otherwise it is written directly
+        /// whenever the port is open, so the unit receives it once.
         /// </summary>
         private void btnReset_Click(object sender, EventArgs e)
         {
@@ -774,8 +783,9 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "RS;";
+                        Command2 += "RS;";
                     }
+                    return;
                 }
             }
             catch (NullReferenceException)
@@ -789,25 +799,34 @@ namespace Jalbenex.DramerelRemote
         }
 
         /// <summary>
-        /// Same handshake as Start, but it ends with "RP;" to run only the pump. It has no
-        /// TimeoutException handler, so a silent unit raises the exception from this click handler.
+        /// Same handshake as Start, but it ends with "RP;" to run only the pump. A silent unit
+        /// raises TimeoutException, which is handled by disconnecting.
         /// </summary>
         private void btnRunPump_Click(object sender, EventArgs e)
         {
             stopThreadFlag = false;
-            // The sequence TR0, RO, Ts and RP must stay in this order, with one ReadLine after
-            // each write to consume that command's reply.
-            serialPort1.Write("TR0;");
-            string rop = serialPort1.ReadLine();   //unit responds with a carriage return, and prompt
-            serialPort1.Write("RO;");
-            rop = serialPort1.ReadLine(); //unit responds with a line feed, and "OK"
-            System.Threading.Thread.Sleep(100);
-            serialPort1.Write("Ts" + iSerialStringSetup + ";");
-            rop = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
-            System.Threading.Thread.Sleep(250);
-            serialPort1.Write("RP;");
-            rop = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
-            System.Threading.Thread.Sleep(300);
+            try
+            {
+                // The sequence TR0, RO, Ts and RP must stay in this order, with one ReadLine after
+                // each write to consume that command's reply.
+                serialPort1.Write("TR0;");
+                string rop = serialPort1.ReadLine();   //unit responds with a carriage return, and prompt
+                serialPort1.Write("RO;");
+                rop = serialPort1.ReadLine(); //unit responds with a line feed, and "OK"
+                System.Threading.Thread.Sleep(100);
+                serialPort1.Write("Ts" + iSerialStringSetup + ";");
+                rop = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
+                System.Threading.Thread.Sleep(250);
+                serialPort1.Write("RP;");
+                rop = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
+                System.Threading.Thread.Sleep(300);
+            }
+            catch (System.TimeoutException)
+            {
+                MessageBox.Show("Serial Port Time Out Error Occured 153", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                btnDisconnect.PerformClick();
+                return;
+            }
             btnStop.Enabled = true;
             btnRunPump.Enabled = false;
             btnRunPump.BackColor = Color.WhiteSmoke;

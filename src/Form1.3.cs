@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -17,8 +18,7 @@ namespace Jalbenex.DramerelRemote
             if (txtBxNewSetPointLoop3.Text != "")
             {
                 double parsedValue;
-                // A lone "-" passes this check.
-                if (!double.TryParse(txtBxNewSetPointLoop3.Text, out parsedValue) && (txtBxNewSetPointLoop3.Text != "-"))
+                if (!double.TryParse(txtBxNewSetPointLoop3.Text, out parsedValue))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop3.ResetText();
@@ -31,15 +31,15 @@ namespace Jalbenex.DramerelRemote
                         double dConvert = Convert.ToDouble(txtBxNewSetPointLoop3.Text);
                         // 98.6 F becomes 37, which is sent as "37.0".
                         dConvert = ((dConvert - 32) * 5) / 9;
-                        sConvert = Convert.ToString(dConvert.ToString("N1"));
-                        // Command2 holds only one waiting command, so a second queued click
-                        // replaces the first.
+                        sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
+                        // Command2 keeps every waiting command, so a second queued click is added
+                        // after the first.
                         if (Command == null)
                         {
                             Command = "SC" + sConvert + ";";
                             sendCommandFlag = true;
                         }
-                        else Command2 = "SC" + sConvert + ";";
+                        else Command2 += "SC" + sConvert + ";";
 
                         txtBxNewSetPointLoop3.Text = null;
                     }
@@ -50,7 +50,7 @@ namespace Jalbenex.DramerelRemote
                             Command = "SC" + txtBxNewSetPointLoop3.Text + ";";
                             sendCommandFlag = true;
                         }
-                        else Command2 = "SC" + txtBxNewSetPointLoop3.Text + ";";
+                        else Command2 += "SC" + txtBxNewSetPointLoop3.Text + ";";
 
                         txtBxNewSetPointLoop3.Text = null;
                     }
@@ -59,8 +59,8 @@ namespace Jalbenex.DramerelRemote
         }
 
         /// <summary>
-        /// Turns loop 3 on with "LC1;". The command is queued while monitoring, and also written
-        /// directly when the port is open.
+        /// Turns loop 3 on with "LC1;". The command is queued while monitoring, and otherwise
+        /// written directly when the port is open.
         /// </summary>
         private void btnLoop3On_Click(object sender, EventArgs e)
         {
@@ -81,11 +81,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "LC1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "LC1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
                     }
                     btnLoop3Off.Enabled = true;
                     btnLoop3OffAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -119,12 +120,13 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "LC0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "LC0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
 
                     }
                     btnLoop3On.Enabled = true;
                     btnLoop3OnAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -148,7 +150,6 @@ namespace Jalbenex.DramerelRemote
             if (txtBxNewVFDLoop3.Text != "")
             {
                 int parsedValue;
-                // An int that is out of Int16 range throws in Convert.ToInt16 below.
                 if (!int.TryParse(txtBxNewVFDLoop3.Text, out parsedValue))
                 {
                     MessageBox.Show("VFD setting must be a whole number.");
@@ -157,7 +158,7 @@ namespace Jalbenex.DramerelRemote
                 else
                 {
                     // The accepted range is 0 to 100 inclusive.
-                    if ((Convert.ToInt16(txtBxNewVFDLoop3.Text) > -1) && (Convert.ToInt16(txtBxNewVFDLoop3.Text) < 101))
+                    if ((parsedValue > -1) && (parsedValue < 101))
                     {
                         try
                         {
@@ -172,7 +173,7 @@ namespace Jalbenex.DramerelRemote
                                         Command = "FC0.0;VC" + txtBxNewVFDLoop3.Text + ";";
                                         sendCommandFlag = true;
                                     }
-                                    else Command2 = "FC0.0;VC" + txtBxNewVFDLoop3.Text + ";";
+                                    else Command2 += "FC0.0;VC" + txtBxNewVFDLoop3.Text + ";";
 
                                     txtBxNewVFDLoop3.Text = null;
                                     flowVFDFlagL3 = false;
@@ -184,7 +185,7 @@ namespace Jalbenex.DramerelRemote
                                         Command = "VC" + txtBxNewVFDLoop3.Text + ";";
                                         sendCommandFlag = true;
                                     }
-                                    else Command2 = "VC" + txtBxNewVFDLoop3.Text + ";";
+                                    else Command2 += "VC" + txtBxNewVFDLoop3.Text + ";";
 
                                     txtBxNewVFDLoop3.Text = null;
                                 }
@@ -227,13 +228,13 @@ namespace Jalbenex.DramerelRemote
                                 // Liters are converted to gallons before rounding: 15 becomes
                                 // 3.963, which is sent as "4.0".
                                 dConvert = dConvert / 3.7854;
-                                sConvert = Convert.ToString(dConvert.ToString("N1"));
+                                sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
                                 if (Command == null)
                                 {
                                     Command = "FC" + sConvert + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "FC" + sConvert + ";";
+                                else Command2 += "FC" + sConvert + ";";
                             }
                             else
                             {
@@ -242,7 +243,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "FC" + txtBxNewFlowLoop3.Text + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "FC" + txtBxNewFlowLoop3.Text + ";";
+                                else Command2 += "FC" + txtBxNewFlowLoop3.Text + ";";
                             }
                             txtBxNewFlowLoop3.Text = null;
                             // Marks loop 3 as flow-driven for the next VFD apply.
@@ -282,13 +283,13 @@ namespace Jalbenex.DramerelRemote
                                 double dConvert = Convert.ToDouble(txtBxNewPressLoop3.Text);
                                 // Bar is converted to psi: 2 becomes 29.01, which is sent as "29.01".
                                 dConvert = dConvert / 0.06895;
-                                sConvert = dConvert.ToString("N2");
+                                sConvert = dConvert.ToString("F2", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {
                                     Command = "PC" + sConvert + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "PC" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "PC" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             else
                             {
@@ -297,7 +298,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "PC" + txtBxNewPressLoop3.Text + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "PC" + txtBxNewPressLoop3.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "PC" + txtBxNewPressLoop3.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             txtBxNewPressLoop3.Text = null;
                             // Pressure also sets the loop 3 flow flag.
@@ -329,11 +330,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "EC1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "EC1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         L3VesselModeON = true;
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
                     }
                     btnVess3Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Threading;
@@ -20,14 +21,23 @@ namespace Jalbenex.DramerelRemote
 
             // Each setup command is answered by one line, and the reply is read before the next
             // write so that the replies stay paired with their commands. ReadLine blocks until a
-            // line arrives or the port's read timeout expires.
-            serialPort1.Write("TR0;");
-            string echo = serialPort1.ReadLine();
+            // line arrives or the port's read timeout expires; a timeout disconnects.
+            try
+            {
+                serialPort1.Write("TR0;");
+                string echo = serialPort1.ReadLine();
 
-            // The value sent after "Ts" comes from iSerialStringSetup and is written in its
-            // default ToString form.
-            serialPort1.Write("Ts" + iSerialStringSetup.ToString() + ";");
-            echo = serialPort1.ReadLine();
+                // The value sent after "Ts" comes from iSerialStringSetup and is written in its
+                // default ToString form.
+                serialPort1.Write("Ts" + iSerialStringSetup.ToString() + ";");
+                echo = serialPort1.ReadLine();
+            }
+            catch (System.TimeoutException)
+            {
+                MessageBox.Show("Serial Port Time Out Error Occured 154", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                btnDisconnect.PerformClick();
+                return;
+            }
 
             //This is needed to allow a few samples to fill to avoid plotting old values.
             System.Threading.Thread.Sleep(200);
@@ -91,9 +101,8 @@ namespace Jalbenex.DramerelRemote
             if (txtBxNewSetPointLoop1.Text != "")
             {
                 double parsedValue;
-                // A lone "-" passes this check as well as any text that parses as a double, so a
-                // minus sign can be typed before the digits without triggering the message.
-                if (!double.TryParse(txtBxNewSetPointLoop1.Text, out parsedValue) && (txtBxNewSetPointLoop1.Text != "-"))
+                // Only text that parses as a double passes this check; a lone "-" does not.
+                if (!double.TryParse(txtBxNewSetPointLoop1.Text, out parsedValue))
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop1.ResetText();
@@ -107,20 +116,20 @@ namespace Jalbenex.DramerelRemote
                         // Fahrenheit to Celsius: 212 becomes (212 - 32) * 5 / 9 = 100, and 70
                         // becomes 21.11, which is sent as "21.1".
                         dConvert = ((dConvert - 32) * 5) / 9;
-                        // "N1" rounds to one decimal and uses the current culture, so the group
-                        // and decimal separators follow the Windows regional settings; 1234.56
-                        // becomes "1,234.6" under en-US.
-                        sConvert = Convert.ToString(dConvert.ToString("N1"));
+                        // "F1" rounds to one decimal and uses the invariant culture, so the unit
+                        // gets a decimal point and no group separator whatever the Windows
+                        // regional settings; 1234.56 becomes "1234.6".
+                        sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
                         // Command is the slot the data thread sends. A null Command means the slot
                         // is free, and sendCommandFlag tells the thread to send it. If the slot is
-                        // busy, the text goes to Command2, and any command already waiting there
-                        // is overwritten.
+                        // busy, the text goes to Command2, after any command already waiting
+                        // there.
                         if (Command == null)
                         {
                             Command = "SA" + sConvert + ";";
                             sendCommandFlag = true;
                         }
-                        else Command2 = "SA" + sConvert + ";";
+                        else Command2 += "SA" + sConvert + ";";
 
                         txtBxNewSetPointLoop1.Text = null;
                     }
@@ -133,7 +142,7 @@ namespace Jalbenex.DramerelRemote
                             Command = "SA" + txtBxNewSetPointLoop1.Text + ";";
                             sendCommandFlag = true;
                         }
-                        else Command2 = "SA" + txtBxNewSetPointLoop1.Text + ";";
+                        else Command2 += "SA" + txtBxNewSetPointLoop1.Text + ";";
 
                         txtBxNewSetPointLoop1.Text = null;
                     }
@@ -143,7 +152,7 @@ namespace Jalbenex.DramerelRemote
 
         /// <summary>
         /// Turns loop 1 on. While monitoring, the command is queued through the data thread; if the
-        /// port is open, "LA1;" is also written directly.
+        /// port is open, "LA1;" is otherwise written directly.
         /// </summary>
         private void btnLoop1On_Click(object sender, EventArgs e)
         {
@@ -165,15 +174,16 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "LA1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "LA1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         iSkipOneTE4 = 1;
                     }
                     btnLoop1Off.Enabled = true;
                     btnLoop1OffAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
-            // This check runs after the queued path as well, and it does not depend on it.
+            // This check runs only when the command was not queued above.
             if (serialPort1.IsOpen)
             {
                 btnLoop1On.Enabled = false;
@@ -205,11 +215,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "LA0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "LA0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         iSkipOneTE4 = 1;
                     }
                     btnLoop1On.Enabled = true;
                     btnLoop1OnAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -240,8 +251,9 @@ namespace Jalbenex.DramerelRemote
                         Command = "IL1;";
                         sendCommandFlag = true;
                     }
-                    else Command2 = "IL1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                    else Command2 += "IL1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                     btnIdleOFF.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -268,8 +280,9 @@ namespace Jalbenex.DramerelRemote
                         Command = "IL0;";
                         sendCommandFlag = true;
                     }
-                    else Command2 = "IL0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                    else Command2 += "IL0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                     btnIdleON.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -291,8 +304,6 @@ namespace Jalbenex.DramerelRemote
             if (txtBxNewVFDLoop1.Text != "")
             {
                 int parsedValue;
-                // int.TryParse accepts values beyond Int16, so Convert.ToInt16 below can still
-                // throw OverflowException for entries such as 40000.
                 if (!int.TryParse(txtBxNewVFDLoop1.Text, out parsedValue))
                 {
                     MessageBox.Show("VFD setting must be a whole number.");
@@ -307,7 +318,7 @@ namespace Jalbenex.DramerelRemote
                     lblPressTargetLoop1.BackColor = System.Drawing.Color.Gainsboro;
 
                     // The accepted range is 0 to 100 inclusive.
-                    if ((Convert.ToInt16(txtBxNewVFDLoop1.Text) > -1) && (Convert.ToInt16(txtBxNewVFDLoop1.Text) < 101))
+                    if ((parsedValue > -1) && (parsedValue < 101))
                     {
                         try
                         {
@@ -325,7 +336,7 @@ namespace Jalbenex.DramerelRemote
                                         Command = "FA0.0;VA" + txtBxNewVFDLoop1.Text + ";";
                                         sendCommandFlag = true;
                                     }
-                                    else Command2 = "FA0.0;VA" + txtBxNewVFDLoop1.Text + ";";
+                                    else Command2 += "FA0.0;VA" + txtBxNewVFDLoop1.Text + ";";
 
                                     txtBxNewVFDLoop1.Text = null;
                                     flowVFDFlagL1 = false;
@@ -337,7 +348,7 @@ namespace Jalbenex.DramerelRemote
                                         Command = "VA" + txtBxNewVFDLoop1.Text + ";";
                                         sendCommandFlag = true;
                                     }
-                                    else Command2 = "VA" + txtBxNewVFDLoop1.Text + ";";
+                                    else Command2 += "VA" + txtBxNewVFDLoop1.Text + ";";
 
                                     txtBxNewVFDLoop1.Text = null;
                                 }
@@ -384,13 +395,13 @@ namespace Jalbenex.DramerelRemote
                                 // When liters are selected, the entry is converted to gallons and
                                 // rounded to one decimal: 20 becomes 5.283, which is sent as "5.3".
                                 dConvert = dConvert / 3.7854;
-                                sConvert = Convert.ToString(dConvert.ToString("N1"));
+                                sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
                                 if (Command == null)
                                 {
                                     Command = "FA" + sConvert + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "FA" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "FA" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             else
                             {
@@ -399,7 +410,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "FA" + txtBxNewFlowLoop1.Text + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "FA" + txtBxNewFlowLoop1.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "FA" + txtBxNewFlowLoop1.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             txtBxNewFlowLoop1.Text = null;
                             // This marks loop 1 as flow-driven, so the next VFD apply will send
@@ -441,15 +452,15 @@ namespace Jalbenex.DramerelRemote
                                 double dConvert = Convert.ToDouble(txtBxNewPressLoop1.Text);
                                 // When bar is selected, the entry is converted to psi and sent
                                 // with two decimals: 1 becomes 14.503, which is sent as "14.50".
-                                // "N2" uses culture separators, just as "N1" does.
+                                // "F2" uses the invariant culture, just as "F1" does.
                                 dConvert = dConvert / 0.06895;
-                                sConvert = dConvert.ToString("N2");
+                                sConvert = dConvert.ToString("F2", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {
                                     Command = "PA" + sConvert + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "PA" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "PA" + sConvert + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             else
                             {
@@ -458,7 +469,7 @@ namespace Jalbenex.DramerelRemote
                                     Command = "PA" + txtBxNewPressLoop1.Text + ";";
                                     sendCommandFlag = true;
                                 }
-                                else Command2 = "PA" + txtBxNewPressLoop1.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                                else Command2 += "PA" + txtBxNewPressLoop1.Text + ";"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                             }
                             txtBxNewPressLoop1.Text = null;
                             // A pressure target sets the same flag as a flow target, so the next
@@ -491,11 +502,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "EA1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "EA1;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         L1VesselModeON = true;
                         iSkipOneTE4 = 1;
                     }
                     btnVess1Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -528,11 +540,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "EA0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
+                        Command2 += "EA0;"; //In the case that a command has ALREADY been sent wait to send the next until the first is done.
                         L1VesselModeON = false;
                         iSkipOneTE4 = 1; //This is flag so that one time E4 is not valid to plot after command is sent.
                     }
                     btnVess1On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }

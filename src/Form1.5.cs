@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Drawing;
 using System.IO.Ports;
 using System.Threading;
@@ -32,16 +33,17 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "EC0;";
+                        Command2 += "EC0;";
                         L3VesselModeON = false;
                         iSkipOneTE4 = 1;
                     }
                     btnVess3On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
-            // This block is reached whether or not the command was queued above. When the polling
-            // thread is alive and the port is open, "EC0;" is both queued and written here.
+            // This block is reached only when the command was not queued above, so "EC0;" is
+            // never both queued and written here.
             if (serialPort1.IsOpen)
             {
                 btnVess3Off.Enabled = false;
@@ -60,9 +62,7 @@ namespace Jalbenex.DramerelRemote
                 double val;
 
                 bool isNumeric = double.TryParse(txtBxNewSetPointLoop4.Text, out val);
-                // A lone "-" passes this check, which lets a minus sign typed on its own get past
-                // validation.
-                if (!isNumeric && (txtBxNewSetPointLoop4.Text != "-"))
+                if (!isNumeric)
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop4.ResetText();
@@ -80,10 +80,9 @@ namespace Jalbenex.DramerelRemote
                         // This is Fahrenheit to Celsius. For example, 50 F gives (50 - 32) * 5 / 9
                         // = 10.0, and -40 F stays -40.0.
                         val1 = ((val1 - 32) * 5d / 9d);
-                        // "N1" rounds to one decimal and follows the current culture. It also
-                        // inserts group separators for 1000 and above, so 1234.5 becomes "1,234.5"
-                        // in the command text.
-                        SetPointValueLoop4 = Convert.ToString(val1.ToString("N1"));
+                        // "F1" rounds to one decimal with the invariant culture: a decimal point
+                        // and no group separators, so 1234.5 stays "1234.5" in the command text.
+                        SetPointValueLoop4 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -95,7 +94,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SD" + SetPointValueLoop4 + ";";
+                            Command2 += "SD" + SetPointValueLoop4 + ";";
                         }
                         // The box is cleared only after a successful queue. Invalid input is
                         // cleared instead by ResetText above.
@@ -111,7 +110,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SD" + txtBxNewSetPointLoop4.Text + ";";
+                            Command2 += "SD" + txtBxNewSetPointLoop4.Text + ";";
                         }
                         txtBxNewSetPointLoop4.Text = null;
                     }
@@ -137,11 +136,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LD1;";
+                        Command2 += "LD1;";
                         iSkipOneTE4 = 1;
                     }
                     btnLoop4Off.Enabled = true;
                     btnLoop4OffAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -149,8 +149,8 @@ namespace Jalbenex.DramerelRemote
             {
                 btnLoop4On.Enabled = false;
                 btnLoop4OnAllLoops.Enabled = false;
-                // The direct write skips the Command queue, so it can go out while the polling
-                // thread is between its own reads.
+                // The direct write skips the Command queue; it is used only when no polling
+                // thread is alive to send the queue.
                 serialPort1.Write("LD1;");
                 btnLoop4Off.Enabled = true;
                 btnLoop4OffAllLoops.Enabled = true;
@@ -174,11 +174,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LD0;";
+                        Command2 += "LD0;";
                         iSkipOneTE4 = 1;
                     }
                     btnLoop4On.Enabled = true;
                     btnLoop4OnAllLoops.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -208,10 +209,8 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    // The range check is 0 to 100 inclusive. Convert.ToInt16 throws
-                    // OverflowException for values that pass int.TryParse but lie outside
-                    // -32768..32767, for example 40000.
-                    if (Convert.ToInt16(txtBxNewVFDLoop4.Text) > -1 && Convert.ToInt16(txtBxNewVFDLoop4.Text) < 101)
+                    // The range check is 0 to 100 inclusive.
+                    if (val > -1 && val < 101)
                     {
                         try
                         {
@@ -232,7 +231,7 @@ namespace Jalbenex.DramerelRemote
                                     }
                                     else
                                     {                       //variable "Command" already has a valid command, update Command2
-                                        Command2 = "FD0.0;VD" + txtBxNewVFDLoop4.Text + ";";
+                                        Command2 += "FD0.0;VD" + txtBxNewVFDLoop4.Text + ";";
                                     }
                                     // The VFD command is only queued while the polling thread is
                                     // alive. With no thread, nothing is sent and the box keeps its
@@ -250,7 +249,7 @@ namespace Jalbenex.DramerelRemote
                                     }
                                     else
                                     {                       //variable "Command" already has a valid command, update Command2
-                                        Command2 = "VD" + txtBxNewVFDLoop4.Text + ";";
+                                        Command2 += "VD" + txtBxNewVFDLoop4.Text + ";";
                                     }
                                     txtBxNewVFDLoop4.Text = null;
                                 }
@@ -295,9 +294,9 @@ namespace Jalbenex.DramerelRemote
                                 string flowValue = null;
                                 double val1 = (Convert.ToDouble(txtBxNewFlowLoop4.Text));
                                 // In litres mode the entry is converted to gallons. For example, 20
-                                // gives 5.283…, which "N1" formats as "5.3".
+                                // gives 5.283…, which "F1" formats as "5.3".
                                 val1 = val1 / 3.7854d;
-                                flowValue = Convert.ToString(val1.ToString("N1"));
+                                flowValue = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
                                 if (Command == null)
                                 {                       //update variable valid, send command
                                     Command = "FD" + flowValue + ";";
@@ -305,7 +304,7 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else
                                 {                       //variable "Command" already has a valid command, update Command2
-                                    Command2 = "FD" + flowValue + ";";
+                                    Command2 += "FD" + flowValue + ";";
                                 }
                             }
                             else
@@ -320,7 +319,7 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else
                                 {                       //variable "Command" already has a valid command, update Command2
-                                    Command2 = "FD" + txtBxNewFlowLoop4.Text + ";";
+                                    Command2 += "FD" + txtBxNewFlowLoop4.Text + ";";
                                 }
                             }
                             txtBxNewFlowLoop4.Text = null;
@@ -368,7 +367,7 @@ namespace Jalbenex.DramerelRemote
                                 // With radBtnBar checked, the input is converted to psi and
                                 // formatted with two decimals. For example, 2 gives "29.01".
                                 val1 = val1 / .06895;
-                                pressValue = val1.ToString("N2");
+                                pressValue = val1.ToString("F2", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {                       //update variable valid, send command
                                     Command = "PD" + pressValue + ";";
@@ -376,7 +375,7 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else
                                 {                       //variable "Command" already has a valid command, update Command2
-                                    Command2 = "PD" + pressValue + ";";
+                                    Command2 += "PD" + pressValue + ";";
                                 }
                             }
                             else
@@ -389,7 +388,7 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else
                                 {                       //variable "Command" already has a valid command, update Command2
-                                    Command2 = "PD" + txtBxNewPressLoop4.Text + ";";
+                                    Command2 += "PD" + txtBxNewPressLoop4.Text + ";";
                                 }
                             }
                             txtBxNewPressLoop4.Text = null;
@@ -421,11 +420,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "ED1;";
+                        Command2 += "ED1;";
                         L4VesselModeON = true;
                         iSkipOneTE4 = 1;
                     }
                     btnVess4Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -455,11 +455,12 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "ED0;";
+                        Command2 += "ED0;";
                         L4VesselModeON = false;
                         iSkipOneTE4 = 1;
                     }
                     btnVess4On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -481,7 +482,7 @@ namespace Jalbenex.DramerelRemote
                 double val;
 
                 bool isNumeric = double.TryParse(txtBxNewSetPointLoop1AllLoops.Text, out val);
-                if (!isNumeric && (txtBxNewSetPointLoop1AllLoops.Text != "-"))
+                if (!isNumeric)
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop1AllLoops.ResetText();
@@ -495,7 +496,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop1 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop1AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop1 = Convert.ToString(val1.ToString("N1"));
+                        SetPointValueLoop1 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -506,7 +507,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SA" + SetPointValueLoop1 + ";";
+                            Command2 += "SA" + SetPointValueLoop1 + ";";
                         }
                         txtBxNewSetPointLoop1AllLoops.Text = null;
                     }
@@ -520,7 +521,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SA" + txtBxNewSetPointLoop1AllLoops.Text + ";";
+                            Command2 += "SA" + txtBxNewSetPointLoop1AllLoops.Text + ";";
                         }
                         txtBxNewSetPointLoop1AllLoops.Text = null;
                     }
@@ -537,7 +538,7 @@ namespace Jalbenex.DramerelRemote
                 double val;
 
                 bool isNumeric = double.TryParse(txtBxNewSetPointLoop2AllLoops.Text, out val);
-                if (!isNumeric && (txtBxNewSetPointLoop2AllLoops.Text != "-"))
+                if (!isNumeric)
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop2AllLoops.ResetText();
@@ -551,7 +552,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop2 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop2AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop2 = Convert.ToString(val1.ToString("N1"));
+                        SetPointValueLoop2 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -560,7 +561,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SB" + SetPointValueLoop2 + ";";
+                            Command2 += "SB" + SetPointValueLoop2 + ";";
                         }
                         txtBxNewSetPointLoop2AllLoops.Text = null;
                     }
@@ -574,7 +575,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SB" + txtBxNewSetPointLoop2AllLoops.Text + ";";
+                            Command2 += "SB" + txtBxNewSetPointLoop2AllLoops.Text + ";";
                         }
                         txtBxNewSetPointLoop2AllLoops.Text = null;
                     }
@@ -591,7 +592,7 @@ namespace Jalbenex.DramerelRemote
                 double val;
 
                 bool isNumeric = double.TryParse(txtBxNewSetPointLoop3AllLoops.Text, out val);
-                if (!isNumeric && (txtBxNewSetPointLoop3AllLoops.Text != "-"))
+                if (!isNumeric)
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop3AllLoops.ResetText();
@@ -605,7 +606,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop3 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop3AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop3 = Convert.ToString(val1.ToString("N1"));
+                        SetPointValueLoop3 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -614,7 +615,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SC" + SetPointValueLoop3 + ";";
+                            Command2 += "SC" + SetPointValueLoop3 + ";";
                         }
                         txtBxNewSetPointLoop3AllLoops.Text = null;
                     }
@@ -628,7 +629,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SC" + txtBxNewSetPointLoop3AllLoops.Text + ";";
+                            Command2 += "SC" + txtBxNewSetPointLoop3AllLoops.Text + ";";
                         }
                         txtBxNewSetPointLoop3AllLoops.Text = null;
                     }
@@ -645,7 +646,7 @@ namespace Jalbenex.DramerelRemote
                 double val;
 
                 bool isNumeric = double.TryParse(txtBxNewSetPointLoop4AllLoops.Text, out val);
-                if (!isNumeric && (txtBxNewSetPointLoop4AllLoops.Text != "-"))
+                if (!isNumeric)
                 {
                     MessageBox.Show("Setpoint must be numeric.");
                     txtBxNewSetPointLoop4AllLoops.ResetText();
@@ -659,7 +660,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop4 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop4AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop4 = Convert.ToString(val1.ToString("N1"));
+                        SetPointValueLoop4 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -668,7 +669,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SD" + SetPointValueLoop4 + ";";
+                            Command2 += "SD" + SetPointValueLoop4 + ";";
                         }
                         txtBxNewSetPointLoop4AllLoops.Text = null;
                     }
@@ -682,7 +683,7 @@ namespace Jalbenex.DramerelRemote
                         }
                         else
                         {                       //variable "Command" already has a valid command, update Command2
-                            Command2 = "SD" + txtBxNewSetPointLoop4AllLoops.Text + ";";
+                            Command2 += "SD" + txtBxNewSetPointLoop4AllLoops.Text + ";";
                         }
                         txtBxNewSetPointLoop4AllLoops.Text = null;
                     }
@@ -707,15 +708,16 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LA1;";
+                        Command2 += "LA1;";
                     }
                     btnLoop1OffAllLoops.Enabled = true;
                     btnLoop1Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
-            // As with the other on/off buttons, this runs after the queue attempt, so an open port
-            // can receive the command twice.
+            // As with the other on/off buttons, this runs only when the command was not queued,
+            // so an open port receives it once.
             if (serialPort1.IsOpen)
             {
                 btnLoop1OnAllLoops.Enabled = false;
@@ -741,10 +743,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LA0;";
+                        Command2 += "LA0;";
                     }
                     btnLoop1OnAllLoops.Enabled = true;
                     btnLoop1On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -774,10 +777,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LB1;";
+                        Command2 += "LB1;";
                     }
                     btnLoop2OffAllLoops.Enabled = true;
                     btnLoop2Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -807,10 +811,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LB0;";
+                        Command2 += "LB0;";
                     }
                     btnLoop2OnAllLoops.Enabled = true;
                     btnLoop2On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -840,10 +845,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LC1;";
+                        Command2 += "LC1;";
                     }
                     btnLoop3OffAllLoops.Enabled = true;
                     btnLoop3Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -873,10 +879,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LC0;";
+                        Command2 += "LC0;";
                     }
                     btnLoop3OnAllLoops.Enabled = true;
                     btnLoop3On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -906,10 +913,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LD1;";
+                        Command2 += "LD1;";
                     }
                     btnLoop4OffAllLoops.Enabled = true;
                     btnLoop4Off.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -939,10 +947,11 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {                       //variable "Command" already has a valid command, update Command2
-                        Command2 = "LD0;";
+                        Command2 += "LD0;";
                     }
                     btnLoop4OnAllLoops.Enabled = true;
                     btnLoop4On.Enabled = true;
+                    return;
                 }
             }
             catch (NullReferenceException) { }
@@ -958,8 +967,8 @@ namespace Jalbenex.DramerelRemote
         /// <summary>
         /// Two-slot queue shared with the button handlers. After writing, a waiting Command2 moves
         /// up into Command. sendCommandFlag is cleared only once both slots are empty. A button
-        /// clicked while both slots are full overwrites Command2, so only the latest queued command
-        /// survives.
+        /// clicked while both slots are full adds its command to Command2, so every queued command
+        /// is sent.
         /// </summary>
         private void sendCommand(string command)      //Send a single Serial Command
         {
@@ -992,9 +1001,10 @@ namespace Jalbenex.DramerelRemote
                 if (chillerID == ">\r")
                 {
                     chillerID = serialPort1.ReadLine();
-                    // This marker string from the unit is treated as a transmit error, and the
-                    // connection is dropped through the disconnect button's handler.
-                    if (chillerID == "-**:**")
+                    // This marker line from the unit (read with its trailing "\r", like the prompt)
+                    // is treated as a transmit error, and the connection is dropped through the
+                    // disconnect button's handler.
+                    if (chillerID == "-**:**\r")
                     {
                         MessageBox.Show("Transmit Error from Chiller 144", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         btnDisconnect.PerformClick();

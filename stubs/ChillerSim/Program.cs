@@ -5,9 +5,10 @@
 //   socat PTY,link=/dev/ttyUSB-chiller,raw,echo=0 EXEC:'mono ChillerSim.exe --model DR4000 --serial SN12345'
 // Options: --model NAME (1 to 15 characters, no spaces), --serial TEXT, --loops 1..4, and for
 // tests --cut N (after N answers the unit stops halfway through the next one and says nothing more,
-// as when its cable is pulled; each line of a recorder block counts as one answer) and --warnings,
-// --faults, --interlocks LIST/LIST/...: the codes (a LIST is "3+7") that each data line sends
-// instead of the unit's own, one LIST per line, the last one kept.
+// as when its cable is pulled; each line of a recorder block counts as one answer), --warnings,
+// --faults, --interlocks LIST/LIST/... (the codes, a LIST is "3+7", that each data line sends
+// instead of the unit's own, one LIST per line, the last one kept) and --transmit-error yes (ID is
+// answered with the prompt and the transmit error marker "-**:**").
 //
 // Commands end with ';'. Every reply is one or more whole lines ending in "\r\n", so the host's
 // ReadLine (NewLine "\n") returns the text with a trailing "\r". Replies are computed from the
@@ -27,6 +28,7 @@ namespace ChillerSim
         static Chiller chiller;
         static Timer stream;
         static int? cut;
+        static bool transmitError;
 
         static int Main(string[] args)
         {
@@ -42,6 +44,7 @@ namespace ChillerSim
                 else if (args[i] == "--warnings") warnings = args[i + 1].Split('/');
                 else if (args[i] == "--faults") faults = args[i + 1].Split('/');
                 else if (args[i] == "--interlocks") interlocks = args[i + 1].Split('/');
+                else if (args[i] == "--transmit-error") transmitError = args[i + 1] == "yes";
             }
             // ChillerID finds the serial number at token 17 - model length, which needs at least one
             // space of padding after the model.
@@ -136,6 +139,7 @@ namespace ChillerSim
             else if (cmd == "HA") chiller.Start("OFF");
             else if (cmd == "RF") chiller.ResetFaults();
             else if (name == "Ts" && TryNumber(arg, out value)) { chiller.Mask = (int)value; Line(">"); }
+            else if (cmd == "ID" && transmitError) { Line(">"); Line("-**:**"); }
             else if (cmd == "ID") Line(chiller.Identity());
             else if (cmd == "TE5") Line(chiller.Legend());
             else if (cmd == "TE4") Line(chiller.Data());
