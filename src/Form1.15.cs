@@ -1076,7 +1076,8 @@ namespace Jalbenex.DramerelRemote
                 if (repeatGetDataThread.IsAlive)
                 {
                     // Only one command is pending at a time in Command; if it is still set, the
-                    // new string goes into Command2 and sendCommandFlag is left as it is.
+                    // new string goes into Command2, after any command waiting there, and
+                    // sendCommandFlag is left as it is.
                     if (Command == null)
                     {
                         Command = "Ts" + iSerialStringSetup.ToString() + ";";
@@ -1084,7 +1085,7 @@ namespace Jalbenex.DramerelRemote
                     }
                     else
                     {
-                        Command2 = "Ts" + iSerialStringSetup.ToString() + ";";
+                        Command2 += "Ts" + iSerialStringSetup.ToString() + ";";
                     }
                 }
             }
