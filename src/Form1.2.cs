@@ -277,11 +277,11 @@ namespace Jalbenex.DramerelRemote
                 }
                 catch (FormatException)
                 {
-                    MessageBox.Show("Baud Rate must be a whole number. Please select a Baud Rate on the Defaults Setup Tab.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("Baud Rate must be numeric. Please check the Baud Rate on the Defaults Setup Tab.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 catch (System.IO.IOException)
                 {
-                    MessageBox.Show("Com Port could not be opened. Please select a Com Port on the Defaults Setup Tab.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("Com Port Error. Please check the Com Port on the Defaults Setup Tab.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else

@@ -366,11 +366,11 @@ namespace Jalbenex.DramerelRemote.Tests
                 using (Sim sim = new Sim(loops: 1))
                 {
                     sim.Find<ComboBox>("cBxBaudRate").Text = "";
-                    Assert.Equal("Baud Rate must be a whole number. Please select a Baud Rate on the Defaults Setup Tab.",
+                    Assert.Equal("Baud Rate must be numeric. Please check the Baud Rate on the Defaults Setup Tab.",
                         Ui.Answer("OK", () => Ui.Press(sim.Form, "btnConnect")));
                     sim.Find<ComboBox>("cBxBaudRate").Text = "9600";
                     sim.Find<ComboBox>("cBxComPort").Text = sim.Port + "-gone";
-                    Assert.Equal("Com Port could not be opened. Please select a Com Port on the Defaults Setup Tab.",
+                    Assert.Equal("Com Port Error. Please check the Com Port on the Defaults Setup Tab.",
                         Ui.Answer("OK", () => Ui.Press(sim.Form, "btnConnect")));
                     Assert.True(sim.Find<Button>("btnConnect").Enabled && !sim.Find<Button>("btnStart").Enabled);
                     sim.Find<ComboBox>("cBxComPort").Text = sim.Port;
