@@ -1,9 +1,5 @@
-using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO.Ports;
-using System.Threading;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Media;
 
 
 namespace Jalbenex.DramerelRemote

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.IO.Ports;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 
 
 namespace Jalbenex.DramerelRemote
