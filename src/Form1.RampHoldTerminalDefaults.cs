@@ -884,10 +884,10 @@ namespace Jalbenex.DramerelRemote
             {
                 if (File.Exists(System.AppDomain.CurrentDomain.BaseDirectory + "defaults.txt"))
                 {
-                    string[] zeroDefaults = File.ReadAllLines(System.AppDomain.CurrentDomain.BaseDirectory + "defaults.txt");
+                    string[] loadedValues = File.ReadAllLines(System.AppDomain.CurrentDomain.BaseDirectory + "defaults.txt");
                     // Only the first two lines are read here; a file with fewer lines throws.
-                    cBxComPort.Text = zeroDefaults[0];
-                    cBxBaudRate.Text = zeroDefaults[1];
+                    cBxComPort.Text = loadedValues[0];
+                    cBxBaudRate.Text = loadedValues[1];
                 }
             }
         }
