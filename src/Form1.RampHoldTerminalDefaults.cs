@@ -907,39 +907,23 @@ namespace Jalbenex.DramerelRemote
                 cBxBaudRate.Text = loadedValues[1];
                 // Setting Checked here raises the CheckedChanged handlers below only when the
                 // value changes, so iSerialStringSetup stays in step with the loaded boxes.
-                bool deviceCalendarChecked = Convert.ToBoolean(loadedValues[2]);
-                chkBxCalendar.Checked = deviceCalendarChecked;
-                bool runtimeChecked = Convert.ToBoolean(loadedValues[3]);
-                chkBxRuntime.Checked = runtimeChecked;
-                bool setpointChecked = Convert.ToBoolean(loadedValues[4]);
-                chkBxSetpoint.Checked = setpointChecked;
-                bool fluidOutChecked = Convert.ToBoolean(loadedValues[5]);
-                chkBxFluidOutTemp.Checked = fluidOutChecked;
-                bool fluidInChecked = Convert.ToBoolean(loadedValues[6]);
-                chkBxFluidInTemp.Checked = fluidInChecked;
-                bool flowRatesChecked = Convert.ToBoolean(loadedValues[7]);
-                chkBxFlowRates.Checked = flowRatesChecked;
-                bool refrigDataChecked = Convert.ToBoolean(loadedValues[8]);
-                chkBxRefrigData.Checked = refrigDataChecked;
-                bool facilitiesChecked = Convert.ToBoolean(loadedValues[9]);
-                chkBxFacilities.Checked = facilitiesChecked;
-                bool valveHeatDriveChecked = Convert.ToBoolean(loadedValues[10]);
-                chkBxValveHeatDrive.Checked = valveHeatDriveChecked;
-                bool hTFInOutChecked = Convert.ToBoolean(loadedValues[11]);
-                chkBxHTFInOut.Checked = hTFInOutChecked;
+                chkBxCalendar.Checked = Convert.ToBoolean(loadedValues[2]);
+                chkBxRuntime.Checked = Convert.ToBoolean(loadedValues[3]);
+                chkBxSetpoint.Checked = Convert.ToBoolean(loadedValues[4]);
+                chkBxFluidOutTemp.Checked = Convert.ToBoolean(loadedValues[5]);
+                chkBxFluidInTemp.Checked = Convert.ToBoolean(loadedValues[6]);
+                chkBxFlowRates.Checked = Convert.ToBoolean(loadedValues[7]);
+                chkBxRefrigData.Checked = Convert.ToBoolean(loadedValues[8]);
+                chkBxFacilities.Checked = Convert.ToBoolean(loadedValues[9]);
+                chkBxValveHeatDrive.Checked = Convert.ToBoolean(loadedValues[10]);
+                chkBxHTFInOut.Checked = Convert.ToBoolean(loadedValues[11]);
                 // Loads in radio button checked options for degrees F or C and Gallons/Liters as well as PSI/BAR
-                bool degreesCChecked = Convert.ToBoolean(loadedValues[12]);
-                radBtnDegreesC.Checked = degreesCChecked;
-                bool degreesFChecked = Convert.ToBoolean(loadedValues[13]);
-                radBtnDegreesF.Checked = degreesFChecked;
-                bool gallonsChecked = Convert.ToBoolean(loadedValues[14]);
-                radBtnGallons.Checked = gallonsChecked;
-                bool litersChecked = Convert.ToBoolean(loadedValues[15]);
-                radBtnLiters.Checked = litersChecked;
-                bool psiChecked = Convert.ToBoolean(loadedValues[16]);
-                radBtnPsi.Checked = psiChecked;
-                bool barChecked = Convert.ToBoolean(loadedValues[17]);
-                radBtnBar.Checked = barChecked;
+                radBtnDegreesC.Checked = Convert.ToBoolean(loadedValues[12]);
+                radBtnDegreesF.Checked = Convert.ToBoolean(loadedValues[13]);
+                radBtnGallons.Checked = Convert.ToBoolean(loadedValues[14]);
+                radBtnLiters.Checked = Convert.ToBoolean(loadedValues[15]);
+                radBtnPsi.Checked = Convert.ToBoolean(loadedValues[16]);
+                radBtnBar.Checked = Convert.ToBoolean(loadedValues[17]);
             }
 
         }
