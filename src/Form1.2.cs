@@ -166,7 +166,7 @@ namespace Jalbenex.DramerelRemote
             InitializeComponent();
             loadDefaults();
             findPorts();
-            loadDegrees();
+            loadUnitLabels();
         }
 
         /// <summary>

@@ -1081,12 +1081,12 @@ namespace Jalbenex.DramerelRemote
             if (radBtnDegreesC.Checked)
             {
                 degreeUnits = "°C";
-                loadDegrees();
+                loadUnitLabels();
             }
             else
             {
                 degreeUnits = "°F";
-                loadDegrees();
+                loadUnitLabels();
             }
         }
         private void radBtnDegreesF_CheckedChanged(object sender, EventArgs e)
@@ -1094,12 +1094,12 @@ namespace Jalbenex.DramerelRemote
             if (radBtnDegreesF.Checked)
             {
                 degreeUnits = "°F";
-                loadDegrees();
+                loadUnitLabels();
             }
             else
             {
                 degreeUnits = "°C";
-                loadDegrees();
+                loadUnitLabels();
             }
         }
         private void radBtnGallons_CheckedChanged(object sender, EventArgs e)
@@ -1109,12 +1109,12 @@ namespace Jalbenex.DramerelRemote
                 // The flow and pressure unit strings begin with a space because they are appended
                 // directly to a number; the degree strings do not.
                 flowUnits = " GPM";
-                loadDegrees();
+                loadUnitLabels();
             }
             else
             {
                 flowUnits = " LPM";
-                loadDegrees();
+                loadUnitLabels();
             }
         }
         private void radBtnLiters_CheckedChanged(object sender, EventArgs e)
@@ -1122,12 +1122,12 @@ namespace Jalbenex.DramerelRemote
             if (radBtnLiters.Checked)
             {
                 flowUnits = " LPM";
-                loadDegrees();
+                loadUnitLabels();
             }
             else
             {
                 flowUnits = " GPM";
-                loadDegrees();
+                loadUnitLabels();
             }
         }
         private void radBtnPsi_CheckedChanged(object sender, EventArgs e)
@@ -1135,12 +1135,12 @@ namespace Jalbenex.DramerelRemote
             if (radBtnPsi.Checked)
             {
                 pressureUnits = " PSI";
-                loadDegrees();
+                loadUnitLabels();
             }
             else
             {
                 pressureUnits = " BAR";
-                loadDegrees();
+                loadUnitLabels();
             }
         }
         private void radBtnBar_CheckedChanged(object sender, EventArgs e)
@@ -1148,12 +1148,12 @@ namespace Jalbenex.DramerelRemote
             if (radBtnBar.Checked)
             {
                 pressureUnits = " BAR";
-                loadDegrees();
+                loadUnitLabels();
             }
             else
             {
                 pressureUnits = " PSI";
-                loadDegrees();
+                loadUnitLabels();
             }
         }
         #endregion

@@ -10,7 +10,7 @@ namespace Jalbenex.DramerelRemote
 {
     public partial class Form1 : Form
     {
-        private void loadDegrees()
+        private void loadUnitLabels()
         {
 
             lblSetpoint1L1.Text = degreeUnits;
