@@ -430,10 +430,10 @@ namespace Jalbenex.DramerelRemote
 
             try
             {
-                SerialPort spL = (SerialPort)sender;
+                SerialPort sp = (SerialPort)sender;
                 if (serialPort1.IsOpen)
                 {
-                    retStr = spL.ReadLine();
+                    retStr = sp.ReadLine();
                 }
             }
             catch (System.IO.IOException)
