@@ -524,8 +524,8 @@ namespace Jalbenex.DramerelRemote
             int qty = 0;            //keep track of size to progress bar
             string fileLine;        //keep track of firmware data.
 
-            string fileURL = lblUpdateSelectFile.Text;
-            if (fileURL == "")
+            string filePath = lblUpdateSelectFile.Text;
+            if (filePath == "")
             {
                 MessageBox.Show("You must select a file to upload.");
                 return;
@@ -533,10 +533,10 @@ namespace Jalbenex.DramerelRemote
             // Only lines that start with ':' are counted, so the progress maximum equals the
             // number of records sent. Comment lines starting with ';' are skipped in the send loop
             // below.
-            int idownSize = File.ReadAllLines(fileURL).Count(l => Regex.IsMatch(l, @"(^:.*$)"));
+            int recordCount = File.ReadAllLines(filePath).Count(l => Regex.IsMatch(l, @"(^:.*$)"));
                          
             progressBarUpload.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
-            progressBarUpload.Maximum = idownSize;
+            progressBarUpload.Maximum = recordCount;
             progressBarUpload.Value = 0;
 
             // The file is closed wherever the port is, once it has been opened.
