@@ -583,11 +583,9 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    string baudRate = cBxBaudRate.Text;
-                
                     // Tells the unit the new rate. The host switches its own port only after the short
                     // pause, so the command goes out at the old rate.
-                    serialPort2.Write(">" + baudRate);
+                    serialPort2.Write(">" + cBxBaudRate.Text);
 
                     //delay wait, command may go through to fast.
                     Thread.Sleep(15);
