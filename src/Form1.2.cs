@@ -49,7 +49,7 @@ namespace Jalbenex.DramerelRemote
         private           bool setupRampFlagL2 = true;
         private           bool setupRampFlagL3 = true;
         private           bool setupRampFlagL4 = true;
-        private           bool downloadComplete = false;
+        private           bool blockComplete = false;
         private           bool writeLegandFlag = true;
         private           bool warningFlag = true;
         private           bool faultFlag = true;

@@ -158,7 +158,7 @@ namespace Jalbenex.DramerelRemote
           
   
             // Cleared so the handler keeps writing lines until the current block reaches 511.
-            downloadComplete = false;
+            blockComplete = false;
 
             findChkBxFlightData();
    
@@ -462,11 +462,11 @@ namespace Jalbenex.DramerelRemote
                     // block and the count restarts at zero for the next one.
                     if (iLineNumber > 510)
                     {
-                        downloadComplete = true;
+                        blockComplete = true;
                         iLineNumber = 0;
                     }
 
-                    if (downloadComplete)
+                    if (blockComplete)
                     {
                         // Run on the UI thread, so the next command is sent, or the download's end
                         // stops the timer and closes the port, there and not inside this handler.
