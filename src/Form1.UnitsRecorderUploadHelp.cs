@@ -10,7 +10,7 @@ namespace Jalbenex.DramerelRemote
 {
     public partial class Form1 : Form
     {
-        private void loadDegrees()
+        private void loadUnitLabels()
         {
 
             lblSetpoint1L1.Text = degreeUnits;
@@ -158,7 +158,7 @@ namespace Jalbenex.DramerelRemote
           
   
             // Cleared so the handler keeps writing lines until the current block reaches 511.
-            downloadComplete = false;
+            blockComplete = false;
 
             findChkBxFlightData();
    
@@ -430,10 +430,10 @@ namespace Jalbenex.DramerelRemote
 
             try
             {
-                SerialPort spL = (SerialPort)sender;
+                SerialPort sp = (SerialPort)sender;
                 if (serialPort1.IsOpen)
                 {
-                    retStr = spL.ReadLine();
+                    retStr = sp.ReadLine();
                 }
             }
             catch (System.IO.IOException)
@@ -462,11 +462,11 @@ namespace Jalbenex.DramerelRemote
                     // block and the count restarts at zero for the next one.
                     if (iLineNumber > 510)
                     {
-                        downloadComplete = true;
+                        blockComplete = true;
                         iLineNumber = 0;
                     }
 
-                    if (downloadComplete)
+                    if (blockComplete)
                     {
                         // Run on the UI thread, so the next command is sent, or the download's end
                         // stops the timer and closes the port, there and not inside this handler.
@@ -524,8 +524,8 @@ namespace Jalbenex.DramerelRemote
             int qty = 0;            //keep track of size to progress bar
             string fileLine;        //keep track of firmware data.
 
-            string fileURL = lblUpdateSelectFile.Text;
-            if (fileURL == "")
+            string filePath = lblUpdateSelectFile.Text;
+            if (filePath == "")
             {
                 MessageBox.Show("You must select a file to upload.");
                 return;
@@ -533,10 +533,10 @@ namespace Jalbenex.DramerelRemote
             // Only lines that start with ':' are counted, so the progress maximum equals the
             // number of records sent. Comment lines starting with ';' are skipped in the send loop
             // below.
-            int idownSize = File.ReadAllLines(fileURL).Count(l => Regex.IsMatch(l, @"(^:.*$)"));
+            int recordCount = File.ReadAllLines(filePath).Count(l => Regex.IsMatch(l, @"(^:.*$)"));
                          
             progressBarUpload.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
-            progressBarUpload.Maximum = idownSize;
+            progressBarUpload.Maximum = recordCount;
             progressBarUpload.Value = 0;
 
             // The file is closed wherever the port is, once it has been opened.
@@ -583,11 +583,9 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    string baudRate = cBxBaudRate.Text;
-                
                     // Tells the unit the new rate. The host switches its own port only after the short
                     // pause, so the command goes out at the old rate.
-                    serialPort2.Write(">" + baudRate);
+                    serialPort2.Write(">" + cBxBaudRate.Text);
 
                     //delay wait, command may go through to fast.
                     Thread.Sleep(15);

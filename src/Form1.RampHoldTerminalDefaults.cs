@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.IO;
 using System.IO.Ports;
 namespace Jalbenex.DramerelRemote
@@ -886,10 +884,10 @@ namespace Jalbenex.DramerelRemote
             {
                 if (File.Exists(System.AppDomain.CurrentDomain.BaseDirectory + "defaults.txt"))
                 {
-                    string[] zeroDefaults = File.ReadAllLines(System.AppDomain.CurrentDomain.BaseDirectory + "defaults.txt");
+                    string[] loadedValues = File.ReadAllLines(System.AppDomain.CurrentDomain.BaseDirectory + "defaults.txt");
                     // Only the first two lines are read here; a file with fewer lines throws.
-                    cBxComPort.Text = zeroDefaults[0];
-                    cBxBaudRate.Text = zeroDefaults[1];
+                    cBxComPort.Text = loadedValues[0];
+                    cBxBaudRate.Text = loadedValues[1];
                 }
             }
         }
@@ -909,39 +907,23 @@ namespace Jalbenex.DramerelRemote
                 cBxBaudRate.Text = loadedValues[1];
                 // Setting Checked here raises the CheckedChanged handlers below only when the
                 // value changes, so iSerialStringSetup stays in step with the loaded boxes.
-                bool deviceCalendarChecked = Convert.ToBoolean(loadedValues[2]);
-                chkBxCalendar.Checked = deviceCalendarChecked;
-                bool runtimeChecked = Convert.ToBoolean(loadedValues[3]);
-                chkBxRuntime.Checked = runtimeChecked;
-                bool setpointChecked = Convert.ToBoolean(loadedValues[4]);
-                chkBxSetpoint.Checked = setpointChecked;
-                bool fluidOutChecked = Convert.ToBoolean(loadedValues[5]);
-                chkBxFluidOutTemp.Checked = fluidOutChecked;
-                bool fluidInChecked = Convert.ToBoolean(loadedValues[6]);
-                chkBxFluidInTemp.Checked = fluidInChecked;
-                bool flowRatesChecked = Convert.ToBoolean(loadedValues[7]);
-                chkBxFlowRates.Checked = flowRatesChecked;
-                bool refrigDataChecked = Convert.ToBoolean(loadedValues[8]);
-                chkBxRefrigData.Checked = refrigDataChecked;
-                bool facilitiesChecked = Convert.ToBoolean(loadedValues[9]);
-                chkBxFacilities.Checked = facilitiesChecked;
-                bool valveHeatDriveChecked = Convert.ToBoolean(loadedValues[10]);
-                chkBxValveHeatDrive.Checked = valveHeatDriveChecked;
-                bool hTFInOutChecked = Convert.ToBoolean(loadedValues[11]);
-                chkBxHTFInOut.Checked = hTFInOutChecked;
+                chkBxCalendar.Checked = Convert.ToBoolean(loadedValues[2]);
+                chkBxRuntime.Checked = Convert.ToBoolean(loadedValues[3]);
+                chkBxSetpoint.Checked = Convert.ToBoolean(loadedValues[4]);
+                chkBxFluidOutTemp.Checked = Convert.ToBoolean(loadedValues[5]);
+                chkBxFluidInTemp.Checked = Convert.ToBoolean(loadedValues[6]);
+                chkBxFlowRates.Checked = Convert.ToBoolean(loadedValues[7]);
+                chkBxRefrigData.Checked = Convert.ToBoolean(loadedValues[8]);
+                chkBxFacilities.Checked = Convert.ToBoolean(loadedValues[9]);
+                chkBxValveHeatDrive.Checked = Convert.ToBoolean(loadedValues[10]);
+                chkBxHTFInOut.Checked = Convert.ToBoolean(loadedValues[11]);
                 // Loads in radio button checked options for degrees F or C and Gallons/Liters as well as PSI/BAR
-                bool degreesCChecked = Convert.ToBoolean(loadedValues[12]);
-                radBtnDegreesC.Checked = degreesCChecked;
-                bool degreesFChecked = Convert.ToBoolean(loadedValues[13]);
-                radBtnDegreesF.Checked = degreesFChecked;
-                bool gallonsChecked = Convert.ToBoolean(loadedValues[14]);
-                radBtnGallons.Checked = gallonsChecked;
-                bool litersChecked = Convert.ToBoolean(loadedValues[15]);
-                radBtnLiters.Checked = litersChecked;
-                bool psiChecked = Convert.ToBoolean(loadedValues[16]);
-                radBtnPsi.Checked = psiChecked;
-                bool barChecked = Convert.ToBoolean(loadedValues[17]);
-                radBtnBar.Checked = barChecked;
+                radBtnDegreesC.Checked = Convert.ToBoolean(loadedValues[12]);
+                radBtnDegreesF.Checked = Convert.ToBoolean(loadedValues[13]);
+                radBtnGallons.Checked = Convert.ToBoolean(loadedValues[14]);
+                radBtnLiters.Checked = Convert.ToBoolean(loadedValues[15]);
+                radBtnPsi.Checked = Convert.ToBoolean(loadedValues[16]);
+                radBtnBar.Checked = Convert.ToBoolean(loadedValues[17]);
             }
 
         }
@@ -1099,12 +1081,12 @@ namespace Jalbenex.DramerelRemote
             if (radBtnDegreesC.Checked)
             {
                 degreeUnits = "°C";
-                loadDegrees();
+                loadUnitLabels();
             }
             else
             {
                 degreeUnits = "°F";
-                loadDegrees();
+                loadUnitLabels();
             }
         }
         private void radBtnDegreesF_CheckedChanged(object sender, EventArgs e)
@@ -1112,12 +1094,12 @@ namespace Jalbenex.DramerelRemote
             if (radBtnDegreesF.Checked)
             {
                 degreeUnits = "°F";
-                loadDegrees();
+                loadUnitLabels();
             }
             else
             {
                 degreeUnits = "°C";
-                loadDegrees();
+                loadUnitLabels();
             }
         }
         private void radBtnGallons_CheckedChanged(object sender, EventArgs e)
@@ -1127,12 +1109,12 @@ namespace Jalbenex.DramerelRemote
                 // The flow and pressure unit strings begin with a space because they are appended
                 // directly to a number; the degree strings do not.
                 flowUnits = " GPM";
-                loadDegrees();
+                loadUnitLabels();
             }
             else
             {
                 flowUnits = " LPM";
-                loadDegrees();
+                loadUnitLabels();
             }
         }
         private void radBtnLiters_CheckedChanged(object sender, EventArgs e)
@@ -1140,12 +1122,12 @@ namespace Jalbenex.DramerelRemote
             if (radBtnLiters.Checked)
             {
                 flowUnits = " LPM";
-                loadDegrees();
+                loadUnitLabels();
             }
             else
             {
                 flowUnits = " GPM";
-                loadDegrees();
+                loadUnitLabels();
             }
         }
         private void radBtnPsi_CheckedChanged(object sender, EventArgs e)
@@ -1153,12 +1135,12 @@ namespace Jalbenex.DramerelRemote
             if (radBtnPsi.Checked)
             {
                 pressureUnits = " PSI";
-                loadDegrees();
+                loadUnitLabels();
             }
             else
             {
                 pressureUnits = " BAR";
-                loadDegrees();
+                loadUnitLabels();
             }
         }
         private void radBtnBar_CheckedChanged(object sender, EventArgs e)
@@ -1166,12 +1148,12 @@ namespace Jalbenex.DramerelRemote
             if (radBtnBar.Checked)
             {
                 pressureUnits = " BAR";
-                loadDegrees();
+                loadUnitLabels();
             }
             else
             {
                 pressureUnits = " PSI";
-                loadDegrees();
+                loadUnitLabels();
             }
         }
         #endregion
