@@ -1,8 +1,5 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.IO;
 
 namespace Jalbenex.DramerelRemote
 {

@@ -1,9 +1,5 @@
 using System;
-using System.IO.Ports;
-using System.Media;
-using System.Timers;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Jalbenex.DramerelRemote {
 public partial class Form1 : Form {

@@ -1,9 +1,5 @@
 using System;
-using System.IO.Ports;
 using System.Windows.Forms;
-using System.IO;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Drawing.Printing;
 
 namespace Jalbenex.DramerelRemote
 {

@@ -1,11 +1,6 @@
 using System;
-using System.Drawing;
 using System.IO;
-using System.IO.Ports;
-using System.Threading;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
-using Timer = System.Windows.Forms.Timer;
 
 namespace Jalbenex.DramerelRemote
 {

@@ -1,7 +1,4 @@
-using System.CodeDom.Compiler;
-using System.IO.Ports;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Jalbenex.DramerelRemote
 {
