@@ -15,9 +15,9 @@ namespace Jalbenex.DramerelRemote
         private void txtBxL1Ramp5_TextChanged(object sender, System.EventArgs e)
         {
             // Starting at zero means an empty or rejected ramp adds nothing to the total.
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 1 is numeric.
             if (txtBxL1Ramp5.Text != "")
             {
@@ -26,12 +26,12 @@ namespace Jalbenex.DramerelRemote
                 // also returns false for text outside the int range, so such a value gets the same
                 // message. It accepts a leading sign and surrounding spaces, so "-5" and " 7 "
                 // pass.
-                if (!(int.TryParse(txtBxL1Ramp5.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL1Ramp5.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     // Clearing the box raises TextChanged again, so this handler runs once more,
                     // nested, with empty text and sets the label from the hold alone. When that
-                    // call returns, the lines below run with tmpInt left at zero by the failed
+                    // call returns, the lines below run with ramp left at zero by the failed
                     // TryParse and write the same value. The label then shows only the hold time.
                     txtBxL1Ramp5.ResetText();
                 }
@@ -41,16 +41,16 @@ namespace Jalbenex.DramerelRemote
                 // Convert.ToInt32 throws on text that is not a whole number, so this relies on the
                 // hold box's own handler having already cleared such text. An empty hold box never
                 // reaches this line.
-                tmpInt2 = System.Convert.ToInt32(txtBxL1Hold5.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL1Hold5.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
             // The label always ends up as a whole number followed by " Mins". With both boxes
             // empty it reads "0 Mins".
-            lblTotalL1RunTime5.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime5.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -62,15 +62,15 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Hold5_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL1Hold5.Text != "")
             {
-                // A rejected hold leaves tmpInt2 at zero. The nested call raised by ResetText
+                // A rejected entry leaves hold at zero. The nested call raised by ResetText
                 // below sees empty text and skips the message, so the operator sees it only once.
-                if (!(int.TryParse(txtBxL1Hold5.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL1Hold5.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL1Hold5.ResetText();
@@ -80,14 +80,14 @@ namespace Jalbenex.DramerelRemote
             {
                 // The ramp text is parsed without a check, because the ramp box's own handler
                 // clears anything that is not a whole number.
-                tmpInt = System.Convert.ToInt32(txtBxL1Ramp5.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL1Ramp5.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL1RunTime5.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime5.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
         /// <summary>
@@ -96,13 +96,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Ramp6_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 1 is numeric.
             if (txtBxL1Ramp6.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Ramp6.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL1Ramp6.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL1Ramp6.ResetText();
@@ -110,14 +110,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Hold6.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL1Hold6.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL1Hold6.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL1RunTime6.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime6.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -128,13 +128,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Hold6_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL1Hold6.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Hold6.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL1Hold6.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL1Hold6.ResetText();
@@ -142,14 +142,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Ramp6.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL1Ramp6.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL1Ramp6.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL1RunTime6.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime6.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
 
@@ -159,13 +159,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Ramp7_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 1 is numeric.
             if (txtBxL1Ramp7.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Ramp7.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL1Ramp7.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL1Ramp7.ResetText();
@@ -173,14 +173,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Hold7.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL1Hold7.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL1Hold7.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL1RunTime7.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime7.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -191,13 +191,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Hold7_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL1Hold7.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Hold7.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL1Hold7.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL1Hold7.ResetText();
@@ -205,14 +205,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Ramp7.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL1Ramp7.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL1Ramp7.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL1RunTime7.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime7.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
         /// <summary>
@@ -221,13 +221,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Ramp8_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 1 is numeric.
             if (txtBxL1Ramp8.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Ramp8.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL1Ramp8.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL1Ramp8.ResetText();
@@ -235,14 +235,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Hold8.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL1Hold8.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL1Hold8.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL1RunTime8.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime8.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -253,13 +253,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Hold8_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL1Hold8.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Hold8.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL1Hold8.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL1Hold8.ResetText();
@@ -267,14 +267,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Ramp8.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL1Ramp8.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL1Ramp8.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL1RunTime8.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime8.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
 
@@ -284,13 +284,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Ramp9_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 1 is numeric.
             if (txtBxL1Ramp9.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Ramp9.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL1Ramp9.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL1Ramp9.ResetText();
@@ -298,14 +298,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Hold9.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL1Hold9.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL1Hold9.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL1RunTime9.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime9.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -315,13 +315,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Hold9_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL1Hold9.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Hold9.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL1Hold9.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL1Hold9.ResetText();
@@ -329,14 +329,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Ramp9.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL1Ramp9.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL1Ramp9.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL1RunTime9.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime9.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
         /// <summary>
@@ -345,13 +345,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Ramp10_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 1 is numeric.
             if (txtBxL1Ramp10.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Ramp10.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL1Ramp10.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL1Ramp10.ResetText();
@@ -359,14 +359,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Hold10.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL1Hold10.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL1Hold10.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL1RunTime10.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime10.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -377,13 +377,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Hold10_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL1Hold10.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Hold10.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL1Hold10.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL1Hold10.ResetText();
@@ -391,14 +391,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Ramp10.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL1Ramp10.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL1Ramp10.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL1RunTime10.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime10.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
         /// <summary>
@@ -407,13 +407,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp1_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp1.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp1.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp1.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp1.ResetText();
@@ -421,14 +421,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold1.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold1.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold1.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime1.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime1.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -439,13 +439,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold1_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold1.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold1.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold1.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold1.ResetText();
@@ -453,14 +453,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp1.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp1.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp1.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime1.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime1.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -469,13 +469,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp2_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp2.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp2.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp2.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp2.ResetText();
@@ -483,14 +483,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold2.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold2.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold2.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime2.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime2.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -501,13 +501,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold2_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold2.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold2.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold2.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold2.ResetText();
@@ -515,14 +515,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp2.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp2.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp2.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime2.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime2.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -531,13 +531,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp3_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp3.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp3.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp3.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp3.ResetText();
@@ -545,14 +545,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold3.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold3.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold3.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime3.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime3.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -563,13 +563,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold3_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold3.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold3.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold3.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold3.ResetText();
@@ -577,14 +577,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp3.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp3.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp3.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime3.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime3.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -594,13 +594,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp4_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp4.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp4.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp4.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp4.ResetText();
@@ -608,14 +608,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold4.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold4.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold4.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime4.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime4.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -625,13 +625,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold4_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold4.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold4.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold4.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold4.ResetText();
@@ -639,14 +639,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp4.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp4.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp4.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime4.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime4.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -656,13 +656,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp5_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp5.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp5.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp5.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp5.ResetText();
@@ -670,14 +670,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold5.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold5.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold5.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime5.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime5.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -687,13 +687,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold5_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold5.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold5.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold5.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold5.ResetText();
@@ -701,14 +701,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp5.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp5.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp5.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime5.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime5.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -717,13 +717,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp6_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp6.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp6.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp6.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp6.ResetText();
@@ -731,14 +731,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold6.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold6.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold6.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime6.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime6.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -749,13 +749,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold6_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold6.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold6.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold6.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold6.ResetText();
@@ -763,14 +763,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp6.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp6.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp6.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime6.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime6.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -780,13 +780,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp7_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp7.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp7.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp7.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp7.ResetText();
@@ -794,14 +794,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold7.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold7.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold7.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime7.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime7.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -811,13 +811,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold7_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold7.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold7.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold7.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold7.ResetText();
@@ -825,14 +825,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp7.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp7.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp7.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime7.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime7.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
         /// <summary>
@@ -840,13 +840,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp8_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp8.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp8.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp8.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp8.ResetText();
@@ -854,14 +854,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold8.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold8.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold8.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime8.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime8.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -872,13 +872,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold8_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold8.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold8.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold8.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold8.ResetText();
@@ -886,14 +886,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp8.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp8.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp8.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime8.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime8.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -902,13 +902,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp9_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp9.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp9.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp9.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp9.ResetText();
@@ -916,14 +916,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold9.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold9.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold9.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime9.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime9.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -933,13 +933,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold9_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold9.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold9.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold9.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold9.ResetText();
@@ -947,14 +947,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp9.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp9.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp9.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime9.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime9.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
         /// <summary>
@@ -962,13 +962,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp10_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp10.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp10.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp10.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp10.ResetText();
@@ -976,14 +976,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold10.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold10.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold10.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime10.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime10.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -994,13 +994,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold10_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold10.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold10.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold10.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold10.ResetText();
@@ -1008,14 +1008,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp10.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp10.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp10.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime10.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime10.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1027,13 +1027,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp1_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp1.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp1.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp1.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp1.ResetText();
@@ -1041,14 +1041,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold1.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold1.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold1.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime1.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime1.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1058,13 +1058,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Hold1_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL3Hold1.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Hold1.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL3Hold1.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL3Hold1.ResetText();
@@ -1072,14 +1072,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Ramp1.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL3Ramp1.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL3Ramp1.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL3RunTime1.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime1.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1088,13 +1088,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp2_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp2.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp2.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp2.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp2.ResetText();
@@ -1102,14 +1102,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold2.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold2.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold2.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime2.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime2.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1120,13 +1120,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Hold2_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL3Hold2.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Hold2.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL3Hold2.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL3Hold2.ResetText();
@@ -1134,14 +1134,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Ramp2.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL3Ramp2.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL3Ramp2.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL3RunTime2.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime2.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1150,13 +1150,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp3_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp3.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp3.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp3.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp3.ResetText();
@@ -1164,14 +1164,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold3.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold3.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold3.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime3.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime3.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1181,13 +1181,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Hold3_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL3Hold3.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Hold3.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL3Hold3.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL3Hold3.ResetText();
@@ -1195,14 +1195,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Ramp3.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL3Ramp3.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL3Ramp3.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL3RunTime3.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime3.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1211,13 +1211,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp4_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp4.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp4.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp4.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp4.ResetText();
@@ -1225,14 +1225,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold4.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold4.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold4.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime4.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime4.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1242,13 +1242,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Hold4_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL3Hold4.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Hold4.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL3Hold4.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL3Hold4.ResetText();
@@ -1256,14 +1256,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Ramp4.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL3Ramp4.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL3Ramp4.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL3RunTime4.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime4.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1272,13 +1272,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp5_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp5.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp5.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp5.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp5.ResetText();
@@ -1286,14 +1286,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold5.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold5.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold5.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime5.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime5.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1303,13 +1303,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Hold5_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL3Hold5.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Hold5.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL3Hold5.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL3Hold5.ResetText();
@@ -1317,14 +1317,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Ramp5.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL3Ramp5.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL3Ramp5.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL3RunTime5.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime5.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1334,13 +1334,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp6_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp6.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp6.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp6.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp6.ResetText();
@@ -1348,14 +1348,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold6.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold6.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold6.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime6.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime6.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1365,13 +1365,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Hold6_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL3Hold6.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Hold6.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL3Hold6.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL3Hold6.ResetText();
@@ -1379,14 +1379,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Ramp6.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL3Ramp6.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL3Ramp6.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL3RunTime6.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime6.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1396,13 +1396,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp7_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp7.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp7.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp7.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp7.ResetText();
@@ -1410,14 +1410,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold7.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold7.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold7.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime7.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime7.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
     }
 }
