@@ -215,10 +215,10 @@ namespace Jalbenex.DramerelRemote
                     templateTextFile.WriteLine(chkBxL1Enable.Checked);
                     // The file is purely positional, one value per line, with no names or keys.
                     // Any reader must read the lines in exactly this order. Booleans are written
-                    // as bool.ToString() gives them, "True" or "False". Each loop block is 44
+                    // as bool.ToString() gives them, "True" or "False". Each loop block is 43
                     // lines: 1 enable flag, 10 step flags, 10 set points, 10 ramps, 10 total times
                     // and 2 end-of-cycle radio states. For example, Loop 1 covers file lines 1 to
-                    // 44, and its Step 3 set point is line 1 + 10 + 3 = 14.
+                    // 43, and its Step 3 set point is line 1 + 10 + 3 = 14.
                     templateTextFile.WriteLine(chkBxL1Step1.Checked);
                     templateTextFile.WriteLine(chkBxL1Step2.Checked);
                     templateTextFile.WriteLine(chkBxL1Step3.Checked);
@@ -270,7 +270,7 @@ namespace Jalbenex.DramerelRemote
                     templateTextFile.WriteLine(radioBtnL1RepeatCycle.Checked);
                     templateTextFile.WriteLine(radioBtnL1HoldLastSetPoint.Checked);
 
-                    // Loop 2 starts at file line 45 (44 + 1) and keeps the same 44-line layout as
+                    // Loop 2 starts at file line 44 (43 + 1) and keeps the same 43-line layout as
                     // Loop 1.
                     templateTextFile.WriteLine(chkBxL2Enable.Checked);
                     templateTextFile.WriteLine(chkBxL2Step1.Checked);
@@ -316,7 +316,7 @@ namespace Jalbenex.DramerelRemote
                     templateTextFile.WriteLine(radioBtnL2RepeatCycle.Checked);
                     templateTextFile.WriteLine(radioBtnL2HoldLastSetPoint.Checked);
 
-                    // Loop 3 starts at file line 89 (2 × 44 + 1).
+                    // Loop 3 starts at file line 87 (2 × 43 + 1).
                     templateTextFile.WriteLine(chkBxL3Enable.Checked);
                     templateTextFile.WriteLine(chkBxL3Step1.Checked);
                     templateTextFile.WriteLine(chkBxL3Step2.Checked);
@@ -361,8 +361,8 @@ namespace Jalbenex.DramerelRemote
                     templateTextFile.WriteLine(radioBtnL3RepeatCycle.Checked);
                     templateTextFile.WriteLine(radioBtnL3HoldLastSetPoint.Checked);
 
-                    // Loop 4 starts at file line 133 (3 × 44 + 1). The four loops together fill
-                    // lines 1 to 176.
+                    // Loop 4 starts at file line 130 (3 × 43 + 1). The four loops together fill
+                    // lines 1 to 172.
                     templateTextFile.WriteLine(chkBxL4Enable.Checked);
                     templateTextFile.WriteLine(chkBxL4Step1.Checked);
                     templateTextFile.WriteLine(chkBxL4Step2.Checked);
@@ -405,7 +405,7 @@ namespace Jalbenex.DramerelRemote
                     templateTextFile.WriteLine(txtBxL4Hold9.Text);
                     templateTextFile.WriteLine(txtBxL4Hold10.Text);
                     templateTextFile.WriteLine(radioBtnL4RepeatCycle.Checked);
-                    // This is line 176, the last loop line. The log data rate follows on line 177.
+                    // This is line 172, the last loop line. The log data rate follows on line 173.
                     templateTextFile.WriteLine(radioBtnL4HoldLastSetPoint.Checked);
 
                     //store the log data rate in seconds with the template
@@ -415,8 +415,8 @@ namespace Jalbenex.DramerelRemote
                     if (chkBxSerialSelectionsSave.Checked == true)
                     {
                         // The serial selections are written only when the save box is ticked. A
-                        // template is therefore either 177 lines or 187 lines (177 + 10), and a
-                        // reader has to accept both lengths. These ten lines, 178 to 187, follow
+                        // template is therefore either 173 lines or 183 lines (173 + 10), and a
+                        // reader has to accept both lengths. These ten lines, 174 to 183, follow
                         // the order written here.
                         templateTextFile.WriteLine(chkBxCalendar.Checked);
                         templateTextFile.WriteLine(chkBxRuntime.Checked);
