@@ -187,7 +187,7 @@ namespace Jalbenex.DramerelRemote
 
                 if (!stopLogFlag)
                 {
-                    // The new code will write the legend in first, then write the data
+                    // Write the legend in first, then write the data
                     if (writeLegandFlag)
                     {
                         // writeLegandFlag is cleared right after, so the header is written once
@@ -197,7 +197,7 @@ namespace Jalbenex.DramerelRemote
                         writeLegandFlag = false;
                     }
 
-                    // Newly added: Write the minutes run to the start of each line
+                    // Write the minutes run to the start of each line
                     log.Write(dRunTime.ToString("N5"));
                     // Each log line is run minutes, one space, then the raw controller line.
                     log.Write(" ");
@@ -359,7 +359,7 @@ namespace Jalbenex.DramerelRemote
                                 // After a step change dNewRampSetPointL1 is 0 here, so the first
                                 // value sent is the current reading plus one step, e.g. 100 +
                                 // 0.8333 = 100.8333.
-                                dNewRampSetPointL1 = dCurrentTempL1 + dStepSize + dNewRampSetPointL1; // this = ramp starts (initial at zero) plus step size plus log read current temp /prevously it was starttemp ie dNewRampSetPoint1 = dStartTemp + dStepSize;
+                                dNewRampSetPointL1 = dCurrentTempL1 + dStepSize + dNewRampSetPointL1; // this = ramp starts (initial at zero) plus step size plus log read current temp
                                 }
                                 // Convert.ToInt32 rounds the step count to the nearest whole
                                 // number, with halves going to even. A 7-minute ramp at 9 seconds
@@ -470,7 +470,7 @@ namespace Jalbenex.DramerelRemote
                                 double dSetPointDifference = dTemp2 - dCurrentTempL2; // get the difference for the change
                                 dStepCountL2 = Convert.ToDouble(tabPage2.Controls["txtBxL2Ramp" + iStepNumberL2.ToString()].Text) * 60 / dWriteEverySecsL2;
                                 dStepSizeL2 = dSetPointDifference / dStepCountL2;
-                                dNewRampSetPointL2 = dCurrentTempL2 + dStepSizeL2 + dNewRampSetPointL2; // this = ramp starts (initial at zero) plus step size plus log read current temp /prevously it was starttemp ie dNewRampSetPoint1 = dStartTemp + dStepSize;
+                                dNewRampSetPointL2 = dCurrentTempL2 + dStepSizeL2 + dNewRampSetPointL2; // this = ramp starts (initial at zero) plus step size plus log read current temp
                                 }
                                 if (!(iRampCounterL2 == Convert.ToInt32(dStepCountL2)))
                                 {
@@ -560,7 +560,7 @@ namespace Jalbenex.DramerelRemote
                                 double dSetPointDifference = dTemp2 - dCurrentTempL3; // get the difference for the change
                                 dStepCountL3 = Convert.ToDouble(tabPage3.Controls["txtBxL3Ramp" + iStepNumberL3.ToString()].Text) * 60 / dWriteEverySecsL3;
                                 dStepSizeL3 = dSetPointDifference / dStepCountL3;
-                                dNewRampSetPointL3 = dCurrentTempL3 + dStepSizeL3 + dNewRampSetPointL3; // this = ramp starts (initial at zero) plus step size plus log read current temp /prevously it was starttemp ie dNewRampSetPoint1 = dStartTemp + dStepSize;
+                                dNewRampSetPointL3 = dCurrentTempL3 + dStepSizeL3 + dNewRampSetPointL3; // this = ramp starts (initial at zero) plus step size plus log read current temp
                                 }
                                 if (!(iRampCounterL3 == Convert.ToInt32(dStepCountL3)))
                                 {
@@ -646,7 +646,7 @@ namespace Jalbenex.DramerelRemote
                                 double dSetPointDifference = dTemp2 - dCurrentTempL4; // get the difference for the change
                                 dStepCountL4 = Convert.ToDouble(tabPage4.Controls["txtBxL4Ramp" + iStepNumberL4.ToString()].Text) * 60 / dWriteEverySecsL4;
                                 dStepSizeL4 = dSetPointDifference / dStepCountL4;
-                                dNewRampSetPointL4 = dCurrentTempL4 + dStepSizeL4 + dNewRampSetPointL4; // this = ramp starts (initial at zero) plus step size plus log read current temp /prevously it was starttemp ie dNewRampSetPoint1 = dStartTemp + dStepSize;
+                                dNewRampSetPointL4 = dCurrentTempL4 + dStepSizeL4 + dNewRampSetPointL4; // this = ramp starts (initial at zero) plus step size plus log read current temp
                                 }
                                 if (!(iRampCounterL4 == Convert.ToInt32(dStepCountL4)))
                                 {
