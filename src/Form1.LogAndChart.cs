@@ -184,18 +184,18 @@ namespace Jalbenex.DramerelRemote
 
         private void btnYAxisApply_Click(object sender, EventArgs e)
         {
-            double doubleCheckX;
-            double doubleCheckY;
+            double doubleCheckMin;
+            double doubleCheckMax;
             bool isGoodMin = true;
             bool isGoodMax = true;
             // checks for valid input
-            if (!double.TryParse(txtBxYAxisMin.Text, out doubleCheckX))
+            if (!double.TryParse(txtBxYAxisMin.Text, out doubleCheckMin))
             {
                 System.Windows.Forms.MessageBox.Show("Min must be numeric and not blank.");
                 txtBxYAxisMin.ResetText();
                 isGoodMin = false;
             }
-            if (!double.TryParse(txtBxYAxisMax.Text, out doubleCheckY))
+            if (!double.TryParse(txtBxYAxisMax.Text, out doubleCheckMax))
             {
                 System.Windows.Forms.MessageBox.Show("Max must be numeric and not blank.");
                 txtBxYAxisMax.ResetText();
