@@ -2,7 +2,7 @@ namespace Jalbenex.DramerelRemote
 {
     partial class Form1
     {
-        #region UserProgrammingf()
+        #region UserProgramming
 
         private void findNextChkBx()
         {
