@@ -464,15 +464,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL1SetPt1.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL1SetPt1.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint1L1.Text = Val + degreeUnits;
@@ -505,15 +505,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL1SetPt2.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL1SetPt2.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint2L1.Text = Val + degreeUnits;
@@ -546,15 +546,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL1SetPt3.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL1SetPt3.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint3L1.Text = Val + degreeUnits;
@@ -587,15 +587,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL1SetPt4.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL1SetPt4.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint4L1.Text = Val + degreeUnits;
@@ -628,15 +628,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL1SetPt5.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL1SetPt5.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint5L1.Text = Val + degreeUnits;
@@ -669,15 +669,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL1SetPt6.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL1SetPt6.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint6L1.Text = Val + degreeUnits;
@@ -710,15 +710,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL1SetPt7.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL1SetPt7.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint7L1.Text = Val + degreeUnits;
@@ -751,15 +751,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL1SetPt8.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL1SetPt8.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint8L1.Text = Val + degreeUnits;
@@ -792,15 +792,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL1SetPt9.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL1SetPt9.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint9L1.Text = Val + degreeUnits;
@@ -833,16 +833,16 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL1SetPt10.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL1SetPt10.Text != "-")
                         {
 
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint10L1.Text = Val + degreeUnits;
@@ -879,15 +879,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL2SetPt1.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL2SetPt1.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint1L2.Text = Val + degreeUnits;
@@ -920,15 +920,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL2SetPt2.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL2SetPt2.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint2L2.Text = Val + degreeUnits;
@@ -961,15 +961,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL2SetPt3.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL2SetPt3.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint3L2.Text = Val + degreeUnits;
@@ -1002,15 +1002,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL2SetPt4.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL2SetPt4.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint4L2.Text = Val + degreeUnits;
@@ -1043,15 +1043,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL2SetPt5.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL2SetPt5.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint5L2.Text = Val + degreeUnits;
@@ -1084,15 +1084,15 @@ namespace Jalbenex.DramerelRemote
                 }
                 else
                 {
-                    int index;
+                    int length;
                     var Val = txtBxL2SetPt6.Text;
                     var decimalCharLoc = Val.IndexOf(".");
                     if (decimalCharLoc == -1)     // no decimal point
                     {
-                        index = Val.Length;
+                        length = Val.Length;
                         if (txtBxL2SetPt6.Text != "-")
                         {
-                            Val = Val.Insert(index - 1, ".");
+                            Val = Val.Insert(length - 1, ".");
                             Val = Convert.ToDouble(Val).ToString("N1");
                         }
                         lblSetpoint6L2.Text = Val + degreeUnits;
