@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace Jalbenex.DramerelRemote
@@ -16,9 +15,9 @@ namespace Jalbenex.DramerelRemote
         private void txtBxL1Ramp5_TextChanged(object sender, System.EventArgs e)
         {
             // Starting at zero means an empty or rejected ramp adds nothing to the total.
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 1 is numeric.
             if (txtBxL1Ramp5.Text != "")
             {
@@ -27,12 +26,12 @@ namespace Jalbenex.DramerelRemote
                 // also returns false for text outside the int range, so such a value gets the same
                 // message. It accepts a leading sign and surrounding spaces, so "-5" and " 7 "
                 // pass.
-                if (!(int.TryParse(txtBxL1Ramp5.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL1Ramp5.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     // Clearing the box raises TextChanged again, so this handler runs once more,
                     // nested, with empty text and sets the label from the hold alone. When that
-                    // call returns, the lines below run with tmpInt left at zero by the failed
+                    // call returns, the lines below run with ramp left at zero by the failed
                     // TryParse and write the same value. The label then shows only the hold time.
                     txtBxL1Ramp5.ResetText();
                 }
@@ -42,16 +41,16 @@ namespace Jalbenex.DramerelRemote
                 // Convert.ToInt32 throws on text that is not a whole number, so this relies on the
                 // hold box's own handler having already cleared such text. An empty hold box never
                 // reaches this line.
-                tmpInt2 = System.Convert.ToInt32(txtBxL1Hold5.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL1Hold5.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
             // The label always ends up as a whole number followed by " Mins". With both boxes
             // empty it reads "0 Mins".
-            lblTotalL1RunTime5.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime5.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -63,15 +62,15 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Hold5_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL1Hold5.Text != "")
             {
-                // A rejected hold leaves tmpInt2 at zero. The nested call raised by ResetText
+                // A rejected entry leaves hold at zero. The nested call raised by ResetText
                 // below sees empty text and skips the message, so the operator sees it only once.
-                if (!(int.TryParse(txtBxL1Hold5.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL1Hold5.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL1Hold5.ResetText();
@@ -81,14 +80,14 @@ namespace Jalbenex.DramerelRemote
             {
                 // The ramp text is parsed without a check, because the ramp box's own handler
                 // clears anything that is not a whole number.
-                tmpInt = System.Convert.ToInt32(txtBxL1Ramp5.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL1Ramp5.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL1RunTime5.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime5.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
         /// <summary>
@@ -97,13 +96,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Ramp6_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 1 is numeric.
             if (txtBxL1Ramp6.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Ramp6.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL1Ramp6.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL1Ramp6.ResetText();
@@ -111,14 +110,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Hold6.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL1Hold6.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL1Hold6.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL1RunTime6.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime6.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -129,13 +128,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Hold6_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL1Hold6.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Hold6.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL1Hold6.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL1Hold6.ResetText();
@@ -143,14 +142,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Ramp6.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL1Ramp6.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL1Ramp6.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL1RunTime6.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime6.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
 
@@ -160,13 +159,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Ramp7_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 1 is numeric.
             if (txtBxL1Ramp7.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Ramp7.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL1Ramp7.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL1Ramp7.ResetText();
@@ -174,14 +173,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Hold7.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL1Hold7.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL1Hold7.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL1RunTime7.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime7.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -192,13 +191,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Hold7_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL1Hold7.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Hold7.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL1Hold7.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL1Hold7.ResetText();
@@ -206,14 +205,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Ramp7.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL1Ramp7.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL1Ramp7.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL1RunTime7.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime7.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
         /// <summary>
@@ -222,13 +221,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Ramp8_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 1 is numeric.
             if (txtBxL1Ramp8.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Ramp8.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL1Ramp8.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL1Ramp8.ResetText();
@@ -236,14 +235,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Hold8.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL1Hold8.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL1Hold8.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL1RunTime8.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime8.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -254,13 +253,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Hold8_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL1Hold8.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Hold8.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL1Hold8.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL1Hold8.ResetText();
@@ -268,14 +267,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Ramp8.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL1Ramp8.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL1Ramp8.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL1RunTime8.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime8.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
 
@@ -285,13 +284,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Ramp9_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 1 is numeric.
             if (txtBxL1Ramp9.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Ramp9.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL1Ramp9.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL1Ramp9.ResetText();
@@ -299,14 +298,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Hold9.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL1Hold9.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL1Hold9.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL1RunTime9.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime9.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -316,13 +315,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Hold9_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL1Hold9.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Hold9.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL1Hold9.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL1Hold9.ResetText();
@@ -330,14 +329,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Ramp9.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL1Ramp9.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL1Ramp9.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL1RunTime9.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime9.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
         /// <summary>
@@ -346,13 +345,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Ramp10_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 1 is numeric.
             if (txtBxL1Ramp10.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Ramp10.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL1Ramp10.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL1Ramp10.ResetText();
@@ -360,14 +359,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Hold10.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL1Hold10.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL1Hold10.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL1RunTime10.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime10.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -378,13 +377,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL1Hold10_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL1Hold10.Text != "")
             {
-                if (!(int.TryParse(txtBxL1Hold10.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL1Hold10.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL1Hold10.ResetText();
@@ -392,14 +391,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL1Ramp10.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL1Ramp10.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL1Ramp10.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL1RunTime10.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL1RunTime10.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
         /// <summary>
@@ -408,13 +407,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp1_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp1.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp1.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp1.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp1.ResetText();
@@ -422,14 +421,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold1.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold1.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold1.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime1.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime1.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -440,13 +439,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold1_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold1.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold1.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold1.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold1.ResetText();
@@ -454,14 +453,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp1.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp1.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp1.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime1.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime1.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -470,13 +469,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp2_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp2.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp2.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp2.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp2.ResetText();
@@ -484,14 +483,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold2.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold2.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold2.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime2.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime2.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -502,13 +501,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold2_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold2.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold2.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold2.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold2.ResetText();
@@ -516,14 +515,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp2.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp2.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp2.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime2.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime2.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -532,13 +531,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp3_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp3.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp3.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp3.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp3.ResetText();
@@ -546,14 +545,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold3.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold3.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold3.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime3.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime3.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -564,13 +563,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold3_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold3.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold3.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold3.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold3.ResetText();
@@ -578,14 +577,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp3.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp3.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp3.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime3.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime3.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -595,13 +594,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp4_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp4.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp4.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp4.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp4.ResetText();
@@ -609,14 +608,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold4.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold4.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold4.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime4.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime4.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -626,13 +625,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold4_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold4.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold4.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold4.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold4.ResetText();
@@ -640,14 +639,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp4.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp4.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp4.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime4.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime4.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -657,13 +656,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp5_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp5.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp5.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp5.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp5.ResetText();
@@ -671,14 +670,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold5.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold5.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold5.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime5.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime5.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -688,13 +687,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold5_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold5.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold5.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold5.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold5.ResetText();
@@ -702,14 +701,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp5.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp5.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp5.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime5.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime5.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -718,13 +717,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp6_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp6.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp6.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp6.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp6.ResetText();
@@ -732,14 +731,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold6.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold6.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold6.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime6.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime6.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -750,13 +749,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold6_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold6.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold6.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold6.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold6.ResetText();
@@ -764,14 +763,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp6.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp6.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp6.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime6.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime6.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -781,13 +780,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp7_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp7.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp7.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp7.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp7.ResetText();
@@ -795,14 +794,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold7.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold7.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold7.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime7.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime7.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -812,13 +811,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold7_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold7.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold7.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold7.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold7.ResetText();
@@ -826,14 +825,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp7.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp7.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp7.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime7.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime7.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
         /// <summary>
@@ -841,13 +840,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp8_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp8.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp8.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp8.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp8.ResetText();
@@ -855,14 +854,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold8.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold8.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold8.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime8.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime8.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -873,13 +872,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold8_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold8.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold8.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold8.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold8.ResetText();
@@ -887,14 +886,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp8.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp8.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp8.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime8.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime8.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -903,13 +902,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp9_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp9.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp9.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp9.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp9.ResetText();
@@ -917,14 +916,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold9.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold9.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold9.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime9.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime9.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -934,13 +933,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold9_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold9.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold9.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold9.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold9.ResetText();
@@ -948,14 +947,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp9.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp9.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp9.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime9.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime9.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
 
         /// <summary>
@@ -963,13 +962,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Ramp10_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 2 is numeric.
             if (txtBxL2Ramp10.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Ramp10.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL2Ramp10.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL2Ramp10.ResetText();
@@ -977,14 +976,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Hold10.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL2Hold10.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL2Hold10.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL2RunTime10.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime10.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -995,13 +994,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL2Hold10_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL2Hold10.Text != "")
             {
-                if (!(int.TryParse(txtBxL2Hold10.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL2Hold10.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL2Hold10.ResetText();
@@ -1009,14 +1008,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL2Ramp10.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL2Ramp10.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL2Ramp10.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL2RunTime10.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL2RunTime10.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1028,13 +1027,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp1_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp1.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp1.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp1.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp1.ResetText();
@@ -1042,14 +1041,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold1.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold1.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold1.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime1.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime1.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1059,13 +1058,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Hold1_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL3Hold1.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Hold1.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL3Hold1.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL3Hold1.ResetText();
@@ -1073,14 +1072,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Ramp1.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL3Ramp1.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL3Ramp1.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL3RunTime1.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime1.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1089,13 +1088,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp2_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp2.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp2.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp2.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp2.ResetText();
@@ -1103,14 +1102,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold2.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold2.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold2.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime2.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime2.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1121,13 +1120,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Hold2_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL3Hold2.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Hold2.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL3Hold2.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL3Hold2.ResetText();
@@ -1135,14 +1134,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Ramp2.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL3Ramp2.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL3Ramp2.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL3RunTime2.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime2.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1151,13 +1150,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp3_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp3.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp3.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp3.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp3.ResetText();
@@ -1165,14 +1164,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold3.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold3.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold3.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime3.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime3.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1182,13 +1181,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Hold3_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL3Hold3.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Hold3.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL3Hold3.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL3Hold3.ResetText();
@@ -1196,14 +1195,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Ramp3.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL3Ramp3.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL3Ramp3.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL3RunTime3.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime3.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1212,13 +1211,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp4_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp4.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp4.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp4.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp4.ResetText();
@@ -1226,14 +1225,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold4.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold4.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold4.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime4.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime4.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1243,13 +1242,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Hold4_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL3Hold4.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Hold4.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL3Hold4.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL3Hold4.ResetText();
@@ -1257,14 +1256,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Ramp4.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL3Ramp4.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL3Ramp4.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL3RunTime4.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime4.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1273,13 +1272,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp5_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp5.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp5.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp5.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp5.ResetText();
@@ -1287,14 +1286,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold5.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold5.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold5.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime5.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime5.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1304,13 +1303,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Hold5_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL3Hold5.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Hold5.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL3Hold5.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL3Hold5.ResetText();
@@ -1318,14 +1317,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Ramp5.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL3Ramp5.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL3Ramp5.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL3RunTime5.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime5.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1335,13 +1334,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp6_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp6.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp6.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp6.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp6.ResetText();
@@ -1349,14 +1348,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold6.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold6.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold6.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime6.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime6.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1366,13 +1365,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Hold6_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             // Make sure the value is numeric
             if (txtBxL3Hold6.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Hold6.Text, out tmpInt2)))
+                if (!(int.TryParse(txtBxL3Hold6.Text, out hold)))
                 {
                     MessageBox.Show("Hold time must be numeric.");
                     txtBxL3Hold6.ResetText();
@@ -1380,14 +1379,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Ramp6.Text != "")
             {
-                tmpInt = System.Convert.ToInt32(txtBxL3Ramp6.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                ramp = System.Convert.ToInt32(txtBxL3Ramp6.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt2;
+                total = hold;
             }
-            lblTotalL3RunTime6.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime6.Text = System.Convert.ToString(total.ToString() + " Mins");
 
         }
 
@@ -1397,13 +1396,13 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void txtBxL3Ramp7_TextChanged(object sender, System.EventArgs e)
         {
-            int tmpInt = 0;
-            int tmpInt2 = 0;
-            int tmpTotal = 0;
+            int ramp = 0;
+            int hold = 0;
+            int total = 0;
             //Make sure Ramp field for Level 3 is numeric.
             if (txtBxL3Ramp7.Text != "")
             {
-                if (!(int.TryParse(txtBxL3Ramp7.Text, out tmpInt)))
+                if (!(int.TryParse(txtBxL3Ramp7.Text, out ramp)))
                 {
                     MessageBox.Show("Ramp time must be numeric.");
                     txtBxL3Ramp7.ResetText();
@@ -1411,14 +1410,14 @@ namespace Jalbenex.DramerelRemote
             }
             if (txtBxL3Hold7.Text != "")
             {
-                tmpInt2 = System.Convert.ToInt32(txtBxL3Hold7.Text);
-                tmpTotal = tmpInt + tmpInt2;
+                hold = System.Convert.ToInt32(txtBxL3Hold7.Text);
+                total = ramp + hold;
             }
             else
             {
-                tmpTotal = tmpInt;
+                total = ramp;
             }
-            lblTotalL3RunTime7.Text = System.Convert.ToString(tmpTotal.ToString() + " Mins");
+            lblTotalL3RunTime7.Text = System.Convert.ToString(total.ToString() + " Mins");
         }
     }
 }
