@@ -42,9 +42,9 @@ namespace Jalbenex.DramerelRemote
                 string PXReadVal = null;
 
                 const int splitStringLength = 40;
-                string[] splitStrTE4 = new string[splitStringLength];
-                string[] splitStrWFK = new string[30];
-                string[] splitStrReverse = new string[16];
+                string[] warningCodes = new string[splitStringLength];
+                string[] faultCodes = new string[30];
+                string[] interlockTokens = new string[16];
 
                 while (serialPort1.IsOpen && !stopThreadFlag)
                 {
@@ -470,7 +470,7 @@ namespace Jalbenex.DramerelRemote
                             if (splitStr[iLoop2Status] == "ON:")
                             {
                                 L2VesselModeON = false;
-                                btnVess2On.BeginInvoke(new Action(() => { btnVess2On.Enabled = true;; }));
+                                btnVess2On.BeginInvoke(new Action(() => { btnVess2On.Enabled = true; }));
                                 btnVess2Off.BeginInvoke(new Action(() => { btnVess2Off.Enabled = false; }));
                                 btnLoop2On.BeginInvoke(new Action(() => { btnLoop2On.Enabled = false; }));
                                 btnLoop2Off.BeginInvoke(new Action(() => { btnLoop2Off.Enabled = true; }));
@@ -3126,11 +3126,11 @@ namespace Jalbenex.DramerelRemote
                         {
                             if (radBtnDegreesF.Checked)
                             {
-                                string iCaseTemp1 = null;
+                                string iCaseTempF = null;
                                 double dCaseTemp = Convert.ToDouble(splitStr[iCaseTemp + iOffset]);
                                 dCaseTemp = (dCaseTemp * 9 / 5) + 32;
-                                iCaseTemp1 = dCaseTemp.ToString("N2");
-                                SetText(lblAmbientTemp, iCaseTemp1 + degreeUnits);
+                                iCaseTempF = dCaseTemp.ToString("N2");
+                                SetText(lblAmbientTemp, iCaseTempF + degreeUnits);
                                 if (Settings.Default.CheckBoxStateAmbientTemp)
                                 {
                                     this.Invoke(new MethodInvoker(delegate
@@ -3143,7 +3143,7 @@ namespace Jalbenex.DramerelRemote
                                         chart1.Series["Ambient"].ChartType = SeriesChartType.Line;
 
                                     }));
-                                    plotData(Convert.ToDouble(iCaseTemp1), "Ambient");
+                                    plotData(Convert.ToDouble(iCaseTempF), "Ambient");
                                 }
                                 else
                                 {
@@ -3421,26 +3421,26 @@ namespace Jalbenex.DramerelRemote
                             SetText(lblInputPressLoop4, "");
                         }
 
-                        string TempString;
+                        string warningText;
                         if (iWarningIndex != -1)
                         {
-                            TempString = "";
+                            warningText = "";
                             // Every slot is cleared, so codes of an earlier, longer list are
                             // not joined in with this pass's codes.
-                            Array.Clear(splitStrTE4, 0, splitStrTE4.Length);
+                            Array.Clear(warningCodes, 0, warningCodes.Length);
                                 // Copies the tokens strictly between "W:" and "F:". This relies on
                                 // F: being present and following W:, since a negative count makes
                                 // Array.Copy throw.
-                                Array.Copy(splitStr, (iWarningIndex + 1), splitStrTE4, 0, (iFaultIndex) - (iWarningIndex + 1));
+                                Array.Copy(splitStr, (iWarningIndex + 1), warningCodes, 0, (iFaultIndex) - (iWarningIndex + 1));
 
                             // Null slots join as empty text, so the result ends in spaces. After
                             // the spaces are collapsed, Split leaves one trailing empty token. For
                             // example, codes "3 7" give ["3","7",""] with a length of 3.
-                            string reverseOutputString = string.Join(" ", splitStrTE4);
-                            reverseOutputString = Regex.Replace(reverseOutputString, "(?<= ) ", "");
-                            string[] splitReverseOutput = reverseOutputString.Split();
+                            string joinedCodes = string.Join(" ", warningCodes);
+                            joinedCodes = Regex.Replace(joinedCodes, "(?<= ) ", "");
+                            string[] codeTokens = joinedCodes.Split();
 
-                            int numOfWarningStrings = splitReverseOutput.Length;
+                            int numOfWarningStrings = codeTokens.Length;
                             // While warnings stay active, the display index advances by one each
                             // poll and wraps at the last token, or at once when the list has
                             // become shorter than the index. With several warnings, the label
@@ -3459,12 +3459,12 @@ namespace Jalbenex.DramerelRemote
 
                                 // An empty first token means the W: section held no codes, so the
                                 // label and icon are cleared.
-                                if (numOfWarningStrings > 0 && splitReverseOutput[0] != "")
+                                if (numOfWarningStrings > 0 && codeTokens[0] != "")
                                 {
                                     // Steps past an empty slot, such as the trailing one, so that
                                     // a code is shown. Only one step is taken, which is enough
                                     // while the empty slots come after the codes.
-                                    if (splitReverseOutput[iWarningDisplayNumber] == "")
+                                    if (codeTokens[iWarningDisplayNumber] == "")
                                     {
                                         if (iWarningDisplayNumber == numOfWarningStrings - 1)
                                         {
@@ -3478,125 +3478,125 @@ namespace Jalbenex.DramerelRemote
 
                                     // Convert.ToInt16 throws a FormatException on a non-numeric
                                     // token, and this loop has no handler for it.
-                                    int WarningNumber = Convert.ToInt16(splitReverseOutput[iWarningDisplayNumber]);
+                                    int WarningNumber = Convert.ToInt16(codeTokens[iWarningDisplayNumber]);
                                     // Maps a warning code to its display text. A code that is not
                                     // listed leaves the text empty, but the warning icon is still
                                     // lit.
                                     switch (WarningNumber)
                                     {
                                         case 0:
-                                            TempString = "";
+                                            warningText = "";
                                             break;
                                         case 1:
-                                            TempString = "Fill Tank 1";
+                                            warningText = "Fill Tank 1";
                                             break;
                                         case 2:
-                                            TempString = "Fill Tank 2";
+                                            warningText = "Fill Tank 2";
                                             break;
                                         case 3:
-                                            TempString = "Fill Tank 3";
+                                            warningText = "Fill Tank 3";
                                             break;
                                         case 4:
-                                            TempString = "Fill Tank 4";
+                                            warningText = "Fill Tank 4";
                                             break;
                                         case 5:
-                                            TempString = "Reset Loop";
+                                            warningText = "Reset Loop";
                                             break;
                                         case 6:
-                                            TempString = "Condenser Hot";
+                                            warningText = "Condenser Hot";
                                             break;
                                         case 7:
-                                            TempString = "Resistance Low";
+                                            warningText = "Resistance Low";
                                             break;
                                         case 8:
-                                            TempString = "Low Flow 1";
+                                            warningText = "Low Flow 1";
                                             break;
                                         case 9:
-                                            TempString = "Low Flow 2";
+                                            warningText = "Low Flow 2";
                                             break;
                                         case 10:
-                                            TempString = "Low Flow 3";
+                                            warningText = "Low Flow 3";
                                             break;
                                         case 11:
-                                            TempString = "Low Flow 4";
+                                            warningText = "Low Flow 4";
                                             break;
                                         case 12:
-                                            TempString = "Oil Feed Compr 1";
+                                            warningText = "Oil Feed Compr 1";
                                             break;
                                         case 13:
-                                            TempString = "Oil Feed Compr 2";
+                                            warningText = "Oil Feed Compr 2";
                                             break;
                                         case 14:
-                                            TempString = "Fluid Too Hot";
+                                            warningText = "Fluid Too Hot";
                                             break;
                                         case 15:
-                                            TempString = "Reset System";
+                                            warningText = "Reset System";
                                             break;
                                         case 16:
-                                            TempString = "Jalbenex Test";
+                                            warningText = "Jalbenex Test";
                                             break;
                                         case 17:
-                                            TempString = "Flight Recorder Err";
+                                            warningText = "Flight Recorder Err";
                                             break;
                                         case 18:
-                                            TempString = "Tank 1 Overfull";
+                                            warningText = "Tank 1 Overfull";
                                             break;
                                         case 19:
-                                            TempString = "Tank 2 Overfull";
+                                            warningText = "Tank 2 Overfull";
                                             break;
                                         case 20:
-                                            TempString = "Tank 3 Overfull";
+                                            warningText = "Tank 3 Overfull";
                                             break;
                                         case 21:
-                                            TempString = "Tank 4 Overfull";
+                                            warningText = "Tank 4 Overfull";
                                             break;
                                         case 22:
-                                            TempString = "Manual Valve Op.";
+                                            warningText = "Manual Valve Op.";
                                             break;
                                         case 23:
-                                            TempString = "Elec Encl Hot";
+                                            warningText = "Elec Encl Hot";
                                             break;
                                         case 24:
-                                            TempString = "No HTF P Calib";
+                                            warningText = "No HTF P Calib";
                                             break;
                                         case 25:
-                                            TempString = "Back-up In Use";
+                                            warningText = "Back-up In Use";
                                             break;
                                         case 26:
-                                            TempString = "Oil Feed Compr 3";
+                                            warningText = "Oil Feed Compr 3";
                                             break;
                                         case 27:
-                                            TempString = "Oil Feed Compr 4";
+                                            warningText = "Oil Feed Compr 4";
                                             break;
                                         case 28:
-                                            TempString = "Leak Detected";
+                                            warningText = "Leak Detected";
                                             break;
                                         case 29:
-                                            TempString = "Crankcase Warmup";
+                                            warningText = "Crankcase Warmup";
                                             break;
                                         case 30:
-                                            TempString = "AC Voltage Low";
+                                            warningText = "AC Voltage Low";
                                             break;
                                         case 31:
-                                            TempString = "Tank 1 N2 Low";
+                                            warningText = "Tank 1 N2 Low";
                                             break;
                                         case 32:
-                                            TempString = "Tank 2 N2 Low";
+                                            warningText = "Tank 2 N2 Low";
                                             break;
                                         case 33:
-                                            TempString = "Tank 3 N2 Low";
+                                            warningText = "Tank 3 N2 Low";
                                             break;
                                         case 34:
-                                            TempString = "Tank 4 N2 Low";
+                                            warningText = "Tank 4 N2 Low";
                                             break;
                                         case 35:
-                                            TempString = "New";
+                                            warningText = "New";
                                             break;
                                     }
                                     // Setting the flag makes the next poll advance to the next
                                     // warning in the list.
                                     warningFlag = true;
-                                    SetText(lblWarnings, TempString);
+                                    SetText(lblWarnings, warningText);
                                     this.Invoke(new MethodInvoker(delegate
                                     {
                                         PicBoxWarning.Image = Resources.YellowWarning;
@@ -3606,7 +3606,7 @@ namespace Jalbenex.DramerelRemote
 
                                 else
                                 {
-                                    TempString = "";
+                                    warningText = "";
                                     SetText(lblWarnings, "");
                                     this.Invoke(new MethodInvoker(delegate
                                     {
@@ -3632,18 +3632,18 @@ namespace Jalbenex.DramerelRemote
                             }
                         if (iFaultIndex != -1)
                         {
-                            string TempString1 = "";
+                            string faultText = "";
                             // Same scheme as the warnings, applied to the tokens between "F:" and
                             // "IK:". IK: must be present after F:, and at most 30 fault tokens
                             // fit.
-                            Array.Clear(splitStrWFK, 0, splitStrWFK.Length);
-                            Array.Copy(splitStr, (iFaultIndex + 1), splitStrWFK, 0, (iInterlockIndex) - (iFaultIndex + 1));
+                            Array.Clear(faultCodes, 0, faultCodes.Length);
+                            Array.Copy(splitStr, (iFaultIndex + 1), faultCodes, 0, (iInterlockIndex) - (iFaultIndex + 1));
 
-                            string reverseOutputString = string.Join(" ", splitStrWFK);
-                            reverseOutputString = Regex.Replace(reverseOutputString, "(?<= ) ", "");
-                            string[] splitReverseOutput = reverseOutputString.Split();
+                            string joinedCodes = string.Join(" ", faultCodes);
+                            joinedCodes = Regex.Replace(joinedCodes, "(?<= ) ", "");
+                            string[] codeTokens = joinedCodes.Split();
 
-                            int numOfFaultStrings = splitReverseOutput.Length;
+                            int numOfFaultStrings = codeTokens.Length;
                             // Fault codes rotate one per poll in the same way as the warnings.
                             if (faultFlag == true)
                             {
@@ -3657,9 +3657,9 @@ namespace Jalbenex.DramerelRemote
                                 }
                             }
 
-                            if (numOfFaultStrings > 0 && splitReverseOutput[0] != "")
+                            if (numOfFaultStrings > 0 && codeTokens[0] != "")
                                     {
-                                        if (splitReverseOutput[iFaultDisplayNumber] == "")
+                                        if (codeTokens[iFaultDisplayNumber] == "")
                                         {
                                             if (iFaultDisplayNumber == numOfFaultStrings - 1)
                                             {
@@ -3673,93 +3673,93 @@ namespace Jalbenex.DramerelRemote
 
                                         // Maps a fault code to its text. An unlisted code shows an
                                         // empty label with the fault icon lit.
-                                        int FaultNumber = Convert.ToInt16(splitReverseOutput[iFaultDisplayNumber]);
+                                        int FaultNumber = Convert.ToInt16(codeTokens[iFaultDisplayNumber]);
                                         switch (FaultNumber)
                                         {
                                             case 0:
-                                                TempString1 = "";
+                                                faultText = "";
                                                 break;
                                             case 1:
-                                                TempString1 = "Reset System";
+                                                faultText = "Reset System";
                                                 break;
                                             case 2:
-                                                TempString1 = "RTD Open";
+                                                faultText = "RTD Open";
                                                 break;
                                             case 3:
-                                                TempString1 = "VFD Fault";
+                                                faultText = "VFD Fault";
                                                 break;
                                             case 4:
-                                                TempString1 = "Discharge Hot";
+                                                faultText = "Discharge Hot";
                                                 break;
                                             case 5:
-                                                TempString1 = "AC-DC Low";
+                                                faultText = "AC-DC Low";
                                                 break;
                                             case 6:
-                                                TempString1 = "AC Line Monitor";
+                                                faultText = "AC Line Monitor";
                                                 break;
                                             case 7:
-                                                TempString1 = "Low Flow";
+                                                faultText = "Low Flow";
                                                 break;
                                             case 8:
-                                                TempString1 = "Fluid Too Hot";
+                                                faultText = "Fluid Too Hot";
                                                 break;
                                             case 9:
-                                                TempString1 = "Sump Full";
+                                                faultText = "Sump Full";
                                                 break;
                                             case 10:
-                                                TempString1 = "No Press Sensor";
+                                                faultText = "No Press Sensor";
                                                 break;
                                             case 11:
-                                                TempString1 = "System Warming";
+                                                faultText = "System Warming";
                                                 break;
                                             case 12:
-                                                TempString1 = "Condr Very Hot";
+                                                faultText = "Condr Very Hot";
                                                 break;
                                             case 13:
-                                                TempString1 = "Refrigerant Low";
+                                                faultText = "Refrigerant Low";
                                                 break;
                                             case 14:
-                                                TempString1 = "Low Side Cdr Hot";
+                                                faultText = "Low Side Cdr Hot";
                                                 break;
                                             case 15:
-                                                TempString1 = "Crankcase Hot";
+                                                faultText = "Crankcase Hot";
                                                 break;
                                             case 16:
-                                                TempString1 = "PIC Comm. Error";
+                                                faultText = "PIC Comm. Error";
                                                 break;
                                             case 17:
-                                                TempString1 = "SuperHeat Hot";
+                                                faultText = "SuperHeat Hot";
                                                 break;
                                             case 18:
-                                                TempString1 = "Fluid Too Cold";
+                                                faultText = "Fluid Too Cold";
                                                 break;
                                             case 19:
-                                                TempString1 = "No Press Calib";
+                                                faultText = "No Press Calib";
                                                 break;
                                             case 20:
-                                                TempString1 = "LSide Ref Low";
+                                                faultText = "LSide Ref Low";
                                                 break;
                                             case 21:
-                                                TempString1 = "LSide SH Hot";
+                                                faultText = "LSide SH Hot";
                                                 break;
                                             case 22:
-                                                TempString1 = "Crankcase Cold";
+                                                faultText = "Crankcase Cold";
                                                 break;
                                             case 23:
-                                                TempString1 = "New";
+                                                faultText = "New";
                                                 break;
                                         }
                                         faultFlag = true;
-                                        SetText(lblFaults, TempString1);
+                                        SetText(lblFaults, faultText);
                                         this.Invoke(new MethodInvoker(delegate
                                         {
-                                            PicBoxFault.Image = Resources.RedFault; ;
+                                            PicBoxFault.Image = Resources.RedFault;
 
                                         }));
                                     }
                                     else
                                     {
-                                        TempString1 = "";
+                                        faultText = "";
                                         SetText(lblFaults, "");
                                         this.Invoke(new MethodInvoker(delegate
                                         {
@@ -3786,11 +3786,11 @@ namespace Jalbenex.DramerelRemote
                         if (iInterlockIndex != -1)
                         {
                             int iLength = splitStr.Length;
-                            splitStrReverse = new string[(iLength) - (iInterlockIndex + iOffset)];
-                            Array.Copy(splitStr, (iInterlockIndex) + iOffset, splitStrReverse, 0, (iLength) - (iInterlockIndex + iOffset));
+                            interlockTokens = new string[(iLength) - (iInterlockIndex + iOffset)];
+                            Array.Copy(splitStr, (iInterlockIndex) + iOffset, interlockTokens, 0, (iLength) - (iInterlockIndex + iOffset));
 
-                            string tempOutput = string.Join(" ", splitStrReverse);
-                            SetText(lblInterlockStatus, tempOutput);
+                            string interlockText = string.Join(" ", interlockTokens);
+                            SetText(lblInterlockStatus, interlockText);
                         }
 
 
@@ -3839,15 +3839,15 @@ namespace Jalbenex.DramerelRemote
                             {
                                 if (radBtnLiters.Checked)
                                 {
-                                    string pxValL1 = null;
-                                    double dPXVal1;
-                                    bool success = double.TryParse(splitStrFS[2], out dPXVal1);
+                                    string fsValL1 = null;
+                                    double dFSVal1;
+                                    bool success = double.TryParse(splitStrFS[2], out dFSVal1);
                                     if (success)
                                     {
-                                        dPXVal1 = dPXVal1 * 3.7854;
+                                        dFSVal1 = dFSVal1 * 3.7854;
 
-                                        pxValL1 = dPXVal1.ToString("N2");
-                                        SetText(lblFlowTargetLoop1, pxValL1);
+                                        fsValL1 = dFSVal1.ToString("N2");
+                                        SetText(lblFlowTargetLoop1, fsValL1);
                                     }
                                     else
                                     {
@@ -3857,8 +3857,8 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else
                                 {
-                                    double dPXVal1;
-                                    bool success = double.TryParse(splitStrFS[2], out dPXVal1);
+                                    double dFSVal1;
+                                    bool success = double.TryParse(splitStrFS[2], out dFSVal1);
                                     if (success)
                                     {
                                         SetText(lblFlowTargetLoop1, splitStrFS[2]);
@@ -3874,16 +3874,16 @@ namespace Jalbenex.DramerelRemote
                             {
                                 if (radBtnLiters.Checked)
                                 {
-                                    string pxValL2 = null;
-                                    double dPXVal2;
+                                    string fsValL2 = null;
+                                    double dFSVal2;
 
-                                    bool success = double.TryParse(splitStrFS[3], out dPXVal2);
+                                    bool success = double.TryParse(splitStrFS[3], out dFSVal2);
                                     if (success)
                                     {
-                                        dPXVal2 = dPXVal2 * 3.7854;
+                                        dFSVal2 = dFSVal2 * 3.7854;
 
-                                        pxValL2 = dPXVal2.ToString("N2");
-                                        SetText(lblFlowTargetLoop2, pxValL2);
+                                        fsValL2 = dFSVal2.ToString("N2");
+                                        SetText(lblFlowTargetLoop2, fsValL2);
                                     }
                                     else
                                     {
@@ -3892,8 +3892,8 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else
                                 {
-                                    double dPXVal2;
-                                    bool success = double.TryParse(splitStrFS[3], out dPXVal2);
+                                    double dFSVal2;
+                                    bool success = double.TryParse(splitStrFS[3], out dFSVal2);
                                     if (success)
                                     {
                                         SetText(lblFlowTargetLoop2, splitStrFS[3]);
@@ -3909,15 +3909,15 @@ namespace Jalbenex.DramerelRemote
                             {
                                 if (radBtnLiters.Checked)
                                 {
-                                    string pxValL3 = null;
-                                    double dPXVal3;
-                                    bool success = double.TryParse(splitStrFS[4], out dPXVal3);
+                                    string fsValL3 = null;
+                                    double dFSVal3;
+                                    bool success = double.TryParse(splitStrFS[4], out dFSVal3);
                                     if (success)
                                     {
-                                        dPXVal3 = dPXVal3 * 3.7854;
+                                        dFSVal3 = dFSVal3 * 3.7854;
 
-                                        pxValL3 = dPXVal3.ToString("N2");
-                                        SetText(lblFlowTargetLoop3, pxValL3);
+                                        fsValL3 = dFSVal3.ToString("N2");
+                                        SetText(lblFlowTargetLoop3, fsValL3);
                                     }
                                     else
                                     {
@@ -3926,8 +3926,8 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else
                                 {
-                                    double dPXVal3;
-                                    bool success = double.TryParse(splitStrFS[4], out dPXVal3);
+                                    double dFSVal3;
+                                    bool success = double.TryParse(splitStrFS[4], out dFSVal3);
                                     if (success)
                                     {
                                         SetText(lblFlowTargetLoop3, splitStrFS[4]);
@@ -3943,14 +3943,14 @@ namespace Jalbenex.DramerelRemote
                             {
                                 if (radBtnLiters.Checked)
                                 {
-                                    string pxValL4 = null;
-                                    double dPXVal4;
-                                    bool success = double.TryParse(splitStrFS[5], out dPXVal4);
+                                    string fsValL4 = null;
+                                    double dFSVal4;
+                                    bool success = double.TryParse(splitStrFS[5], out dFSVal4);
                                     if (success)
                                     {
-                                        dPXVal4 = dPXVal4 * 3.7854;
-                                        pxValL4 = dPXVal4.ToString("N2");
-                                        SetText(lblFlowTargetLoop4, pxValL4);
+                                        dFSVal4 = dFSVal4 * 3.7854;
+                                        fsValL4 = dFSVal4.ToString("N2");
+                                        SetText(lblFlowTargetLoop4, fsValL4);
                                     }
                                     else
                                     {
@@ -3959,7 +3959,7 @@ namespace Jalbenex.DramerelRemote
                                 }
                                 else
                                 {
-                                    bool success = double.TryParse(splitStrFS[5], out double dPXVal4);
+                                    bool success = double.TryParse(splitStrFS[5], out double dFSVal4);
                                     if (success)
                                     {
                                         SetText(lblFlowTargetLoop4, splitStrFS[5]);
@@ -3988,14 +3988,14 @@ namespace Jalbenex.DramerelRemote
                             {
                                 if (radBtnBar.Checked)
                                 {
-                                    string valLF = null;
+                                    string pxValL1 = null;
                                     bool success = double.TryParse(splitStrPX[2], out double dPXVal1);
                                     if (success)
                                     {
                                         dPXVal1 = dPXVal1 * 0.06895;
 
-                                        valLF = dPXVal1.ToString("N2");
-                                        SetText(lblPressTargetLoop1, valLF);
+                                        pxValL1 = dPXVal1.ToString("N2");
+                                        SetText(lblPressTargetLoop1, pxValL1);
                                     }
                                     else
                                     {
@@ -4021,14 +4021,14 @@ namespace Jalbenex.DramerelRemote
                             {
                                 if (radBtnBar.Checked)
                                 {
-                                    string valLF2 = null;
+                                    string pxValL2 = null;
                                     bool success = double.TryParse(splitStrPX[3], out double dPXVal2);
                                     if (success)
                                     {
                                         dPXVal2 = dPXVal2 * 0.06895;
 
-                                        valLF2 = dPXVal2.ToString("N2");
-                                        SetText(lblPressTargetLoop2, valLF2);
+                                        pxValL2 = dPXVal2.ToString("N2");
+                                        SetText(lblPressTargetLoop2, pxValL2);
                                     }
                                     else
                                     {
@@ -4053,14 +4053,14 @@ namespace Jalbenex.DramerelRemote
                             {
                                 if (radBtnBar.Checked)
                                 {
-                                    string valLF3 = null;
+                                    string pxValL3 = null;
                                     bool success = double.TryParse(splitStrPX[4], out double dPXVal3);
                                     if (success)
                                     {
                                         dPXVal3 = dPXVal3 * 0.06895;
 
-                                        valLF3 = dPXVal3.ToString("N2");
-                                        SetText(lblPressTargetLoop3, valLF3);
+                                        pxValL3 = dPXVal3.ToString("N2");
+                                        SetText(lblPressTargetLoop3, pxValL3);
                                     }
                                     else
                                     {
@@ -4085,14 +4085,14 @@ namespace Jalbenex.DramerelRemote
                             {
                                 if (radBtnBar.Checked)
                                 {
-                                    string valLF4 = null;
+                                    string pxValL4 = null;
                                     bool success = double.TryParse(splitStrPX[5], out double dPXVal4);
                                     if (success)
                                     {
                                         dPXVal4 = dPXVal4 * 0.06895;
 
-                                        valLF4 = dPXVal4.ToString("N2");
-                                        SetText(lblPressTargetLoop4, valLF4);
+                                        pxValL4 = dPXVal4.ToString("N2");
+                                        SetText(lblPressTargetLoop4, pxValL4);
                                     }
                                     else
                                     {
