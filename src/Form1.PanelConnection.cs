@@ -738,23 +738,23 @@ namespace Jalbenex.DramerelRemote
 
             // Each series is cleared only if it exists. The chart may hold fewer than four series,
             // and indexing one that is absent would throw.
-            int SizeoChartSeries = chart1.Series.Count;
-            if (1 <= SizeoChartSeries)
+            int seriesCount = chart1.Series.Count;
+            if (1 <= seriesCount)
             {
                 chart1.Series[0].Points.Clear();
             }
 
-            if (2 <= SizeoChartSeries)
+            if (2 <= seriesCount)
             {
                 chart1.Series[1].Points.Clear();
             }
 
-            if (3 <= SizeoChartSeries)
+            if (3 <= seriesCount)
             {
                 chart1.Series[2].Points.Clear();
             }
 
-            if (4 <= SizeoChartSeries)
+            if (4 <= seriesCount)
             {
                 chart1.Series[3].Points.Clear();
             }
