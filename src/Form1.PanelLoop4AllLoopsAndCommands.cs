@@ -972,7 +972,7 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void sendCommand(string command)      //Send a single Serial Command
         {
-            // The write happens before the slots change. If Write throws, for example on the 2000
+            // The write happens before the slots change. If Write throws, for example on the 2500
             // ms WriteTimeout, Command and Command2 are left as they were.
             serialPort1.Write(command);
             if (Command2 != null)       //Second command queued - transfer it to first command
@@ -990,7 +990,7 @@ namespace Jalbenex.DramerelRemote
         private void ChillerID()     //Send Id Request & Show Model & Serial Number 
         {
             // This is a blocking request on the calling thread. Each ReadLine below waits up to
-            // the 2000 ms ReadTimeout.
+            // the 2500 ms ReadTimeout.
             serialPort1.Write("ID;");
             string chillerID = null;
             try
@@ -1027,12 +1027,12 @@ namespace Jalbenex.DramerelRemote
                 // Element 0 is skipped. The model is taken as the second whitespace-separated
                 // field.
                 lblModel.Text = (splitIDCommand[1]);
-                int Hlink_Device_Length = ((splitIDCommand[1]).Length);
+                int modelLength = ((splitIDCommand[1]).Length);
                 // The serial number's position depends on the model length. For example, a
                 // 5-character model reads index 12 and a 7-character model reads index 10. A model
                 // of 17 or more characters, or a reply with too few fields, raises
                 // IndexOutOfRangeException.
-                lblSerialNum.Text = (splitIDCommand[17 - Hlink_Device_Length]);
+                lblSerialNum.Text = (splitIDCommand[17 - modelLength]);
             }
             else
             {
