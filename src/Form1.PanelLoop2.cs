@@ -30,7 +30,7 @@ namespace Jalbenex.DramerelRemote
                         double dConvert = Convert.ToDouble(txtBxNewSetPointLoop2.Text);
                         // 32 F becomes 0, which is sent as "0.0"; -40 F stays -40.
                         dConvert = ((dConvert - 32) * 5) / 9;
-                        sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
+                        sConvert = dConvert.ToString("F1", CultureInfo.InvariantCulture);
                         // If Command is busy, this goes into Command2 after whatever was waiting
                         // there.
                         if (Command == null)
@@ -228,7 +228,7 @@ namespace Jalbenex.DramerelRemote
                                 // Converted to gallons as for loop 1: 10 becomes 2.642, which is
                                 // sent as "2.6".
                                 dConvert = dConvert / 3.7854;
-                                sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
+                                sConvert = dConvert.ToString("F1", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {
                                     Command = "FB" + sConvert + ";";

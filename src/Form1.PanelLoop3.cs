@@ -31,7 +31,7 @@ namespace Jalbenex.DramerelRemote
                         double dConvert = Convert.ToDouble(txtBxNewSetPointLoop3.Text);
                         // 98.6 F becomes 37, which is sent as "37.0".
                         dConvert = ((dConvert - 32) * 5) / 9;
-                        sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
+                        sConvert = dConvert.ToString("F1", CultureInfo.InvariantCulture);
                         // Command2 keeps every waiting command, so a second queued click is added
                         // after the first.
                         if (Command == null)
@@ -228,7 +228,7 @@ namespace Jalbenex.DramerelRemote
                                 // Liters are converted to gallons before rounding: 15 becomes
                                 // 3.963, which is sent as "4.0".
                                 dConvert = dConvert / 3.7854;
-                                sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
+                                sConvert = dConvert.ToString("F1", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {
                                     Command = "FC" + sConvert + ";";

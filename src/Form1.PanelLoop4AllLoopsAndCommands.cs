@@ -82,7 +82,7 @@ namespace Jalbenex.DramerelRemote
                         val1 = ((val1 - 32) * 5d / 9d);
                         // "F1" rounds to one decimal with the invariant culture: a decimal point
                         // and no group separators, so 1234.5 stays "1234.5" in the command text.
-                        SetPointValueLoop4 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
+                        SetPointValueLoop4 = val1.ToString("F1", CultureInfo.InvariantCulture);
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -296,7 +296,7 @@ namespace Jalbenex.DramerelRemote
                                 // In litres mode the entry is converted to gallons. For example, 20
                                 // gives 5.283…, which "F1" formats as "5.3".
                                 val1 = val1 / 3.7854d;
-                                flowValue = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
+                                flowValue = val1.ToString("F1", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {                       //update variable valid, send command
                                     Command = "FD" + flowValue + ";";
@@ -496,7 +496,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop1 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop1AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop1 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
+                        SetPointValueLoop1 = val1.ToString("F1", CultureInfo.InvariantCulture);
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -552,7 +552,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop2 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop2AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop2 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
+                        SetPointValueLoop2 = val1.ToString("F1", CultureInfo.InvariantCulture);
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -606,7 +606,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop3 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop3AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop3 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
+                        SetPointValueLoop3 = val1.ToString("F1", CultureInfo.InvariantCulture);
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -660,7 +660,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop4 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop4AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop4 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
+                        SetPointValueLoop4 = val1.ToString("F1", CultureInfo.InvariantCulture);
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command

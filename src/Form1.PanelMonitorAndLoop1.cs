@@ -119,7 +119,7 @@ namespace Jalbenex.DramerelRemote
                         // "F1" rounds to one decimal and uses the invariant culture, so the unit
                         // gets a decimal point and no group separator whatever the Windows
                         // regional settings; 1234.56 becomes "1234.6".
-                        sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
+                        sConvert = dConvert.ToString("F1", CultureInfo.InvariantCulture);
                         // Command is the slot the data thread sends. A null Command means the slot
                         // is free, and sendCommandFlag tells the thread to send it. If the slot is
                         // busy, the text goes to Command2, after any command already waiting
@@ -395,7 +395,7 @@ namespace Jalbenex.DramerelRemote
                                 // When liters are selected, the entry is converted to gallons and
                                 // rounded to one decimal: 20 becomes 5.283, which is sent as "5.3".
                                 dConvert = dConvert / 3.7854;
-                                sConvert = Convert.ToString(dConvert.ToString("F1", CultureInfo.InvariantCulture));
+                                sConvert = dConvert.ToString("F1", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {
                                     Command = "FA" + sConvert + ";";
