@@ -493,17 +493,17 @@ namespace Jalbenex.DramerelRemote
                     serialPort1.Write("TR0;");
                     // Each ReadLine consumes the unit's reply to the command just sent. If a read
                     // is skipped, a later read picks up the wrong reply.
-                    string rop = serialPort1.ReadLine();   //unit responds with a carriage return, and prompt
+                    string reply = serialPort1.ReadLine();   //unit responds with a carriage return, and prompt
                     serialPort1.Write("RO;");
-                    rop = serialPort1.ReadLine();   //unit responds with a line feed, and "OK"
+                    reply = serialPort1.ReadLine();   //unit responds with a line feed, and "OK"
                     // The sleeps between commands give the unit time to act before the next one.
                     // They are 100, 250 and 300 ms.
                     System.Threading.Thread.Sleep(100);
                     serialPort1.Write("Ts" + iSerialStringSetup + ";");
-                    rop = serialPort1.ReadLine();    // should respond with a line feed, and "OK"
+                    reply = serialPort1.ReadLine();    // should respond with a line feed, and "OK"
                     System.Threading.Thread.Sleep(250);
                     serialPort1.Write("GO;");
-                    rop = serialPort1.ReadLine();    // should respond with a line feed, and "OK"
+                    reply = serialPort1.ReadLine();    // should respond with a line feed, and "OK"
                     System.Threading.Thread.Sleep(300);
                     // Polling starts only after GO has been acknowledged, so the thread's first
                     // read is not the GO reply.
@@ -810,15 +810,15 @@ namespace Jalbenex.DramerelRemote
                 // The sequence TR0, RO, Ts and RP must stay in this order, with one ReadLine after
                 // each write to consume that command's reply.
                 serialPort1.Write("TR0;");
-                string rop = serialPort1.ReadLine();   //unit responds with a carriage return, and prompt
+                string reply = serialPort1.ReadLine();   //unit responds with a carriage return, and prompt
                 serialPort1.Write("RO;");
-                rop = serialPort1.ReadLine(); //unit responds with a line feed, and "OK"
+                reply = serialPort1.ReadLine(); //unit responds with a line feed, and "OK"
                 System.Threading.Thread.Sleep(100);
                 serialPort1.Write("Ts" + iSerialStringSetup + ";");
-                rop = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
+                reply = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
                 System.Threading.Thread.Sleep(250);
                 serialPort1.Write("RP;");
-                rop = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
+                reply = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
                 System.Threading.Thread.Sleep(300);
             }
             catch (System.TimeoutException)
