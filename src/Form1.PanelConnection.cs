@@ -116,8 +116,8 @@ namespace Jalbenex.DramerelRemote
         int[]             XAxisScale = new int[] {120, 300, 600, 1800, 3600 };
         private           int iOffset = 0;
         /// <summary>
-        /// This is set to 1 by the loop 4 on/off and vessel 3/4 buttons, both on the queued path
-        /// and the direct-write path. The loop 1 to 4 "AllLoops" buttons leave it unchanged.
+        /// This is set to 1 by each loop's on/off and vessel buttons, both on the queued path and
+        /// the direct-write path. The loop 1 to 4 "AllLoops" buttons leave it unchanged.
         /// </summary>
         private           int iSkipOneTE4 = 0;
         private           int iNumberOfLoopCounter = 0;
@@ -332,8 +332,8 @@ namespace Jalbenex.DramerelRemote
         }
 
         /// <summary>
-        /// Shuts down in a fixed order: stop polling, tell the unit "RF;", flush both buffers,
-        /// close the port, then reset the controls.
+        /// Shuts down in a fixed order: stop polling, tell the unit "RF;", discard the input
+        /// buffer, close the port, then reset the controls.
         /// </summary>
         private void btnDisconnect_Click(object sender, EventArgs e)
         {
