@@ -120,7 +120,7 @@ namespace Jalbenex.DramerelRemote
         /// the direct-write path. The loop 1 to 4 "AllLoops" buttons leave it unchanged.
         /// </summary>
         private           int iSkipOneTE4 = 0;
-        private           int iNumberOfLoopCounter = 0;
+        private           int iLoopMask = 0;
         private           double dRunTime = 0;
         private           double dRunTimeL2 = 0;
         private           double dRunTimeL3 = 0;

@@ -189,29 +189,29 @@ namespace Jalbenex.DramerelRemote
                         // loop 3 adds 4, loop 4 adds 8. For example, loops 1 and 2 give 3. Only
                         // the value 1, meaning loop 1 alone, selects the shorter sleep at the end
                         // of the pass.
-                        iNumberOfLoopCounter = 0;
+                        iLoopMask = 0;
                         int iLoop1Status = Array.IndexOf(splitStrTE5, "LoopStat1");
                         if (iLoop1Status != -1)
                         {
-                            iNumberOfLoopCounter++;
+                            iLoopMask++;
                         }
 
                         int iLoop2Status = Array.IndexOf(splitStrTE5, "LoopStat2");
                         if (iLoop2Status != -1)
                         {
-                            iNumberOfLoopCounter += 2;
+                            iLoopMask += 2;
                         }
 
                         int iLoop3Status = Array.IndexOf(splitStrTE5, "LoopStat3");
                         if (iLoop3Status != -1)
                         {
-                            iNumberOfLoopCounter += 4;
+                            iLoopMask += 4;
                         }
 
                         int iLoop4Status = Array.IndexOf(splitStrTE5, "LoopStat4");
                         if (iLoop4Status != -1)
                         {
-                            iNumberOfLoopCounter += 8;
+                            iLoopMask += 8;
                         }
 
                         // In vessel mode, loop 1 shows VesTemp1 in place of LoopOut1.
@@ -4137,7 +4137,7 @@ namespace Jalbenex.DramerelRemote
 
                     // With only loop 1 present (mask value 1), polling repeats every 2 s plus the
                     // query time; any other combination waits 3 s.
-                    if (iNumberOfLoopCounter == 1)
+                    if (iLoopMask == 1)
                     {
                         Thread.Sleep(2000);
                     }
