@@ -1,13 +1,8 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.IO.Ports;
-using System.Linq;
-using System.Resources;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Threading;
-using System.Reflection;
 
 namespace Jalbenex.DramerelRemote
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Globalization;
-using System.IO.Ports;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Jalbenex.DramerelRemote
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Globalization;
 using System.Drawing;
-using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Jalbenex.DramerelRemote
 {

@@ -1,26 +1,10 @@
 using System;
-using System.Drawing;
-using System.IO.Ports;
-using System.Linq;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Security.Policy;
 using Jalbenex.DramerelRemote.Properties;
-using Application = System.Windows.Forms.Application;
-using Color = System.Drawing.Color;
-using File = System.IO.File;
-using MethodInvoker = System.Windows.Forms.MethodInvoker;
-using Point = System.Drawing.Point;
-using Size = System.Drawing.Size;
-using Timer = System.Threading.Timer;
-
-
-using System.ComponentModel.Design;
-using System.Runtime.InteropServices;
-
 
 namespace Jalbenex.DramerelRemote
 {
