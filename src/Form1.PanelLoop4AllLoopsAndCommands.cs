@@ -1,10 +1,8 @@
 using System;
 using System.Globalization;
 using System.Drawing;
-using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Jalbenex.DramerelRemote
 {
@@ -82,7 +80,7 @@ namespace Jalbenex.DramerelRemote
                         val1 = ((val1 - 32) * 5d / 9d);
                         // "F1" rounds to one decimal with the invariant culture: a decimal point
                         // and no group separators, so 1234.5 stays "1234.5" in the command text.
-                        SetPointValueLoop4 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
+                        SetPointValueLoop4 = val1.ToString("F1", CultureInfo.InvariantCulture);
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -296,7 +294,7 @@ namespace Jalbenex.DramerelRemote
                                 // In litres mode the entry is converted to gallons. For example, 20
                                 // gives 5.283…, which "F1" formats as "5.3".
                                 val1 = val1 / 3.7854d;
-                                flowValue = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
+                                flowValue = val1.ToString("F1", CultureInfo.InvariantCulture);
                                 if (Command == null)
                                 {                       //update variable valid, send command
                                     Command = "FD" + flowValue + ";";
@@ -496,7 +494,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop1 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop1AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop1 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
+                        SetPointValueLoop1 = val1.ToString("F1", CultureInfo.InvariantCulture);
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -552,7 +550,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop2 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop2AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop2 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
+                        SetPointValueLoop2 = val1.ToString("F1", CultureInfo.InvariantCulture);
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -606,7 +604,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop3 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop3AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop3 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
+                        SetPointValueLoop3 = val1.ToString("F1", CultureInfo.InvariantCulture);
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -660,7 +658,7 @@ namespace Jalbenex.DramerelRemote
                         string SetPointValueLoop4 = null;
                         double val1 = (Convert.ToDouble(txtBxNewSetPointLoop4AllLoops.Text));
                         val1 = ((val1 - 32) * 5d / 9d);
-                        SetPointValueLoop4 = Convert.ToString(val1.ToString("F1", CultureInfo.InvariantCulture));
+                        SetPointValueLoop4 = val1.ToString("F1", CultureInfo.InvariantCulture);
                         //Pause GetData Thread and send command
                         if (Command == null)
                         {                       //update variable valid, send command
@@ -972,7 +970,7 @@ namespace Jalbenex.DramerelRemote
         /// </summary>
         private void sendCommand(string command)      //Send a single Serial Command
         {
-            // The write happens before the slots change. If Write throws, for example on the 2000
+            // The write happens before the slots change. If Write throws, for example on the 2500
             // ms WriteTimeout, Command and Command2 are left as they were.
             serialPort1.Write(command);
             if (Command2 != null)       //Second command queued - transfer it to first command
@@ -990,7 +988,7 @@ namespace Jalbenex.DramerelRemote
         private void ChillerID()     //Send Id Request & Show Model & Serial Number 
         {
             // This is a blocking request on the calling thread. Each ReadLine below waits up to
-            // the 2000 ms ReadTimeout.
+            // the 2500 ms ReadTimeout.
             serialPort1.Write("ID;");
             string chillerID = null;
             try
@@ -1027,12 +1025,12 @@ namespace Jalbenex.DramerelRemote
                 // Element 0 is skipped. The model is taken as the second whitespace-separated
                 // field.
                 lblModel.Text = (splitIDCommand[1]);
-                int Hlink_Device_Length = ((splitIDCommand[1]).Length);
+                int modelLength = ((splitIDCommand[1]).Length);
                 // The serial number's position depends on the model length. For example, a
                 // 5-character model reads index 12 and a 7-character model reads index 10. A model
                 // of 17 or more characters, or a reply with too few fields, raises
                 // IndexOutOfRangeException.
-                lblSerialNum.Text = (splitIDCommand[17 - Hlink_Device_Length]);
+                lblSerialNum.Text = (splitIDCommand[17 - modelLength]);
             }
             else
             {

@@ -1,13 +1,8 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.IO.Ports;
-using System.Linq;
-using System.Resources;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Threading;
-using System.Reflection;
 
 namespace Jalbenex.DramerelRemote
 {
@@ -116,11 +111,11 @@ namespace Jalbenex.DramerelRemote
         int[]             XAxisScale = new int[] {120, 300, 600, 1800, 3600 };
         private           int iOffset = 0;
         /// <summary>
-        /// This is set to 1 by the loop 4 on/off and vessel 3/4 buttons, both on the queued path
-        /// and the direct-write path. The loop 1 to 4 "AllLoops" buttons leave it unchanged.
+        /// This is set to 1 by each loop's on/off and vessel buttons, both on the queued path and
+        /// the direct-write path. The loop 1 to 4 "AllLoops" buttons leave it unchanged.
         /// </summary>
         private           int iSkipOneTE4 = 0;
-        private           int iNumberOfLoopCounter = 0;
+        private           int iLoopMask = 0;
         private           double dRunTime = 0;
         private           double dRunTimeL2 = 0;
         private           double dRunTimeL3 = 0;
@@ -332,8 +327,8 @@ namespace Jalbenex.DramerelRemote
         }
 
         /// <summary>
-        /// Shuts down in a fixed order: stop polling, tell the unit "RF;", flush both buffers,
-        /// close the port, then reset the controls.
+        /// Shuts down in a fixed order: stop polling, tell the unit "RF;", discard the input
+        /// buffer, close the port, then reset the controls.
         /// </summary>
         private void btnDisconnect_Click(object sender, EventArgs e)
         {
@@ -493,17 +488,17 @@ namespace Jalbenex.DramerelRemote
                     serialPort1.Write("TR0;");
                     // Each ReadLine consumes the unit's reply to the command just sent. If a read
                     // is skipped, a later read picks up the wrong reply.
-                    string rop = serialPort1.ReadLine();   //unit responds with a carriage return, and prompt
+                    string reply = serialPort1.ReadLine();   //unit responds with a carriage return, and prompt
                     serialPort1.Write("RO;");
-                    rop = serialPort1.ReadLine();   //unit responds with a line feed, and "OK"
+                    reply = serialPort1.ReadLine();   //unit responds with a line feed, and "OK"
                     // The sleeps between commands give the unit time to act before the next one.
                     // They are 100, 250 and 300 ms.
                     System.Threading.Thread.Sleep(100);
                     serialPort1.Write("Ts" + iSerialStringSetup + ";");
-                    rop = serialPort1.ReadLine();    // should respond with a line feed, and "OK"
+                    reply = serialPort1.ReadLine();    // should respond with a line feed, and "OK"
                     System.Threading.Thread.Sleep(250);
                     serialPort1.Write("GO;");
-                    rop = serialPort1.ReadLine();    // should respond with a line feed, and "OK"
+                    reply = serialPort1.ReadLine();    // should respond with a line feed, and "OK"
                     System.Threading.Thread.Sleep(300);
                     // Polling starts only after GO has been acknowledged, so the thread's first
                     // read is not the GO reply.
@@ -738,23 +733,23 @@ namespace Jalbenex.DramerelRemote
 
             // Each series is cleared only if it exists. The chart may hold fewer than four series,
             // and indexing one that is absent would throw.
-            int SizeoChartSeries = chart1.Series.Count;
-            if (1 <= SizeoChartSeries)
+            int seriesCount = chart1.Series.Count;
+            if (1 <= seriesCount)
             {
                 chart1.Series[0].Points.Clear();
             }
 
-            if (2 <= SizeoChartSeries)
+            if (2 <= seriesCount)
             {
                 chart1.Series[1].Points.Clear();
             }
 
-            if (3 <= SizeoChartSeries)
+            if (3 <= seriesCount)
             {
                 chart1.Series[2].Points.Clear();
             }
 
-            if (4 <= SizeoChartSeries)
+            if (4 <= seriesCount)
             {
                 chart1.Series[3].Points.Clear();
             }
@@ -810,15 +805,15 @@ namespace Jalbenex.DramerelRemote
                 // The sequence TR0, RO, Ts and RP must stay in this order, with one ReadLine after
                 // each write to consume that command's reply.
                 serialPort1.Write("TR0;");
-                string rop = serialPort1.ReadLine();   //unit responds with a carriage return, and prompt
+                string reply = serialPort1.ReadLine();   //unit responds with a carriage return, and prompt
                 serialPort1.Write("RO;");
-                rop = serialPort1.ReadLine(); //unit responds with a line feed, and "OK"
+                reply = serialPort1.ReadLine(); //unit responds with a line feed, and "OK"
                 System.Threading.Thread.Sleep(100);
                 serialPort1.Write("Ts" + iSerialStringSetup + ";");
-                rop = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
+                reply = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
                 System.Threading.Thread.Sleep(250);
                 serialPort1.Write("RP;");
-                rop = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
+                reply = serialPort1.ReadLine(); // should respond with a line feed, and "OK"
                 System.Threading.Thread.Sleep(300);
             }
             catch (System.TimeoutException)
